@@ -1,0 +1,23 @@
+using SkiaSharp;
+
+namespace Velvivik.UI
+{
+    public static class SKCanvasExtensions
+    {
+        /// <summary>
+        /// Draws the text twice at the same point, first with the stroke paint and then with the
+        /// fill paint on top, giving an outlined label.
+        /// </summary>
+        public static void DrawStrokedText(this SKCanvas canvas, string text, SKPoint p, SKPaint strokePaint, SKPaint fillPaint)
+        {
+            // The measured widths are discarded and take no part in placing the text.
+            var _ = strokePaint.MeasureText(text);
+            var outP = new SKPoint(p.X, p.Y);
+            canvas.DrawText(text, outP, strokePaint);
+
+            _ = fillPaint.MeasureText(text);
+            var fillP = new SKPoint(p.X, p.Y);
+            canvas.DrawText(text, fillP, fillPaint);
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using Velvivik.DiveBuddy.Services;
+
+namespace Velvivik.DiveBuddy.Droid.Services;
+
+using Microsoft.Maui;
+
+public class SafeAreaInsets : ISafeAreaInsets
+{
+	public Thickness GetSafeAreaInsets()
+	{
+		// Always zero insets, so layouts get no safe-area padding on Android.
+		return Thickness.Zero;
+	}
+}
