@@ -226,11 +226,11 @@ namespace Velvivik.Protocol.Protobuf {
     /// <summary>Field number for the "LogoType" field.</summary>
     public const int LogoTypeFieldNumber = 6;
     /// <summary>
-    /// Each default here (Long, M, Celsius, Meter, Small) must equal the value that the writer,
+    /// Each default here (Unspecified, Celsius) must equal the value that the writer,
     /// size, hash and merge code treat as absent. Otherwise a fresh instance would write a field it
     /// should omit.
     /// </summary>
-    private global::Velvivik.Protocol.Protobuf.LogoType logoType_ = global::Velvivik.Protocol.Protobuf.LogoType.Long;
+    private global::Velvivik.Protocol.Protobuf.LogoType logoType_ = global::Velvivik.Protocol.Protobuf.LogoType.Unspecified;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public global::Velvivik.Protocol.Protobuf.LogoType LogoType {
@@ -242,7 +242,7 @@ namespace Velvivik.Protocol.Protobuf {
 
     /// <summary>Field number for the "DepthUnit" field.</summary>
     public const int DepthUnitFieldNumber = 7;
-    private global::Velvivik.Protocol.Protobuf.DepthUnit depthUnit_ = global::Velvivik.Protocol.Protobuf.DepthUnit.M;
+    private global::Velvivik.Protocol.Protobuf.DepthUnit depthUnit_ = global::Velvivik.Protocol.Protobuf.DepthUnit.Unspecified;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public global::Velvivik.Protocol.Protobuf.DepthUnit DepthUnit {
@@ -266,7 +266,7 @@ namespace Velvivik.Protocol.Protobuf {
 
     /// <summary>Field number for the "ThicknessUnit" field.</summary>
     public const int ThicknessUnitFieldNumber = 19;
-    private global::Velvivik.Protocol.Protobuf.ThicknessUnit thicknessUnit_ = global::Velvivik.Protocol.Protobuf.ThicknessUnit.Meter;
+    private global::Velvivik.Protocol.Protobuf.ThicknessUnit thicknessUnit_ = global::Velvivik.Protocol.Protobuf.ThicknessUnit.Unspecified;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public global::Velvivik.Protocol.Protobuf.ThicknessUnit ThicknessUnit {
@@ -314,7 +314,7 @@ namespace Velvivik.Protocol.Protobuf {
 
     /// <summary>Field number for the "FontSize" field.</summary>
     public const int FontSizeFieldNumber = 12;
-    private global::Velvivik.Protocol.Protobuf.FontSize fontSize_ = global::Velvivik.Protocol.Protobuf.FontSize.Small;
+    private global::Velvivik.Protocol.Protobuf.FontSize fontSize_ = global::Velvivik.Protocol.Protobuf.FontSize.Unspecified;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public global::Velvivik.Protocol.Protobuf.FontSize FontSize {
@@ -441,14 +441,14 @@ namespace Velvivik.Protocol.Protobuf {
       if (CpProbeEnabled != false) hash ^= CpProbeEnabled.GetHashCode();
       if (MedusaEnabled != false) hash ^= MedusaEnabled.GetHashCode();
       if (DroneLocationEnabled != false) hash ^= DroneLocationEnabled.GetHashCode();
-      if (LogoType != global::Velvivik.Protocol.Protobuf.LogoType.Long) hash ^= LogoType.GetHashCode();
-      if (DepthUnit != global::Velvivik.Protocol.Protobuf.DepthUnit.M) hash ^= DepthUnit.GetHashCode();
+      if (LogoType != global::Velvivik.Protocol.Protobuf.LogoType.Unspecified) hash ^= LogoType.GetHashCode();
+      if (DepthUnit != global::Velvivik.Protocol.Protobuf.DepthUnit.Unspecified) hash ^= DepthUnit.GetHashCode();
       if (TemperatureUnit != global::Velvivik.Protocol.Protobuf.TemperatureUnit.Celsius) hash ^= TemperatureUnit.GetHashCode();
-      if (ThicknessUnit != global::Velvivik.Protocol.Protobuf.ThicknessUnit.Meter) hash ^= ThicknessUnit.GetHashCode();
+      if (ThicknessUnit != global::Velvivik.Protocol.Protobuf.ThicknessUnit.Unspecified) hash ^= ThicknessUnit.GetHashCode();
       if (TimezoneOffset != 0) hash ^= TimezoneOffset.GetHashCode();
       if (MarginWidth != 0) hash ^= MarginWidth.GetHashCode();
       if (MarginHeight != 0) hash ^= MarginHeight.GetHashCode();
-      if (FontSize != global::Velvivik.Protocol.Protobuf.FontSize.Small) hash ^= FontSize.GetHashCode();
+      if (FontSize != global::Velvivik.Protocol.Protobuf.FontSize.Unspecified) hash ^= FontSize.GetHashCode();
       if (Title.Length != 0) hash ^= Title.GetHashCode();
       if (Subtitle.Length != 0) hash ^= Subtitle.GetHashCode();
       if (DateFormat.Length != 0) hash ^= DateFormat.GetHashCode();
@@ -499,11 +499,11 @@ namespace Velvivik.Protocol.Protobuf {
         output.WriteRawTag(40);
         output.WriteBool(DateEnabled);
       }
-      if (LogoType != global::Velvivik.Protocol.Protobuf.LogoType.Long) {
+      if (LogoType != global::Velvivik.Protocol.Protobuf.LogoType.Unspecified) {
         output.WriteRawTag(48);
         output.WriteEnum((int) LogoType);
       }
-      if (DepthUnit != global::Velvivik.Protocol.Protobuf.DepthUnit.M) {
+      if (DepthUnit != global::Velvivik.Protocol.Protobuf.DepthUnit.Unspecified) {
         output.WriteRawTag(56);
         output.WriteEnum((int) DepthUnit);
       }
@@ -523,7 +523,7 @@ namespace Velvivik.Protocol.Protobuf {
         output.WriteRawTag(88);
         output.WriteInt32(MarginHeight);
       }
-      if (FontSize != global::Velvivik.Protocol.Protobuf.FontSize.Small) {
+      if (FontSize != global::Velvivik.Protocol.Protobuf.FontSize.Unspecified) {
         output.WriteRawTag(96);
         output.WriteEnum((int) FontSize);
       }
@@ -556,7 +556,7 @@ namespace Velvivik.Protocol.Protobuf {
         output.WriteRawTag(144, 1);
         output.WriteBool(ThicknessEnabled);
       }
-      if (ThicknessUnit != global::Velvivik.Protocol.Protobuf.ThicknessUnit.Meter) {
+      if (ThicknessUnit != global::Velvivik.Protocol.Protobuf.ThicknessUnit.Unspecified) {
         output.WriteRawTag(152, 1);
         output.WriteEnum((int) ThicknessUnit);
       }
@@ -624,16 +624,16 @@ namespace Velvivik.Protocol.Protobuf {
       if (DroneLocationEnabled != false) {
         size += 2 + 1;
       }
-      if (LogoType != global::Velvivik.Protocol.Protobuf.LogoType.Long) {
+      if (LogoType != global::Velvivik.Protocol.Protobuf.LogoType.Unspecified) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) LogoType);
       }
-      if (DepthUnit != global::Velvivik.Protocol.Protobuf.DepthUnit.M) {
+      if (DepthUnit != global::Velvivik.Protocol.Protobuf.DepthUnit.Unspecified) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) DepthUnit);
       }
       if (TemperatureUnit != global::Velvivik.Protocol.Protobuf.TemperatureUnit.Celsius) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) TemperatureUnit);
       }
-      if (ThicknessUnit != global::Velvivik.Protocol.Protobuf.ThicknessUnit.Meter) {
+      if (ThicknessUnit != global::Velvivik.Protocol.Protobuf.ThicknessUnit.Unspecified) {
         size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) ThicknessUnit);
       }
       if (TimezoneOffset != 0) {
@@ -647,7 +647,7 @@ namespace Velvivik.Protocol.Protobuf {
       if (MarginHeight != 0) {
         size += 1 + pb::CodedOutputStream.ComputeInt32Size(MarginHeight);
       }
-      if (FontSize != global::Velvivik.Protocol.Protobuf.FontSize.Small) {
+      if (FontSize != global::Velvivik.Protocol.Protobuf.FontSize.Unspecified) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) FontSize);
       }
       if (Title.Length != 0) {
@@ -709,16 +709,16 @@ namespace Velvivik.Protocol.Protobuf {
       if (other.DroneLocationEnabled != false) {
         DroneLocationEnabled = other.DroneLocationEnabled;
       }
-      if (other.LogoType != global::Velvivik.Protocol.Protobuf.LogoType.Long) {
+      if (other.LogoType != global::Velvivik.Protocol.Protobuf.LogoType.Unspecified) {
         LogoType = other.LogoType;
       }
-      if (other.DepthUnit != global::Velvivik.Protocol.Protobuf.DepthUnit.M) {
+      if (other.DepthUnit != global::Velvivik.Protocol.Protobuf.DepthUnit.Unspecified) {
         DepthUnit = other.DepthUnit;
       }
       if (other.TemperatureUnit != global::Velvivik.Protocol.Protobuf.TemperatureUnit.Celsius) {
         TemperatureUnit = other.TemperatureUnit;
       }
-      if (other.ThicknessUnit != global::Velvivik.Protocol.Protobuf.ThicknessUnit.Meter) {
+      if (other.ThicknessUnit != global::Velvivik.Protocol.Protobuf.ThicknessUnit.Unspecified) {
         ThicknessUnit = other.ThicknessUnit;
       }
       if (other.TimezoneOffset != 0) {
@@ -730,7 +730,7 @@ namespace Velvivik.Protocol.Protobuf {
       if (other.MarginHeight != 0) {
         MarginHeight = other.MarginHeight;
       }
-      if (other.FontSize != global::Velvivik.Protocol.Protobuf.FontSize.Small) {
+      if (other.FontSize != global::Velvivik.Protocol.Protobuf.FontSize.Unspecified) {
         FontSize = other.FontSize;
       }
       if (other.Title.Length != 0) {

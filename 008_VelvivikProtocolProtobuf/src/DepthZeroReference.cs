@@ -1,0 +1,17 @@
+#pragma warning disable 1591, 0612, 3021, 8981
+#region Designer generated code
+
+using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
+using pbr = global::Google.Protobuf.Reflection;
+using scg = global::System.Collections.Generic;
+namespace Velvivik.Protocol.Protobuf {
+  public enum DepthZeroReference {
+    [pbr::OriginalName("DEPTH_ZERO_REFERENCE_UNSPECIFIED")] Unspecified = 0,
+    [pbr::OriginalName("DEPTH_ZERO_REFERENCE_SURFACE")] Surface = 1,
+    [pbr::OriginalName("DEPTH_ZERO_REFERENCE_SEABED")] Seabed = 2,
+  }
+
+}
+
+#endregion Designer generated code
