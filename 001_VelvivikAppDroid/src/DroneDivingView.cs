@@ -559,8 +559,8 @@ public class DroneDivingView : GameControllerBaseActivity<DroneDivingViewModel>,
     {
         var bottomMargin = missionState switch
         {
-            Protocol.Protobuf.MissionState.MissionIdle => -22,
-            Protocol.Protobuf.MissionState.MissionComplete => -22,
+            Protocol.Protobuf.MissionState.Inactive => -22,
+            Protocol.Protobuf.MissionState.Completed => -22,
             _ => 0
         };
 

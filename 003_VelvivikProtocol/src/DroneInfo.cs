@@ -228,8 +228,8 @@ namespace Velvivik.Protocol
         public bool IsTritechMultibeamConnected()
         {
             return IsConnected(Velvivik.Protocol.Protobuf.GuestPortDeviceID.TritechGeminiMicron) ||
-                   IsConnected(Velvivik.Protocol.Protobuf.GuestPortDeviceID.TritechGemini720ik) ||
-                   IsConnected(Velvivik.Protocol.Protobuf.GuestPortDeviceID.TritechGemini720im);
+                   IsConnected(Velvivik.Protocol.Protobuf.GuestPortDeviceID.TritechGemini720Ik) ||
+                   IsConnected(Velvivik.Protocol.Protobuf.GuestPortDeviceID.TritechGemini720Im);
         }
 
         public MultibeamInfo GetConnectedMultibeam()

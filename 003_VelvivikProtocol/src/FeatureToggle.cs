@@ -245,7 +245,7 @@ namespace Velvivik.Protocol
             EnabledFeatures[Feature.Navigation] = guestPortInfo.IsConnected(GuestPortDeviceID.Dvl1000)
                                                   || guestPortInfo.IsConnected(GuestPortDeviceID.Dvl500FactoryConfig)
                                                   || guestPortInfo.IsConnected(GuestPortDeviceID.Dvl500BoardV1)
-                                                  || guestPortInfo.IsConnected(GuestPortDeviceID.AhrsNortekDvl)
+                                                  || guestPortInfo.IsConnected(GuestPortDeviceID.NortekNucleus1000)
                                                   || guestPortInfo.IsConnected(GuestPortDeviceID.Dvl500BoardV2);
             EnabledFeatures[Feature.MultibeamTilt] = (guestPortInfo.IsConnected(GuestPortDeviceID.Multibeam)
                                                       || guestPortInfo.IsConnected(GuestPortDeviceID.LysLaserAlt))
@@ -274,7 +274,7 @@ namespace Velvivik.Protocol
                                                   || guestPortInfo.IsConnected(GuestPortDeviceID.CTDSontekCircular))
                                                  && IsAvailableInDrone(Feature.AquaTroll, droneVersion);
 
-            EnabledFeatures[Feature.ResetPositionToVelvivikGnss] = guestPortInfo.IsConnected(GuestPortDeviceID.Gps) && IsAvailableInDrone(Feature.ResetPositionToVelvivikGnss, droneVersion);
+            EnabledFeatures[Feature.ResetPositionToVelvivikGnss] = guestPortInfo.IsConnected(GuestPortDeviceID.VelvivikGnssDevice) && IsAvailableInDrone(Feature.ResetPositionToVelvivikGnss, droneVersion);
             
             // Resets to MultibeamInfo.Default when no multibeam is attached, so a previous sonar
             // is not kept after it is unplugged.

@@ -14,11 +14,11 @@ namespace Velvivik.Protocol
 	{
 		/// <summary>
 		/// Fallback for devices missing from Sonars. DeviceName is null, and ValidBeams allows all
-		/// four counts, so NumberOfBeams is Four.
+		/// four counts, so NumberOfBeams is Max1024.
 		/// </summary>
 		public static MultibeamInfo Default { get; private set; } = new MultibeamInfo
 		{
-			DeviceId = GuestPortDeviceID.None,
+			DeviceId = GuestPortDeviceID.Unspecified,
 			Manufacturer = MultibeamManufacturer.Unknown,
 			DeviceName = null,
 			HasDualFrequency = true,
@@ -30,10 +30,10 @@ namespace Velvivik.Protocol
 			HighFrequency = 1200000,
 			ValidBeams = new List<MultibeamConfig.Types.MaximumNumberOfBeams>(4)
 			{
-				MultibeamConfig.Types.MaximumNumberOfBeams.One,
-				MultibeamConfig.Types.MaximumNumberOfBeams.Two,
-				MultibeamConfig.Types.MaximumNumberOfBeams.Three,
-				MultibeamConfig.Types.MaximumNumberOfBeams.Four
+				MultibeamConfig.Types.MaximumNumberOfBeams.Max128,
+				MultibeamConfig.Types.MaximumNumberOfBeams.Max256,
+				MultibeamConfig.Types.MaximumNumberOfBeams.Max512,
+				MultibeamConfig.Types.MaximumNumberOfBeams.Max1024
 			}
 		};
 		public GuestPortDeviceID DeviceId { get; private set; }
@@ -49,7 +49,7 @@ namespace Velvivik.Protocol
 
 		/// <summary>
 		/// Takes the last entry, so each ValidBeams list must be in ascending order for this to be
-		/// the maximum. For example, OculusM750D gives Three. An empty list gives the enum's
+		/// the maximum. For example, BlueprintSubseaOculusM750D gives Max512. An empty list gives the enum's
 		/// default value, and a null list throws.
 		/// </summary>
 		public MultibeamConfig.Types.MaximumNumberOfBeams NumberOfBeams
@@ -67,10 +67,10 @@ namespace Velvivik.Protocol
 		public static Dictionary<GuestPortDeviceID, MultibeamInfo> Sonars { get; } = new()
 		{
 			{
-				GuestPortDeviceID.TritechMicrongemini,
+				GuestPortDeviceID.TritechGeminiMicron,
 				new MultibeamInfo
 				{
-					DeviceId = GuestPortDeviceID.TritechMicrongemini,
+					DeviceId = GuestPortDeviceID.TritechGeminiMicron,
 					Manufacturer = MultibeamManufacturer.Tritech,
 					DeviceName = "Tritech MicronGemini",
 					HasDualFrequency = false,
@@ -82,15 +82,15 @@ namespace Velvivik.Protocol
 					HighFrequency = 0,
 					ValidBeams = new List<MultibeamConfig.Types.MaximumNumberOfBeams>(1)
 					{
-						MultibeamConfig.Types.MaximumNumberOfBeams.One,
+						MultibeamConfig.Types.MaximumNumberOfBeams.Max128,
 					}
 				}
 			},
 			{
-				GuestPortDeviceID.TritechGemini,
+				GuestPortDeviceID.TritechGemini720Ik,
 				new MultibeamInfo
 				{
-					DeviceId = GuestPortDeviceID.TritechGemini,
+					DeviceId = GuestPortDeviceID.TritechGemini720Ik,
 					Manufacturer = MultibeamManufacturer.Tritech,
 					DeviceName = "Tritech Gemini 720ik",
 					HasDualFrequency = false,
@@ -102,15 +102,15 @@ namespace Velvivik.Protocol
 					HighFrequency = 0,
 					ValidBeams = new List<MultibeamConfig.Types.MaximumNumberOfBeams>(1)
 					{
-						MultibeamConfig.Types.MaximumNumberOfBeams.Three,
+						MultibeamConfig.Types.MaximumNumberOfBeams.Max512,
 					}
 				}
 			},
 			{
-				GuestPortDeviceID.Fls207Tritech720Im,
+				GuestPortDeviceID.TritechGemini720Im,
 				new MultibeamInfo
 				{
-					DeviceId = GuestPortDeviceID.Fls207Tritech720Im,
+					DeviceId = GuestPortDeviceID.TritechGemini720Im,
 					Manufacturer = MultibeamManufacturer.Tritech,
 					DeviceName = "Tritech Gemini 720im",
 					HasDualFrequency = false,
@@ -122,15 +122,15 @@ namespace Velvivik.Protocol
 					HighFrequency = 0,
 					ValidBeams = new List<MultibeamConfig.Types.MaximumNumberOfBeams>(1)
 					{
-						MultibeamConfig.Types.MaximumNumberOfBeams.One,
+						MultibeamConfig.Types.MaximumNumberOfBeams.Max128,
 					}
 				}
 			},
 			{
-				GuestPortDeviceID.OculusM750D,
+				GuestPortDeviceID.BlueprintSubseaOculusM750D,
 				new MultibeamInfo
 				{
-					DeviceId = GuestPortDeviceID.OculusM750D,
+					DeviceId = GuestPortDeviceID.BlueprintSubseaOculusM750D,
 					Manufacturer = MultibeamManufacturer.BlueprintSubsea,
 					DeviceName = "Oculus M750d",
 					HasDualFrequency = true,
@@ -142,16 +142,16 @@ namespace Velvivik.Protocol
 					HighFrequency = 1200000,
 					ValidBeams = new List<MultibeamConfig.Types.MaximumNumberOfBeams>(2)
 					{
-						MultibeamConfig.Types.MaximumNumberOfBeams.Two,
-						MultibeamConfig.Types.MaximumNumberOfBeams.Three
+						MultibeamConfig.Types.MaximumNumberOfBeams.Max256,
+						MultibeamConfig.Types.MaximumNumberOfBeams.Max512
 					}
 				}
 			},
 			{
-				GuestPortDeviceID.OculusM1200D,
+				GuestPortDeviceID.BlueprintSubseaOculusM1200D,
 				new MultibeamInfo
 				{
-					DeviceId = GuestPortDeviceID.OculusM1200D,
+					DeviceId = GuestPortDeviceID.BlueprintSubseaOculusM1200D,
 					Manufacturer = MultibeamManufacturer.BlueprintSubsea,
 					DeviceName = "Oculus M1200d",
 					HasDualFrequency = true,
@@ -163,16 +163,16 @@ namespace Velvivik.Protocol
 					HighFrequency = 2100000,
 					ValidBeams = new List<MultibeamConfig.Types.MaximumNumberOfBeams>(2)
 					{
-						MultibeamConfig.Types.MaximumNumberOfBeams.Two,
-						MultibeamConfig.Types.MaximumNumberOfBeams.Three
+						MultibeamConfig.Types.MaximumNumberOfBeams.Max256,
+						MultibeamConfig.Types.MaximumNumberOfBeams.Max512
 					}
 				}
 			},
 			{
-				GuestPortDeviceID.OculusM3000D,
+				GuestPortDeviceID.BlueprintSubseaOculusM3000D,
 				new MultibeamInfo
 				{
-					DeviceId = GuestPortDeviceID.OculusM3000D,
+					DeviceId = GuestPortDeviceID.BlueprintSubseaOculusM3000D,
 					Manufacturer = MultibeamManufacturer.BlueprintSubsea,
 					DeviceName = "Oculus M3000d",
 					HasDualFrequency = true,
@@ -184,16 +184,16 @@ namespace Velvivik.Protocol
 					HighFrequency = 3000000,
 					ValidBeams = new List<MultibeamConfig.Types.MaximumNumberOfBeams>(2)
 					{
-						MultibeamConfig.Types.MaximumNumberOfBeams.Two,
-						MultibeamConfig.Types.MaximumNumberOfBeams.Three
+						MultibeamConfig.Types.MaximumNumberOfBeams.Max256,
+						MultibeamConfig.Types.MaximumNumberOfBeams.Max512
 					}
 				}
 			},
 			{
-				GuestPortDeviceID.OculusC550D,
+				GuestPortDeviceID.BlueprintSubseaOculusC550D,
 				new MultibeamInfo
 				{
-					DeviceId = GuestPortDeviceID.OculusC550D,
+					DeviceId = GuestPortDeviceID.BlueprintSubseaOculusC550D,
 					Manufacturer = MultibeamManufacturer.BlueprintSubsea,
 					DeviceName = "Oculus C550d",
 					HasDualFrequency = true,
@@ -205,15 +205,15 @@ namespace Velvivik.Protocol
 					HighFrequency = 820000,
 					ValidBeams = new List<MultibeamConfig.Types.MaximumNumberOfBeams>(1)
 					{
-						MultibeamConfig.Types.MaximumNumberOfBeams.Two
+						MultibeamConfig.Types.MaximumNumberOfBeams.Max256
 					}
 				}
 			},
 			{
-				GuestPortDeviceID.OculusM370S,
+				GuestPortDeviceID.BlueprintSubseaOculusM370S,
 				new MultibeamInfo
 				{
-					DeviceId = GuestPortDeviceID.OculusM370S,
+					DeviceId = GuestPortDeviceID.BlueprintSubseaOculusM370S,
 					Manufacturer = MultibeamManufacturer.BlueprintSubsea,
 					DeviceName = "Oculus M370s",
 					HasDualFrequency = false,
@@ -225,15 +225,15 @@ namespace Velvivik.Protocol
 					HighFrequency = 0,
 					ValidBeams = new List<MultibeamConfig.Types.MaximumNumberOfBeams>(1)
 					{
-						MultibeamConfig.Types.MaximumNumberOfBeams.Two
+						MultibeamConfig.Types.MaximumNumberOfBeams.Max256
 					}
 				}
 			},
 		};
 
 		/// <summary>
-		/// Unlisted ids fall back to the enum member's name. For example, GuestPortDeviceID.None
-		/// gives "None".
+		/// Unlisted ids fall back to the enum member's name. For example, GuestPortDeviceID.Unspecified
+		/// gives "Unspecified".
 		/// </summary>
 		public static string GetDeviceName(GuestPortDeviceID deviceId)
 			=> Sonars.TryGetValue(deviceId, out var sonar) ? sonar.DeviceName : deviceId.ToString();

@@ -55,6 +55,27 @@ namespace Velvivik.Protocol.Protobuf {
     [pbr::OriginalName("GUEST_PORT_DEVICE_ID_VELVIVIK_EXTERNAL_USB_STORAGE")] VelvivikExternalUsbStorage = 45,
     [pbr::OriginalName("GUEST_PORT_DEVICE_ID_VELVIVIK_MULTIBEAM_SERVO_V2")] VelvivikMultibeamServoV2 = 46,
     [pbr::OriginalName("GUEST_PORT_DEVICE_ID_CERULEAN_OMNISCAN_450_COMPACT")] CeruleanOmniscan450Compact = 47,
+    // Not in the descriptor: devices the app names, numbered above its highest value.
+    RotateGrip = 48,
+    OculusImagingSonar = 49,
+    OculusPing360 = 50,
+    OculusPing260 = 51,
+    LaserPlusPlus = 52,
+    ObservationModule = 53,
+    Dvl1000 = 54,
+    Dvl500FactoryConfig = 55,
+    Dvl500BoardV1 = 56,
+    Dvl500BoardV2 = 57,
+    Multibeam = 58,
+    LysLaserAlt = 59,
+    Laser = 60,
+    LaserAlt = 61,
+    SontekChSurveyor = 62,
+    SontekHandHeldCsurveyor = 63,
+    CTDSontekSL1 = 64,
+    CTDSontekCircular = 65,
+    JstRs485 = 66,
+    SilentDiverJsonIcVersion = 67,
   }
 
 }
