@@ -1,6 +1,6 @@
 // Stand-in for MvvmCross (MvvmCross.Binding.Bindings): one binding from a source step to a target binding. Source
 // changes reach the target in OneWay/TwoWay; target changes reach the source in TwoWay/OneWayToSource. UnsetValue
-// leaves the target as it is unless a fallback is given.
+// leaves the target as it is unless a fallback is given; a target that fails to take a value is reported on stderr.
 using System;
 using MvvmCross.Binding.Bindings.SourceSteps;
 using MvvmCross.Binding.Bindings.Target;
@@ -65,8 +65,15 @@ namespace MvvmCross.Binding.Bindings
             var value = source.GetValue();
             if (value == MvxBindingConstant.UnsetValue)
                 value = fallbackValue;
-            if (value != MvxBindingConstant.UnsetValue)
-                target.SetValue(MvxValueHelpers.MakeSafe(value, target.TargetValueType));
+            try
+            {
+                if (value != MvxBindingConstant.UnsetValue)
+                    target.SetValue(MvxValueHelpers.MakeSafe(value, target.TargetValueType));
+            }
+            catch (Exception e)
+            {
+                Console.Error.WriteLine($"Binding failed to set {target.GetType().Name}: {e.Message}");
+            }
         }
     }
 }
