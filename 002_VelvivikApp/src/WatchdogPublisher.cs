@@ -50,7 +50,7 @@ namespace Velvivik.App
                         }
 
                         await tcpClient.SendAsync('w', counter, false, 'a').ConfigureAwait(false);
-                        await tcpClient.SendAsync<bool>('p', true, 'P').ConfigureAwait(false);
+                        await tcpClient.SendAsync('p', true, 'P').ConfigureAwait(false);
                         // The counter advances only after both sends succeed. If either throws,
                         // the same value is sent again on the next tick.
                         counter++;

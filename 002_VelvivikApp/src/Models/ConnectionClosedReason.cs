@@ -1,0 +1,6 @@
+namespace Velvivik.App.Models
+{
+    public enum ConnectionClosedReason
+    {
+    }
+}

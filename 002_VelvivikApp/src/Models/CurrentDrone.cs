@@ -1,0 +1,9 @@
+using Velvivik.Protocol;
+
+namespace Velvivik.App.Models
+{
+    public struct CurrentDrone
+    {
+        public GuestPortInfo GuestPorts { get; set; }
+    }
+}

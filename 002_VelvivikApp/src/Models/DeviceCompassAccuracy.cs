@@ -1,0 +1,11 @@
+namespace Velvivik.App.Models
+{
+    public enum DeviceCompassAccuracy
+    {
+        NoAcc,
+        UnreliableAcc,
+        LowAcc,
+        MedAcc,
+        HighAcc
+    }
+}

@@ -1,0 +1,7 @@
+namespace Velvivik.App.Models
+{
+    public interface IPhotoSource
+    {
+        Essential.Enumerations.MediaType MediaType { get; }
+    }
+}

@@ -1,0 +1,12 @@
+namespace Velvivik.App.Models
+{
+    public class VoyageFile
+    {
+        public string FilePath { get; }
+
+        public VoyageFile(string filePath)
+        {
+            FilePath = filePath;
+        }
+    }
+}

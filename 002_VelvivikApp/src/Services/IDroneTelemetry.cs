@@ -1,0 +1,14 @@
+using System;
+using Velvivik.Protocol.Protobuf;
+
+namespace Velvivik.App.Services
+{
+    public interface IDroneTelemetry
+    {
+        event EventHandler ErrorFlagsChanged;
+
+        ErrorFlags ErrorFlagsV3 { get; }
+
+        void UpdateConnectionDuration();
+    }
+}

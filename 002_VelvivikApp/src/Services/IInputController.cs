@@ -1,0 +1,10 @@
+using Velvivik.Protocol;
+
+namespace Velvivik.App.Services
+{
+    public interface IInputController
+    {
+        MotionDataTilt GetMotionDataSnapshot();
+        GripperData GetGripperDataSnapshot();
+    }
+}

@@ -1,0 +1,7 @@
+namespace Velvivik.App.Services
+{
+    public interface IOculusRestartService
+    {
+        bool HasOculusWithConnectionError();
+    }
+}

@@ -1,0 +1,7 @@
+namespace Velvivik.App.Services
+{
+    public interface IPlatformPath
+    {
+        string BaseDirectory { get; }
+    }
+}

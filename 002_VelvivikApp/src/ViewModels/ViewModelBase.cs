@@ -1,0 +1,8 @@
+using MvvmCross.ViewModels;
+
+namespace Velvivik.App.ViewModels
+{
+    public abstract class ViewModelBase : MvxViewModel
+    {
+    }
+}

@@ -1,0 +1,9 @@
+// Stands in for the in-house Essential library, absent from the repository: Essential.Enumerations.MediaType.
+namespace Essential.Enumerations
+{
+    public enum MediaType
+    {
+        Photo,
+        Video
+    }
+}
