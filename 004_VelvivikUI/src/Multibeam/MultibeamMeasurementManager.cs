@@ -83,6 +83,7 @@ namespace Velvivik.UI.Multibeam
         {
             renderer.ClearMeasurements();
             renderer.UpdateOrigin();
+            currentMeasurementId = 0;
             invalidate.Invoke();
         }
 
@@ -94,6 +95,7 @@ namespace Velvivik.UI.Multibeam
                 HapticFeedback.Perform(HapticFeedbackType.Click);
                 renderer.UpdateOrigin();
                 renderer.ClearMeasurements();
+                currentMeasurementId = 0;
                 invalidate.Invoke();
             }
             return insideSonarView;

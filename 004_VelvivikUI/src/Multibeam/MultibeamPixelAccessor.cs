@@ -43,13 +43,12 @@ namespace Velvivik.UI.Multibeam
         }
 
         /// <summary>
-        /// When flipped, column x maps to ActualOutputWidth - x, so x = 0 indexes one past the last
-        /// column.
+        /// When flipped, column x maps to its mirror column ActualOutputWidth - 1 - x.
         /// </summary>
         public byte GetPixel(int x, int y)
         {
             // Utilize cached data in map for faster echogram rendering
-            ref var smoothingData = ref map.SmoothingCache[y, FlipImage ? map.ActualOutputWidth - x : x];
+            ref var smoothingData = ref map.SmoothingCache[y, FlipImage ? map.ActualOutputWidth - 1 - x : x];
 
             // Spline smoothing also seems to make the image look a bit more satisfying.
             return (byte)Math.Floor(
