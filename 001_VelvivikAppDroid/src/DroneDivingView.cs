@@ -339,7 +339,7 @@ public class DroneDivingView : GameControllerBaseActivity<DroneDivingViewModel>,
 
         // The sonar view exists only when the connected drone supports multibeam, and it is added
         // in code. Every later use must allow it to be null.
-        if (FeatureToggle.IsAvailableInConnectedDrone(Feature.Multibeam))
+        if (FeatureToggle.IsAvailableInConnectedDrone(Feature.MultibeamIntegration))
         {
             var sonarLayout = MultibeamSonarLayout.CreateInitialLayout(this);
             multibeamSonarView = new MultibeamSonarView(BaseContext);
@@ -726,7 +726,7 @@ public class DroneDivingView : GameControllerBaseActivity<DroneDivingViewModel>,
     /// </summary>
     private void SetTiltVisibility()
     {
-        var tiltVisibility = Settings.UseDemoMode || FeatureToggle.IsAvailableInConnectedDrone(Feature.Tilt)
+        var tiltVisibility = Settings.UseDemoMode || FeatureToggle.IsAvailableInConnectedDrone(Feature.TiltControl)
             ? ViewStates.Visible
             : ViewStates.Gone;
 

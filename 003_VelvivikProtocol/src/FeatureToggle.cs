@@ -191,7 +191,11 @@ namespace Velvivik.Protocol
             [Feature.DeadReckoningMagneticCompass] = false,
             [Feature.StationKeepingGnss] = false,
             [Feature.IPerfStatus] = false,
-            [Feature.MultibeamTiltSetpoint] = false
+            [Feature.MultibeamTiltSetpoint] = false,
+            [Feature.EnableDroneDashboardGripState] = false,
+            [Feature.EnableCygnusSoundVelocity] = false,
+            [Feature.SENSOR_CYGNUS] = false,
+            [Feature.STREAMING_BACK] = false
         };
 
         private static GuestPortInfo guestPorts = new();
@@ -234,6 +238,10 @@ namespace Velvivik.Protocol
             EnabledFeatures[Feature.Camera] = guestPortInfo.IsCameraConnected();
             EnabledFeatures[Feature.LightControl] = guestPortInfo.IsLightConnected();
             EnabledFeatures[Feature.Gripper] = guestPortInfo.IsGripperConnected();
+            EnabledFeatures[Feature.EnableDroneDashboardGripState] = guestPortInfo.IsGripperConnected();
+            EnabledFeatures[Feature.SENSOR_CYGNUS] = guestPortInfo.IsConnected(GuestPortDeviceID.CygnusMiniRovThicknessGauge);
+            EnabledFeatures[Feature.EnableCygnusSoundVelocity] = guestPortInfo.IsConnected(GuestPortDeviceID.CygnusMiniRovThicknessGauge);
+            EnabledFeatures[Feature.STREAMING_BACK] = guestPortInfo.IsCameraConnected();
             EnabledFeatures[Feature.LaserPlusPlus] = guestPortInfo.IsConnected(GuestPortDeviceID.LaserPlusPlus);
             EnabledFeatures[Feature.ObservationModule] = guestPortInfo.IsConnected(GuestPortDeviceID.ObservationModule);
             EnabledFeatures[Feature.Dvl] = guestPortInfo.IsConnected(GuestPortDeviceID.Dvl1000)
@@ -306,7 +314,7 @@ namespace Velvivik.Protocol
         /// Returns the value from the latest UpdateEnabledFeatures call, or the default if no
         /// update has happened yet. It throws for a Feature that has no key in EnabledFeatures.
         /// </summary>
-        public static bool IsAvailableInConnectedDrone(Feature feature)
+        public static bool IsAvailableInConnectedDrone(this Feature feature)
         {
             return EnabledFeatures[feature];
         }
