@@ -10,6 +10,8 @@ namespace Velvivik.App
     {
         public static void Trace(this ILogger log, string message) => Write(log, LogLevel.Trace, message, null);
 
+        public static void Debug(this ILogger log, string message) => Write(log, LogLevel.Debug, message, null);
+
         public static void Info(this ILogger log, string message) => Write(log, LogLevel.Information, message, null);
 
         public static void Warn(this ILogger log, string message) => Write(log, LogLevel.Warning, message, null);

@@ -9,6 +9,8 @@ namespace Velvivik.App.Services
 
         ErrorFlags ErrorFlagsV3 { get; }
 
+        bool IsMultibeamDriverActive { get; }
+
         void UpdateConnectionDuration();
     }
 }

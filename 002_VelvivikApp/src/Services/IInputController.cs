@@ -6,5 +6,7 @@ namespace Velvivik.App.Services
     {
         MotionDataTilt GetMotionDataSnapshot();
         GripperData GetGripperDataSnapshot();
+        void StartControllerDiscovery();
+        void StopControllerDiscovery();
     }
 }

@@ -20,6 +20,8 @@ namespace Velvivik.App.ViewModels
         readonly IDroneClient droneClient;
         readonly IMaterialRepository materialRepository;
 
+        public bool LargeView { get; set; }
+
         string value;
         public string Value
         {

@@ -1,0 +1,14 @@
+using System.IO.Abstractions;
+using MvvmCross;
+using MvvmCross.ViewModels;
+
+namespace Velvivik.App
+{
+    public partial class App : MvxApplication
+    {
+        public override void Initialize()
+        {
+            Mvx.IoCProvider.RegisterSingleton<IFileSystem>(new FileSystem());
+        }
+    }
+}

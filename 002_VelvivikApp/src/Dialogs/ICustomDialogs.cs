@@ -1,0 +1,6 @@
+namespace Velvivik.App.Dialogs
+{
+    public interface ICustomDialogs
+    {
+    }
+}

@@ -1,0 +1,47 @@
+using Velvivik.App.Models;
+using Velvivik.Protocol.Protobuf;
+
+namespace Velvivik.App.Messages
+{
+    public class SwitchCameraScalingMessage
+    {
+        public ScaleMode ScaleMode { get; }
+
+        public SwitchCameraScalingMessage(ScaleMode scaleMode) => ScaleMode = scaleMode;
+    }
+
+    public class CurrentDroneChangedMessage
+    {
+    }
+
+    /// <summary>
+    /// Visible is true while a notification is showing.
+    /// </summary>
+    public class NotificationVisibleMessage
+    {
+        public bool Visible { get; }
+
+        public NotificationVisibleMessage(bool visible) => Visible = visible;
+    }
+
+    public class MissionStateChangedMessage
+    {
+        public MissionState NewState { get; }
+
+        public MissionStateChangedMessage(MissionState newState) => NewState = newState;
+    }
+
+    public class MultibeamDriverActiveMessage
+    {
+    }
+
+    /// <summary>
+    /// A protocol message received from the drone, handed on through the messenger.
+    /// </summary>
+    public class ProtocolMessage<T>
+    {
+        public T Payload { get; }
+
+        public ProtocolMessage(T payload) => Payload = payload;
+    }
+}

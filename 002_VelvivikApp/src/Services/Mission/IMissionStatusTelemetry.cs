@@ -1,0 +1,9 @@
+using Velvivik.Protocol.Protobuf;
+
+namespace Velvivik.App.Services.Mission
+{
+    public interface IMissionStatusTelemetry
+    {
+        MissionState State { get; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Velvivik.App.ViewModels.Utils
+{
+    /// <summary>
+    /// A blank screen.
+    /// </summary>
+    public class EmptyViewModel : ViewModelBase
+    {
+    }
+}
