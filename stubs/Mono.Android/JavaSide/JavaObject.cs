@@ -71,3 +71,18 @@ namespace JavaSide
         public override string ToString() => Name;
     }
 }
+
+namespace JavaSide
+{
+    /// <summary>A Java enum class: its constants are its static fields.</summary>
+    public class JavaEnumClass : JavaClass
+    {
+        public JavaEnumClass(string name, params string[] constants) : base(name)
+        {
+            for (var i = 0; i < constants.Length; i++)
+                Fields[constants[i]] = new JavaEnum(name, constants[i], i);
+        }
+
+        public JavaEnum Constant(string name) => (JavaEnum)Fields[name];
+    }
+}

@@ -1,0 +1,17 @@
+// Stands in for Android.Views.View, TextureView and Surface (Mono.Android) as far as the video bindings name them.
+using Android.Content;
+
+namespace Android.Views
+{
+    public partial class View : Java.Lang.Object
+    {
+        public View(Context context) { }
+    }
+
+    public partial class TextureView : View
+    {
+        public TextureView(Context context) : base(context) { }
+    }
+
+    public partial class Surface : Java.Lang.Object { }
+}
