@@ -93,17 +93,17 @@ namespace JavaSide
                 return o;
             if (o is not JavaObject java)
                 throw new InvalidCastException($"Java object {o} is no {type}");
+            var peerType = PeerTypeFor(java.ClassName, type);
             lock (gate)
             {
                 if (java.Peer != null && type.IsInstanceOfType(java.Peer))
                     return java.Peer;
+                var peer = (IJavaPeerable)Activator.CreateInstance(peerType, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
+                    new object[] { handle, JniHandleOwnership.DoNotTransfer }, null);
+                if (java.Peer == null || java.Peer.GetType().IsAssignableFrom(peerType))
+                    java.Peer = peer;
+                return peer;
             }
-            var peerType = PeerTypeFor(java.ClassName, type);
-            var peer = (IJavaPeerable)Activator.CreateInstance(peerType, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
-                new object[] { handle, JniHandleOwnership.DoNotTransfer }, null);
-            lock (gate)
-                java.Peer ??= peer;
-            return peer;
         }
 
         private static Type PeerTypeFor(string className, Type wanted)
@@ -122,10 +122,11 @@ namespace JavaSide
         {
             lock (gate)
             {
+                var bridge = typeof(RegisterAttribute).Assembly;
                 foreach (var assembly in AppDomain.CurrentDomain.GetAssemblies())
                 {
-                    if (!scanned.Add(assembly) || assembly.IsDynamic || assembly.GetName().Name is "System" or "mscorlib" or "netstandard"
-                        || assembly.GetName().Name.StartsWith("System.") || assembly.GetName().Name.StartsWith("Microsoft."))
+                    if (!scanned.Add(assembly) || assembly.IsDynamic
+                        || assembly != bridge && assembly.GetReferencedAssemblies().All(a => a.Name != bridge.GetName().Name))
                         continue;
                     Type[] types;
                     try { types = assembly.GetTypes(); }
