@@ -22,6 +22,8 @@ namespace JavaSide
         {
             if (member.StartsWith("<init>.", StringComparison.Ordinal))
                 return null;
+            if (member == "toString.()Ljava/lang/String;")
+                return ToString();
             throw new MissingMethodException(ClassName.Replace('/', '.'), member);
         }
 
@@ -63,7 +65,7 @@ namespace JavaSide
 
         public override object Call(string member, object[] args) => member switch
         {
-            "name.()Ljava/lang/String;" or "toString.()Ljava/lang/String;" => Name,
+            "name.()Ljava/lang/String;" => Name,
             "ordinal.()I" => Ordinal,
             _ => base.Call(member, args),
         };
