@@ -13,7 +13,6 @@ using Velvivik.App.Droid.Views.Drone.Instruments;
 using Velvivik.App.Droid.Views.Drone.Instruments.Depth;
 using Velvivik.App.Droid.Views.Drone.Instruments.Heading;
 using Velvivik.App.Droid.Views.Drone.Instruments.Tilt;
-using Velvivik.App.ExceptionHandling.ExceptionHandlers;
 using Velvivik.App.Messages;
 using Velvivik.App.Models;
 using Velvivik.App.Services;
@@ -47,6 +46,7 @@ using LayoutRules = Android.Widget.LayoutRules;
 using SurfaceTextureListener = Android.Views.TextureView.ISurfaceTextureListener;
 
 namespace Velvivik.App.Droid;
+using Protocol = Velvivik.Protocol;
 
 [MvxActivityPresentationAttribute]
 [Activity(Theme = "@style/AppTheme", ScreenOrientation = ScreenOrientation.Landscape, ResizeableActivity = true)]
@@ -1446,7 +1446,7 @@ public class DroneDivingView : GameControllerBaseActivity<DroneDivingViewModel>,
     {
         if (ViewModel.InstrumentsViewModel.OpenMenuCommand.CanExecute(null))
         {
-            ViewModel.InstrumentsViewModel.OpenMenuCommand.Execute(typeof(MultibeamSettingsViewModel));
+            ViewModel.InstrumentsViewModel.OpenMenuCommand.Execute(typeof(MultibeamSettingsModalViewModel));
         }
     }
 

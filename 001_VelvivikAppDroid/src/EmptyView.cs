@@ -7,9 +7,7 @@ using Android.Views;
 using Android.Widget;
 using AndroidX.AppCompat.App;
 
-using Velvivik.App.MvvmCross;
 using Velvivik.App.ViewModels;
-using Velvivik.App.ViewModels.Objects;
 using Velvivik.App.ViewModels.Utils;
 
 using CommunityToolkit.Mvvm.Messaging;

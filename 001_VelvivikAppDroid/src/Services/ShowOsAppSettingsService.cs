@@ -15,7 +15,7 @@ namespace Velvivik.App.Droid.Services
         {
             var activity = CrossCurrentActivity.Current.Activity;
             // The package: URI opens this app's own details page in system settings.
-            var settingsIntent = new Intent(Settings.ActionApplicationDetailsSettings,Uri.Parse("package:" + Application.Context.PackageName));
+            var settingsIntent = new Intent(Android.Provider.Settings.ActionApplicationDetailsSettings,Uri.Parse("package:" + Application.Context.PackageName));
             // Requires a current activity; a null Activity here throws.
             activity.StartActivity(settingsIntent);
         }
