@@ -1,0 +1,67 @@
+// Stands in for Android.Content.Res.Resources and Android.Util.DisplayMetrics/TypedValue: one display the host sets.
+using System;
+using Android.Runtime;
+
+namespace Android.Content.Res
+{
+    public class Resources : Java.Lang.Object
+    {
+        public Android.Util.DisplayMetrics DisplayMetrics => Android.Util.DisplayMetrics.Main;
+
+        /// <summary>The app's ids by name; the framework's "android" dimens the host lacks are 0.</summary>
+        public int GetIdentifier(string name, string defType, string defPackage) =>
+            defPackage == "android" ? 0 : AndroidHostRuntime.ResourceId(defType, name);
+
+        public int GetDimensionPixelSize(int id) => 0;
+
+        public class NotFoundException : Exception
+        {
+            public NotFoundException(string message) : base(message) { }
+        }
+
+    }
+}
+
+namespace Android.Util
+{
+    public class DisplayMetrics : Java.Lang.Object
+    {
+        public static DisplayMetrics Main { get; } = new() { WidthPixels = 1920, HeightPixels = 1080, Density = 2f };
+
+        public int WidthPixels { get; set; }
+        public int HeightPixels { get; set; }
+        public float Density { get; set; }
+        public float ScaledDensity => Density;
+        public int DensityDpi => (int)(Density * 160);
+    }
+
+    public enum ComplexUnitType { Px = 0, Dip = 1, Sp = 2, Pt = 3, In = 4, Mm = 5 }
+
+    public class TypedValue : Java.Lang.Object
+    {
+        public static float ApplyDimension(ComplexUnitType unit, float value, DisplayMetrics metrics) => unit switch
+        {
+            ComplexUnitType.Dip or ComplexUnitType.Sp => value * metrics.Density,
+            ComplexUnitType.Pt => value * metrics.DensityDpi / 72f,
+            ComplexUnitType.In => value * metrics.DensityDpi,
+            ComplexUnitType.Mm => value * metrics.DensityDpi / 25.4f,
+            _ => value
+        };
+    }
+
+    public interface IAttributeSet
+    {
+        int AttributeCount { get; }
+        string GetAttributeName(int index);
+        string GetAttributeValue(int index);
+        string GetAttributeValue(string namespaceUri, string name);
+    }
+
+    public static class Log
+    {
+        public static int Info(string tag, string msg) { AndroidHostRuntime.WriteLine($"I/{tag}: {msg}"); return 0; }
+        public static int Debug(string tag, string msg) { AndroidHostRuntime.WriteLine($"D/{tag}: {msg}"); return 0; }
+        public static int Warn(string tag, string msg) { AndroidHostRuntime.WriteLine($"W/{tag}: {msg}"); return 0; }
+        public static int Error(string tag, string msg) { AndroidHostRuntime.WriteLine($"E/{tag}: {msg}"); return 0; }
+    }
+}
