@@ -76,7 +76,7 @@ namespace Android.Views
             AndroidHostRuntime.Post(() =>
             {
                 redrawPosted = false;
-                if (Visibility == ViewStates.Visible && Width > 0 && Height > 0) OnDraw();
+                if (Parent != null && Visibility == ViewStates.Visible && Width > 0 && Height > 0) OnDraw();
             });
         }
 

@@ -32,6 +32,7 @@ namespace Android.Views
             else Children.Insert(index, child);
             child.Parent = this;
             LayoutTransition?.Changed(child);
+            child.Invalidate();
         }
 
         public void AddView(View child, LayoutParams layoutParams)

@@ -1,0 +1,107 @@
+// Stands in for Xamarin.Forms.Platform.Android's page hosting: FormsAppCompatActivity.LoadApplication shows the
+// app's main page, CreateSupportFragment hosts a page in a fragment; the hosting view makes the registered
+// renderers for the page's elements and sends the page Appearing/Disappearing.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Android.Content;
+using Android.OS;
+using Android.Views;
+using Xamarin.Forms.Internals;
+
+namespace Xamarin.Forms.Platform.Android
+{
+    /// <summary>The Android view that shows one Forms page.</summary>
+    public class FormsPageView : FormsViewGroup
+    {
+        public FormsPageView(Context context, Page page) : base(context)
+        {
+            Page = page;
+            Renderers = new List<IVisualElementRenderer>();
+            foreach (var element in Walk(page).OfType<VisualElement>())
+                if (Platform.CreateRendererWithContext(element, context) is { } renderer)
+                {
+                    Renderers.Add(renderer);
+                    AddView(renderer.View);
+                }
+        }
+
+        public Page Page { get; }
+        public List<IVisualElementRenderer> Renderers { get; }
+
+        private static IEnumerable<Element> Walk(Element element) =>
+            new[] { element }.Concat(((IElementController)element).LogicalChildren.SelectMany(Walk));
+    }
+
+    public static class Platform
+    {
+        /// <summary>The element's [ExportRenderer] renderer, or null when none is registered for it.</summary>
+        public static IVisualElementRenderer CreateRendererWithContext(VisualElement element, Context context)
+        {
+            var type = Registrar.Registered.GetHandlerTypeForObject(element);
+            if (type == null || !typeof(IVisualElementRenderer).IsAssignableFrom(type)) return null;
+            var renderer = (IVisualElementRenderer)(type.GetConstructor(new[] { typeof(Context) }) != null
+                ? Activator.CreateInstance(type, context)
+                : Activator.CreateInstance(type));
+            renderer.SetElement(element);
+            return renderer;
+        }
+    }
+
+    public class FormsAppCompatActivity : AndroidX.AppCompat.App.AppCompatActivity
+    {
+        private Xamarin.Forms.Application application;
+        private bool started;
+
+        protected void LoadApplication(Xamarin.Forms.Application app)
+        {
+            application = app;
+            Xamarin.Forms.Application.SetCurrentApplication(app);
+            app.PropertyChanged += (_, e) =>
+            {
+                if (e.PropertyName == nameof(Xamarin.Forms.Application.MainPage)) ShowMainPage();
+            };
+            ShowMainPage();
+        }
+
+        private void ShowMainPage()
+        {
+            if (application.MainPage == null) return;
+            (Window.DecorView.GetChildAt(0) as FormsPageView)?.Page.SendDisappearing();
+            SetContentView(new FormsPageView(this, application.MainPage));
+            application.MainPage.SendAppearing();
+        }
+
+        protected override void OnStart()
+        {
+            base.OnStart();
+            if (application == null) return;
+            if (!started) application.SendStart();
+            else application.SendResume();
+            started = true;
+        }
+
+        protected override void OnStop()
+        {
+            base.OnStop();
+            application?.SendSleep();
+        }
+    }
+
+    public static class PageExtensions
+    {
+        public static AndroidX.Fragment.App.Fragment CreateSupportFragment(this ContentPage view, Context context) => new PageFragment(view);
+
+        private sealed class PageFragment : AndroidX.Fragment.App.Fragment
+        {
+            private readonly Page page;
+            public PageFragment(Page page) { this.page = page; }
+
+            public override global::Android.Views.View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState) =>
+                new FormsPageView(Context, page);
+
+            public override void OnResume() => page.SendAppearing();
+            public override void OnPause() => page.SendDisappearing();
+        }
+    }
+}
