@@ -1,0 +1,149 @@
+// Stands in for the device's video encoder and muxer (Android.Media): the encoder's input surface hands out a
+// canvas over a bitmap of the configured size, each posted frame comes out as one PNG-coded buffer, and the
+// muxer writes each sample to its file as [track:int32][time us:int64][length:int32][bytes].
+using System;
+using System.Collections.Generic;
+using System.IO;
+using Android.Graphics;
+using Java.Nio;
+using SkiaSharp;
+
+namespace Android.Media
+{
+    public enum MuxerOutputType { Mpeg4 = 0, Webm = 1 }
+
+    [Flags]
+    public enum MediaCodecConfigFlags { None = 0, Encode = 1 }
+
+    public enum MediaCodecCapabilities { Formatsurface = 0x7f000789 }
+
+    public class MediaFormat : Java.Lang.Object
+    {
+        public const string KeyColorFormat = "color-format";
+        public const string KeyBitRate = "bitrate";
+        public const string KeyFrameRate = "frame-rate";
+        public const string KeyIFrameInterval = "i-frame-interval";
+        public const string KeyWidth = "width";
+        public const string KeyHeight = "height";
+
+        private readonly Dictionary<string, int> integers = new();
+
+        public string Mime { get; private set; }
+
+        public static MediaFormat CreateVideoFormat(string mime, int width, int height)
+        {
+            var format = new MediaFormat { Mime = mime };
+            format.SetInteger(KeyWidth, width);
+            format.SetInteger(KeyHeight, height);
+            return format;
+        }
+
+        public void SetInteger(string name, int value) => integers[name] = value;
+        public int GetInteger(string name) => integers[name];
+    }
+
+    public partial class MediaCodec : Java.Lang.Object
+    {
+        private readonly Queue<(byte[] Data, long TimeUs)> output = new();
+        private readonly Dictionary<int, byte[]> dequeued = new();
+        private MediaFormat format;
+        private int nextIndex;
+        private long frames;
+
+        public static MediaCodec CreateEncoderByType(string type) => new();
+
+        public void Configure(MediaFormat format, Android.Views.Surface surface, Java.Lang.Object crypto, MediaCodecConfigFlags flags) => this.format = format;
+
+        public Android.Views.Surface CreateInputSurface() =>
+            new(format.GetInteger(MediaFormat.KeyWidth), format.GetInteger(MediaFormat.KeyHeight), Encode);
+
+        public void Start() { }
+        public void Stop() { }
+        public void Release() { }
+
+        public int DequeueOutputBuffer(BufferInfo info, long timeoutUs)
+        {
+            lock (output)
+            {
+                if (output.Count == 0) return -1;
+                var (data, timeUs) = output.Dequeue();
+                info.Offset = 0;
+                info.Size = data.Length;
+                info.PresentationTimeUs = timeUs;
+                dequeued[nextIndex] = data;
+                return nextIndex++;
+            }
+        }
+
+        public ByteBuffer GetOutputBuffer(int index) => ByteBuffer.Wrap(dequeued[index]);
+
+        public void ReleaseOutputBuffer(int index, bool render) => dequeued.Remove(index);
+
+        private void Encode(SKBitmap frame)
+        {
+            using var data = frame.Encode(SKEncodedImageFormat.Png, 100);
+            var frameRate = format.GetInteger(MediaFormat.KeyFrameRate);
+            lock (output) output.Enqueue((data.ToArray(), frames++ * 1_000_000 / Math.Max(frameRate, 1)));
+        }
+
+        public class BufferInfo : Java.Lang.Object
+        {
+            public int Offset { get; set; }
+            public int Size { get; set; }
+            public long PresentationTimeUs { get; set; }
+        }
+    }
+
+    public class MediaMuxer : Java.Lang.Object
+    {
+        private readonly string path;
+        private BinaryWriter writer;
+
+        public MediaMuxer(string path, MuxerOutputType format) { this.path = path; }
+
+        public int AddTrack(MediaFormat format) => 0;
+        public void Start() => writer = new BinaryWriter(File.Create(path));
+
+        public void WriteSampleData(int trackIndex, ByteBuffer byteBuf, MediaCodec.BufferInfo bufferInfo)
+        {
+            writer.Write(trackIndex);
+            writer.Write(bufferInfo.PresentationTimeUs);
+            writer.Write(byteBuf.Remaining());
+            writer.Write(byteBuf.Array, byteBuf.PositionValue, byteBuf.Remaining());
+        }
+
+        public void Stop() => writer?.Dispose();
+        public void Release() => writer?.Dispose();
+    }
+}
+
+namespace Android.Views
+{
+    public partial class Surface : Java.Lang.Object
+    {
+        private readonly int width;
+        private readonly int height;
+        private readonly Action<SKBitmap> posted;
+        private SKBitmap frame;
+
+        internal Surface(int width, int height, Action<SKBitmap> posted)
+        {
+            this.width = width;
+            this.height = height;
+            this.posted = posted;
+        }
+
+        public Canvas LockCanvas(Rect inOutDirty) => new(frame = new SKBitmap(width, height));
+
+        public void UnlockCanvasAndPost(Canvas canvas)
+        {
+            posted(frame);
+            frame.Dispose();
+        }
+    }
+
+    namespace Animations
+    {
+        public class Animation : Java.Lang.Object { }
+    }
+}
