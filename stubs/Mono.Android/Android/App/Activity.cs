@@ -92,7 +92,7 @@ namespace Android.App
             });
         }
 
-        public void SetContentView(int layoutResId)
+        public virtual void SetContentView(int layoutResId)
         {
             Window.DecorView.RemoveAllViews();
             LayoutInflater.Inflate(layoutResId, Window.DecorView);
