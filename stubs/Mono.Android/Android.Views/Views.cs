@@ -5,12 +5,10 @@ namespace Android.Views
 {
     public partial class View : Java.Lang.Object
     {
-        public View(Context context) { }
     }
 
     public partial class TextureView : View
     {
-        public TextureView(Context context) : base(context) { }
     }
 
     public partial class Surface : Java.Lang.Object { }

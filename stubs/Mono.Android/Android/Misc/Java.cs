@@ -51,7 +51,7 @@ namespace Java.IO
 
 namespace Java.Nio
 {
-    public class ByteBuffer : Java.Lang.Object
+    public partial class ByteBuffer : Java.Lang.Object
     {
         public ByteBuffer(byte[] array) { Array = array; LimitValue = array.Length; }
 
@@ -71,10 +71,5 @@ namespace Java.Lang
     public class NullPointerException : Exception
     {
         public NullPointerException(string message) : base(message) { }
-    }
-
-    public class Exception : System.Exception
-    {
-        public Exception(string message) : base(message) { }
     }
 }

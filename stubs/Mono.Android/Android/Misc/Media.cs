@@ -17,7 +17,7 @@ namespace Android.Media
 
     public enum MediaCodecCapabilities { Formatsurface = 0x7f000789 }
 
-    public class MediaFormat : Java.Lang.Object
+    public partial class MediaFormat : Java.Lang.Object
     {
         public const string KeyColorFormat = "color-format";
         public const string KeyBitRate = "bitrate";
@@ -86,7 +86,7 @@ namespace Android.Media
             lock (output) output.Enqueue((data.ToArray(), frames++ * 1_000_000 / Math.Max(frameRate, 1)));
         }
 
-        public class BufferInfo : Java.Lang.Object
+        public partial class BufferInfo : Java.Lang.Object
         {
             public int Offset { get; set; }
             public int Size { get; set; }
