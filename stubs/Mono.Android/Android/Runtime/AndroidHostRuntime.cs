@@ -115,7 +115,7 @@ namespace Android.Runtime
             lock (Ids)
             {
                 if (Ids.TryGetValue("id/" + name, out var id)) return id;
-                id = 0x7f100000 + Ids.Count;
+                id = 0x7e000000 + Ids.Count;
                 Ids["id/" + name] = id;
                 Names[id] = name;
                 return id;

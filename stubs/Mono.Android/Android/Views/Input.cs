@@ -43,6 +43,8 @@ namespace Android.Views
         public static MotionEvent Obtain(long downTime, long eventTime, MotionEventActions action, float x, float y, int metaState) =>
             new(action, downTime, eventTime, new[] { (x, y) });
 
+        /// <summary>The view the host touched (the event's coordinates are in its own space); null for the window.</summary>
+        public View Target { get; init; }
         public MotionEventActions Action { get; }
         public MotionEventActions ActionMasked => Action & MotionEventActions.Mask;
         public long DownTime { get; }

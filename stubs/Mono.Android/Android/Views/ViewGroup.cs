@@ -58,12 +58,12 @@ namespace Android.Views
         public override View FindViewById(int id) =>
             base.FindViewById(id) ?? Children.Select(c => c.FindViewById(id)).FirstOrDefault(v => v != null);
 
+        /// <summary>The event goes down the path to its target view; what no view on it takes comes back up.</summary>
         public override bool DispatchTouchEvent(MotionEvent e)
         {
             if (Visibility != ViewStates.Visible) return false;
-            for (var i = Children.Count - 1; i >= 0; i--)
-                if (Children[i].DispatchTouchEvent(e)) return true;
-            return base.DispatchTouchEvent(e);
+            var child = Children.LastOrDefault(c => e.Target != null && c.Contains(e.Target));
+            return child?.DispatchTouchEvent(e) == true || base.DispatchTouchEvent(e);
         }
 
         public class LayoutParams : Java.Lang.Object
