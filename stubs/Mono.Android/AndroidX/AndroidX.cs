@@ -152,3 +152,12 @@ namespace Google.Android.Material.FloatingActionButton
         public FloatingActionButton(Context context, IAttributeSet attrs) : base(context, attrs) { }
     }
 }
+
+namespace AndroidX.ConstraintLayout.Widget
+{
+    public class ConstraintLayout : ViewGroup
+    {
+        public ConstraintLayout(Context context) : base(context) { }
+        public ConstraintLayout(Context context, IAttributeSet attrs) : base(context, attrs) { }
+    }
+}

@@ -17,6 +17,8 @@ namespace Xamarin.Forms.Platform.Android
         public FormsPageView(Context context, Page page) : base(context)
         {
             Page = page;
+            var metrics = global::Android.Util.DisplayMetrics.Main;
+            page.Layout(new Rectangle(0, 0, metrics.WidthPixels / metrics.Density, metrics.HeightPixels / metrics.Density));
             Renderers = new List<IVisualElementRenderer>();
             foreach (var element in Walk(page).OfType<VisualElement>())
                 if (Platform.CreateRendererWithContext(element, context) is { } renderer)
