@@ -12,8 +12,8 @@ namespace Android.App
     {
         private readonly List<IActivityLifecycleCallbacks> callbacks = new();
 
-        public Application() { }
-        public Application(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+        public Application() { AndroidHostRuntime.Application ??= this; }
+        public Application(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { AndroidHostRuntime.Application ??= this; }
 
         public static Context Context => AndroidHostRuntime.Application;
 

@@ -71,7 +71,7 @@ namespace Android.Content
     public class ContextWrapper : Context
     {
         public ContextWrapper() { }
-        public ContextWrapper(IntPtr handle, JniHandleOwnership transfer) { }
+        public ContextWrapper(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
         public virtual Context BaseContext => this;
     }
 }
