@@ -22,6 +22,9 @@ namespace Android.Content
         private static readonly Resources SharedResources = new();
         private static readonly ContentResolver SharedResolver = new();
 
+        protected Context() { }
+        protected Context(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+
         public virtual Resources Resources => SharedResources;
         public virtual string PackageName => AndroidHostRuntime.PackageName;
         public virtual Context ApplicationContext => AndroidHostRuntime.Application;
