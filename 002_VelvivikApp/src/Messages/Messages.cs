@@ -34,14 +34,4 @@ namespace Velvivik.App.Messages
     public class MultibeamDriverActiveMessage
     {
     }
-
-    /// <summary>
-    /// A protocol message received from the drone, handed on through the messenger.
-    /// </summary>
-    public class ProtocolMessage<T>
-    {
-        public T Payload { get; }
-
-        public ProtocolMessage(T payload) => Payload = payload;
-    }
 }

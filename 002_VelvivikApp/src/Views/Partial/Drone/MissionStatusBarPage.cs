@@ -1,10 +1,12 @@
 using Velvivik.App.ViewModels.Navigation;
+using Velvivik.Protocol;
 using Xamarin.Forms;
 
 namespace Velvivik.App.Views.Partial.Drone
 {
     /// <summary>
-    /// The dive screen's mission bar: the mission's state.
+    /// The dive screen's mission bar: the mission's state. Missions run on drones with the
+    /// autopilot.
     /// </summary>
     public class MissionStatusBarPage : ContentPage
     {
@@ -17,6 +19,6 @@ namespace Velvivik.App.Views.Partial.Drone
 
         public MissionStatusBarViewModel ViewModel => (MissionStatusBarViewModel)BindingContext;
 
-        public static bool AddStatusBar() => true;
+        public static bool AddStatusBar() => Feature.AutoPilot.IsAvailableInConnectedDrone();
     }
 }
