@@ -48,6 +48,11 @@ namespace Velvivik.App.Services
         void UpdateTiltPosition(float y);
 
         void UpdateGripper(float scaleFactor);
+
+        /// <summary>
+        /// The boost slider's value, 0..1.
+        /// </summary>
+        void UpdateBoost(float value);
     }
 
     public interface IAdaptiveBitrateService
