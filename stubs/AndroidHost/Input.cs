@@ -1,0 +1,114 @@
+// Stands in for the device's touch screen, back button and a connected gamepad: turns the host's commands into
+// the touch, key and motion events Android sends to the top activity.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using Android.App;
+using Android.Hardware.Input;
+using Android.Runtime;
+using Android.Views;
+
+namespace AndroidHost
+{
+    public class Input
+    {
+        private const int PadId = 11;
+        private readonly Dictionary<Axis, float> axes = new();
+        private bool padConnected;
+
+        private static Activity Top => AndroidHostRuntime.TopActivity ?? throw new CommandException("no activity");
+
+        public void Run(string[] words)
+        {
+            switch (words[0])
+            {
+                case "tap" when words.Length == 1:
+                    Touch(null, (0, 0), 50);
+                    break;
+                case "tap":
+                    Touch(Find(words[1]), (0, 0), 50);
+                    break;
+                case "longpress":
+                    Touch(Find(Arg(words, 1)), (0, 0), ViewConfiguration.LongPressTimeout + 100);
+                    break;
+                case "drag":
+                    Touch(Find(Arg(words, 1)), (Number(Arg(words, 2)), Number(Arg(words, 3))), words.Length > 4 ? (int)Number(words[4]) : 50);
+                    break;
+                case "key":
+                    ConnectPad();
+                    var code = Parse<Keycode>(Arg(words, 1));
+                    Top.DispatchKeyEvent(new KeyEvent(KeyEventActions.Down, code, PadId, InputSourceType.Gamepad));
+                    Top.DispatchKeyEvent(new KeyEvent(KeyEventActions.Up, code, PadId, InputSourceType.Gamepad));
+                    break;
+                case "axis":
+                    ConnectPad();
+                    axes[Parse<Axis>(Arg(words, 1))] = Number(Arg(words, 2));
+                    var now = Environment.TickCount64;
+                    Top.DispatchGenericMotionEvent(new MotionEvent(MotionEventActions.Move, now, now, new[] { (0f, 0f) }, PadId,
+                        InputSourceType.Joystick, new Dictionary<Axis, float>(axes)));
+                    break;
+                case "back":
+                    Top.DispatchKeyEvent(new KeyEvent(KeyEventActions.Down, Keycode.Back));
+                    Top.DispatchKeyEvent(new KeyEvent(KeyEventActions.Up, Keycode.Back));
+                    break;
+                default:
+                    throw new CommandException("commands: tap [id], longpress id, drag id dx dy [ms], key KEYCODE, axis AXIS value, back, dump, quit");
+            }
+        }
+
+        /// <summary>Down at the view's centre, moves by the offset in steps, holds for the time given, then up.</summary>
+        private static void Touch(View view, (float X, float Y) offset, int holdMillis)
+        {
+            var activity = Top;
+            var start = view == null
+                ? (X: activity.Window.DecorView.Width / 2f, Y: activity.Window.DecorView.Height / 2f)
+                : (X: view.Width / 2f, Y: view.Height / 2f);
+            var down = Environment.TickCount64;
+            void Send(MotionEventActions action, float x, float y)
+            {
+                var e = new MotionEvent(action, down, Environment.TickCount64, new[] { (x, y) });
+                if (view == null) activity.DispatchTouchEvent(e);
+                else if (!view.DispatchTouchEvent(e)) activity.OnTouchEvent(e);
+            }
+
+            Send(MotionEventActions.Down, start.X, start.Y);
+            const int steps = 5;
+            if (offset != (0, 0))
+                for (var i = 1; i <= steps; i++)
+                {
+                    AndroidHostRuntime.PumpFor(TimeSpan.FromMilliseconds(10));
+                    Send(MotionEventActions.Move, start.X + offset.X * i / steps, start.Y + offset.Y * i / steps);
+                }
+            AndroidHostRuntime.PumpFor(TimeSpan.FromMilliseconds(holdMillis));
+            Send(MotionEventActions.Up, start.X + offset.X, start.Y + offset.Y);
+        }
+
+        private static View Find(string idName)
+        {
+            var id = AndroidHostRuntime.ResourceId("id", idName);
+            return (id == 0 ? null : Top.FindViewById(id)) ?? throw new CommandException($"no view #{idName} on screen");
+        }
+
+        private void ConnectPad()
+        {
+            if (padConnected) return;
+            padConnected = true;
+            InputManager.AddDevice(new InputDevice(PadId, "Xbox Wireless Controller", InputSourceType.Gamepad | InputSourceType.Joystick));
+        }
+
+        private static string Arg(string[] words, int index) =>
+            words.Length > index ? words[index] : throw new CommandException($"{words[0]}: missing argument");
+
+        private static T Parse<T>(string word) where T : struct, Enum =>
+            Enum.TryParse<T>(word, true, out var value) ? value : throw new CommandException($"not a {typeof(T).Name}: {word}");
+
+        private static float Number(string word) =>
+            float.TryParse(word, NumberStyles.Float, CultureInfo.InvariantCulture, out var value) ? value : throw new CommandException($"not a number: {word}");
+    }
+
+    public class CommandException : Exception
+    {
+        public CommandException(string message) : base(message) { }
+    }
+}

@@ -1,0 +1,98 @@
+// Stands in for the Android device running one app: `AndroidHost <app> [Activity]` constructs the app's [Application]
+// class, runs OnCreate, starts the MainLauncher activity or the one named (as `am start` does), pumps the main loop
+// and prints the screen. Standard input takes one command a line: tap, longpress, drag, key, axis, back, dump, quit.
+using System;
+using System.Collections.Concurrent;
+using System.Threading;
+using Android.App;
+using Android.Content;
+using Android.Runtime;
+
+namespace AndroidHost
+{
+    public static class Program
+    {
+        private static readonly TimeSpan Settle = TimeSpan.FromMilliseconds(300);
+        private static readonly TimeSpan MaxSettle = TimeSpan.FromSeconds(3);
+
+        public static int Main(string[] args)
+        {
+            try
+            {
+                return Run(args);
+            }
+            catch (Exception e)
+            {
+                AndroidHostRuntime.WriteLine($"FATAL EXCEPTION: main\n{e}");
+                AndroidHostRuntime.Output.Flush();
+                Environment.Exit(1);
+                return 1;
+            }
+        }
+
+        private static int Run(string[] args)
+        {
+            if (args.Length == 0)
+            {
+                Console.Error.WriteLine("usage: AndroidHost <app folder> [Activity]");
+                return 2;
+            }
+            AndroidHostRuntime.AttachMainThread();
+            var package = AppPackage.Load(args[0]);
+            var application = package.CreateApplication();
+            AndroidHostRuntime.Application = application;
+            application.OnCreate();
+            var activity = package.FindActivity(args.Length > 1 ? args[1] : null);
+            if (activity != null)
+                AndroidHostRuntime.Post(() => Activity.Launch(new Intent(application, activity)));
+            WaitUntilSettled();
+            Print();
+
+            var commands = new BlockingCollection<string>();
+            new Thread(() =>
+            {
+                string line;
+                while ((line = Console.In.ReadLine()) != null) commands.Add(line);
+                commands.CompleteAdding();
+            }) { IsBackground = true, Name = "stdin" }.Start();
+
+            var input = new Input();
+            while (!commands.IsCompleted)
+            {
+                AndroidHostRuntime.Pump(TimeSpan.FromMilliseconds(20));
+                if (!commands.TryTake(out var line)) continue;
+                var words = line.Split(' ', StringSplitOptions.RemoveEmptyEntries);
+                if (words.Length == 0) continue;
+                if (words[0] == "quit") break;
+                try
+                {
+                    if (words[0] == "dump") Print();
+                    else input.Run(words);
+                }
+                catch (CommandException e)
+                {
+                    AndroidHostRuntime.WriteLine(e.Message);
+                }
+                WaitUntilSettled();
+            }
+
+            foreach (var open in AndroidHostRuntime.Activities.ToArray()) open.Finish();
+            WaitUntilSettled();
+            AndroidHostRuntime.Output.Flush();
+            Environment.Exit(0);
+            return 0;
+        }
+
+        private static void Print() => AndroidHostRuntime.WriteLine(ScreenPrinter.Print(AndroidHostRuntime.TopActivity));
+
+        /// <summary>Pumps the main loop until nothing has run for a moment (or a few seconds have passed).</summary>
+        public static void WaitUntilSettled()
+        {
+            var until = DateTime.UtcNow + MaxSettle;
+            var quietSince = DateTime.UtcNow;
+            while (DateTime.UtcNow < until && DateTime.UtcNow - quietSince < Settle)
+                if (AndroidHostRuntime.Pump(TimeSpan.FromMilliseconds(20)) > 0)
+                    quietSince = DateTime.UtcNow;
+        }
+    }
+}
