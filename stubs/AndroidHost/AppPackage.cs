@@ -65,11 +65,11 @@ namespace AndroidHost
             {
                 return Assembly.Load(new AssemblyName(name));
             }
-            catch (FileNotFoundException)
+            catch (FileNotFoundException) when (Directory.Exists(Path.Combine(folder, "bin")))
             {
                 var built = Directory.GetFiles(Path.Combine(folder, "bin"), name + ".dll", SearchOption.AllDirectories)
-                    .OrderByDescending(File.GetLastWriteTimeUtc).FirstOrDefault();
-                return built != null ? Assembly.LoadFrom(built) : throw;
+                    .OrderByDescending(File.GetLastWriteTimeUtc).First();
+                return Assembly.LoadFrom(built);
             }
         }
 
