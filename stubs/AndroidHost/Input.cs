@@ -1,5 +1,5 @@
 // Stands in for the device's touch screen, back button and a connected gamepad: turns the host's commands into
-// the touch, key and motion events Android sends to the top activity.
+// the touch (aimed at a view by id), key and motion events Android sends to the top activity.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -67,9 +67,7 @@ namespace AndroidHost
             var down = Environment.TickCount64;
             void Send(MotionEventActions action, float x, float y)
             {
-                var e = new MotionEvent(action, down, Environment.TickCount64, new[] { (x, y) });
-                if (view == null) activity.DispatchTouchEvent(e);
-                else if (!view.DispatchTouchEvent(e)) activity.OnTouchEvent(e);
+                activity.DispatchTouchEvent(new MotionEvent(action, down, Environment.TickCount64, new[] { (x, y) }) { Target = view });
             }
 
             Send(MotionEventActions.Down, start.X, start.Y);
