@@ -137,10 +137,10 @@ namespace AndroidX.WebKit
 
 namespace Google.Android.Material.Navigation
 {
-    public class NavigationView : global::Android.Widget.FrameLayout
+    public partial class NavigationView : global::Android.Widget.FrameLayout
     {
         public NavigationView(Context context) : base(context) { }
-        public NavigationView(Context context, IAttributeSet attrs) : base(context, attrs) { }
+        public NavigationView(Context context, IAttributeSet attrs) : base(context, attrs) { InflateMenu(attrs); }
     }
 }
 
