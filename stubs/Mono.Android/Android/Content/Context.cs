@@ -22,6 +22,9 @@ namespace Android.Content
         private static readonly Resources SharedResources = new();
         private static readonly ContentResolver SharedResolver = new();
 
+        protected Context() { }
+        protected Context(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+
         public virtual Resources Resources => SharedResources;
         public virtual string PackageName => AndroidHostRuntime.PackageName;
         public virtual Context ApplicationContext => AndroidHostRuntime.Application;
@@ -71,7 +74,7 @@ namespace Android.Content
     public class ContextWrapper : Context
     {
         public ContextWrapper() { }
-        public ContextWrapper(IntPtr handle, JniHandleOwnership transfer) { }
+        public ContextWrapper(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
         public virtual Context BaseContext => this;
     }
 }
