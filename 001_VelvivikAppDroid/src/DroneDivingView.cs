@@ -41,6 +41,7 @@ using System;
 using System.Reactive.Linq;
 using System.Timers;
 using Xamarin.Essentials;
+using Xamarin.Forms.Platform.Android;
 using AlertDialog = AndroidX.AppCompat.App.AlertDialog;
 using LayoutRules = Android.Widget.LayoutRules;
 using SurfaceTextureListener = Android.Views.TextureView.ISurfaceTextureListener;

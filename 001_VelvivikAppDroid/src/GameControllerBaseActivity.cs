@@ -1,3 +1,4 @@
+using System;
 using Android.OS;
 using Android.Views;
 using Velvivik.App.Models;
@@ -6,6 +7,7 @@ using Microsoft.Extensions.Logging;
 using MvvmCross;
 using MvvmCross.Platforms.Android.Views;
 using MvvmCross.ViewModels;
+using Xamarin.Forms.Platform.Android;
 
 namespace Velvivik.App.Droid;
 
@@ -23,7 +25,7 @@ public abstract class GameControllerBaseActivity<TViewModel> : MvxActivity<TView
     {
         Log = Mvx.IoCProvider.Resolve<ILoggerFactory>().CreateLogger(GetType());
         PhysicalGameController = Mvx.IoCProvider.Resolve<IPhysicalGameController>() as PhysicalGameController;
-        Xamarin.Forms.Forms.Init(this, bundle);
+        Forms.Init(this, bundle);
         base.OnCreate(bundle);
     }
 

@@ -6,6 +6,8 @@ using Xamarin.Forms.Platform.Android;
 
 #endregion
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(SfNumericTextBox), typeof(Velvivik.App.Droid.Renderers.CustomSfNumericTextBoxRenderer))]
+
 namespace Velvivik.App.Droid.Renderers
 {
     /// <summary>

@@ -5,6 +5,8 @@ using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: ExportRenderer(typeof(CustomSlider), typeof(Velvivik.App.Droid.Renderers.CustomSliderRenderer))]
+
 namespace Velvivik.App.Droid.Renderers
 {
     public class CustomSliderRenderer : SliderRenderer

@@ -8,6 +8,8 @@ using Java.IO;
 using Xamarin.Forms.Platform.Android;
 using File = Java.IO.File;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(NewsWebView), typeof(Velvivik.App.Droid.Renderers.NewsWebViewRenderer))]
+
 namespace Velvivik.App.Droid.Renderers
 {
     [SuppressMessage("ReSharper", "ClassNeverInstantiated.Global")]

@@ -3,6 +3,8 @@ using Android.Graphics;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: ExportRenderer(typeof(Entry), typeof(Velvivik.App.Droid.Renderers.PlainEntryRenderer))]
+
 namespace Velvivik.App.Droid.Renderers
 {
     public class PlainEntryRenderer : EntryRenderer

@@ -1,7 +1,6 @@
 using Android.Content;
 using Android.Runtime;
 using Android.Util;
-using Velvivik.App.Droid.Resources.Styles;
 using Velvivik.App.Views.CustomControls;
 using SkiaSharp.Views.Android;
 using Rect = Android.Graphics.Rect;

@@ -1,7 +1,6 @@
 using Android.Content;
 using Android.Runtime;
 using Android.Util;
-using Velvivik.App.Droid.Resources.Themes.Dark;
 using Velvivik.UI;
 using System;
 

@@ -4,7 +4,6 @@ using Android.Graphics;
 using Android.Util;
 using Android.Views;
 using AndroidX.AppCompat.Widget;
-using Velvivik.App.Droid.Resources;
 using Velvivik.App.Droid.Utils;
 using Velvivik.App.Messages;
 using Velvivik.App.Models;
