@@ -13,7 +13,6 @@ using Velvivik.App.Droid.Views.Drone.Instruments;
 using Velvivik.App.Droid.Views.Drone.Instruments.Depth;
 using Velvivik.App.Droid.Views.Drone.Instruments.Heading;
 using Velvivik.App.Droid.Views.Drone.Instruments.Tilt;
-using Velvivik.App.ExceptionHandling.ExceptionHandlers;
 using Velvivik.App.Messages;
 using Velvivik.App.Models;
 using Velvivik.App.Services;
@@ -42,11 +41,13 @@ using System;
 using System.Reactive.Linq;
 using System.Timers;
 using Xamarin.Essentials;
+using Xamarin.Forms.Platform.Android;
 using AlertDialog = AndroidX.AppCompat.App.AlertDialog;
 using LayoutRules = Android.Widget.LayoutRules;
 using SurfaceTextureListener = Android.Views.TextureView.ISurfaceTextureListener;
 
 namespace Velvivik.App.Droid;
+using Protocol = Velvivik.Protocol;
 
 [MvxActivityPresentationAttribute]
 [Activity(Theme = "@style/AppTheme", ScreenOrientation = ScreenOrientation.Landscape, ResizeableActivity = true)]
@@ -1446,7 +1447,7 @@ public class DroneDivingView : GameControllerBaseActivity<DroneDivingViewModel>,
     {
         if (ViewModel.InstrumentsViewModel.OpenMenuCommand.CanExecute(null))
         {
-            ViewModel.InstrumentsViewModel.OpenMenuCommand.Execute(typeof(MultibeamSettingsViewModel));
+            ViewModel.InstrumentsViewModel.OpenMenuCommand.Execute(typeof(MultibeamSettingsModalViewModel));
         }
     }
 
