@@ -2,5 +2,6 @@ namespace Velvivik.App.Models
 {
     public enum ConnectionClosedReason
     {
+        ConnectionLost,
     }
 }

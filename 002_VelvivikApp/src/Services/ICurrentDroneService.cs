@@ -7,6 +7,6 @@ namespace Velvivik.App.Services
         /// <summary>
         /// Null while no drone is selected.
         /// </summary>
-        CurrentDrone? SelectedDrone { get; }
+        CurrentDrone? SelectedDrone { get; set; }
     }
 }

@@ -1,13 +1,29 @@
 using System;
+using System.ComponentModel;
 using Velvivik.Protocol.Protobuf;
 
 namespace Velvivik.App.Services
 {
-    public interface IDroneTelemetry
+    public interface IDroneTelemetry : INotifyPropertyChanged
     {
         event EventHandler ErrorFlagsChanged;
 
         ErrorFlags ErrorFlagsV3 { get; }
+
+        /// <summary>Metres.</summary>
+        float Depth { get; }
+
+        /// <summary>Degrees.</summary>
+        float Heading { get; }
+
+        /// <summary>Degrees.</summary>
+        float Tilt { get; }
+
+        bool IsMultibeamDriverActive { get; }
+
+        TimeSpan ConnectionDuration { get; }
+
+        void StartConnectionDuration();
 
         void UpdateConnectionDuration();
     }

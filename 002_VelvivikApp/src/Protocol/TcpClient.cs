@@ -1,0 +1,141 @@
+using System;
+using System.IO;
+using System.Net.Sockets;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Threading;
+using System.Threading.Tasks;
+using Microsoft.Extensions.Logging;
+using Velvivik.App.Models;
+
+namespace Velvivik.App.Protocol
+{
+    /// <summary>
+    /// The drone's command channel: each command is one ASCII character followed by the struct's
+    /// bytes in host byte order; an acknowledged command is answered with one character.
+    /// </summary>
+    public class TcpClient : ITcpClient
+    {
+        public const int Port = 4040;
+
+        readonly ILogger<TcpClient> log;
+        // One command and its reply at a time, so the publishers' sends don't interleave.
+        readonly SemaphoreSlim channel = new SemaphoreSlim(1, 1);
+        System.Net.Sockets.TcpClient client;
+        NetworkStream stream;
+
+        public TcpClient(ILogger<TcpClient> log)
+        {
+            this.log = log;
+        }
+
+        public event EventHandler ConnectionOpened;
+        public event EventHandler<ConnectionClosedReason> ConnectionClosed;
+
+        public bool IsConnected => stream != null;
+
+        public async Task ConnectAsync(DroneHost droneHost, CancellationToken cancellationToken)
+        {
+            var host = droneHost.DroneHttpServerUri.Host;
+            var newClient = new System.Net.Sockets.TcpClient { NoDelay = true };
+            try
+            {
+                await newClient.ConnectAsync(host, Port, cancellationToken).ConfigureAwait(false);
+            }
+            catch
+            {
+                newClient.Dispose();
+                throw;
+            }
+
+            client = newClient;
+            stream = newClient.GetStream();
+            log.Info($"Connected to {host}:{Port}");
+            ConnectionOpened?.Invoke(this, EventArgs.Empty);
+        }
+
+        public void Disconnect(ConnectionClosedReason reason)
+        {
+            var closing = Interlocked.Exchange(ref client, null);
+            if (closing == null)
+                return;
+
+            stream = null;
+            closing.Dispose();
+            log.Info($"Connection closed: {reason}");
+            ConnectionClosed?.Invoke(this, reason);
+        }
+
+        public async Task<TResponse> SendAsync<TRequest, TResponse>(char command, TRequest data) where TRequest : struct where TResponse : struct
+        {
+            await channel.WaitAsync().ConfigureAwait(false);
+            try
+            {
+                await WriteAsync(Frame(command, data)).ConfigureAwait(false);
+                return MemoryMarshal.Read<TResponse>(await ReadAsync(Unsafe.SizeOf<TResponse>()).ConfigureAwait(false));
+            }
+            finally
+            {
+                channel.Release();
+            }
+        }
+
+        public Task<bool> SendAsync<T>(char command, T data, bool checkAck = false, char ackChar = 'a') where T : struct =>
+            SendAsyncRaw(Frame(command, data), checkAck, ackChar);
+
+        public Task<bool> SendAsync(char command, bool checkAck = false, char ackChar = 'a') =>
+            SendAsyncRaw(new[] { (byte)command }, checkAck, ackChar);
+
+        public async Task<bool> SendAsyncRaw(byte[] data, bool checkAck = false, char ackChar = 'a')
+        {
+            await channel.WaitAsync().ConfigureAwait(false);
+            try
+            {
+                await WriteAsync(data).ConfigureAwait(false);
+                return !checkAck || (await ReadAsync(1).ConfigureAwait(false))[0] == (byte)ackChar;
+            }
+            finally
+            {
+                channel.Release();
+            }
+        }
+
+        static byte[] Frame<T>(char command, T data) where T : struct
+        {
+            var bytes = new byte[1 + Unsafe.SizeOf<T>()];
+            bytes[0] = (byte)command;
+            MemoryMarshal.Write(bytes.AsSpan(1), in data);
+            return bytes;
+        }
+
+        async Task WriteAsync(byte[] data)
+        {
+            var current = stream ?? throw new InvalidOperationException("Not connected to the drone");
+            try
+            {
+                await current.WriteAsync(data).ConfigureAwait(false);
+            }
+            catch (Exception e) when (e is IOException || e is ObjectDisposedException)
+            {
+                Disconnect(ConnectionClosedReason.ConnectionLost);
+                throw;
+            }
+        }
+
+        async Task<byte[]> ReadAsync(int count)
+        {
+            var current = stream ?? throw new InvalidOperationException("Not connected to the drone");
+            var buffer = new byte[count];
+            try
+            {
+                await current.ReadExactlyAsync(buffer).ConfigureAwait(false);
+            }
+            catch (Exception e) when (e is IOException || e is ObjectDisposedException)
+            {
+                Disconnect(ConnectionClosedReason.ConnectionLost);
+                throw;
+            }
+            return buffer;
+        }
+    }
+}
