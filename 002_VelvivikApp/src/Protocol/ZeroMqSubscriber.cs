@@ -12,6 +12,9 @@ using Velvivik.Protocol.Protobuf;
 
 namespace Velvivik.App.Protocol
 {
+    /// <summary>
+    /// T is the subscriber's own type, so each subscriber is registered under its own key.
+    /// </summary>
     public interface IZeroMqSubscriber<T>
     {
     }

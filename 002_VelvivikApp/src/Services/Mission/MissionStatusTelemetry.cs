@@ -4,11 +4,6 @@ using Velvivik.Protocol.Protobuf;
 
 namespace Velvivik.App.Services.Mission
 {
-    public interface IMissionStatusTelemetry
-    {
-        MissionState State { get; }
-    }
-
     /// <summary>
     /// The drone's mission state from its MissionStatus messages; a change is announced with
     /// MissionStateChangedMessage.

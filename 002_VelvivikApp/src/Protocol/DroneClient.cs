@@ -5,10 +5,10 @@ using System.Threading;
 using System.Threading.Tasks;
 using Microsoft.Extensions.Logging;
 using Velvivik.App.Models;
-using Velvivik.App.Protocol;
+using Velvivik.App.Services;
 using Velvivik.Protocol;
 
-namespace Velvivik.App.Services
+namespace Velvivik.App.Protocol
 {
     /// <summary>
     /// Connects to the drone at the address setting: reads its info over HTTP, then opens the
