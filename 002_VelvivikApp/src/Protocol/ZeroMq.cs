@@ -8,21 +8,6 @@ namespace Velvivik.App.Protocol
     {
     }
 
-    /// <summary>
-    /// T is the subscriber's own type, so each subscriber is registered under its own key.
-    /// </summary>
-    public interface IZeroMqSubscriber<T>
-    {
-    }
-
-    public class ZeroMqSubscriber : IZeroMqSubscriber<ZeroMqSubscriber>
-    {
-    }
-
-    public class ZeroMqMultibeamSubscriber : IZeroMqSubscriber<ZeroMqMultibeamSubscriber>
-    {
-    }
-
     public interface IZeroMqRpcClient
     {
     }
