@@ -17,7 +17,9 @@ namespace Velvivik.App
             Mvx.IoCProvider.LazyConstructAndRegisterSingleton<IDroneTelemetry, DroneTelemetry>();
             Mvx.IoCProvider.LazyConstructAndRegisterSingleton<IMissionStatusTelemetry, MissionStatusTelemetry>();
             Mvx.IoCProvider.LazyConstructAndRegisterSingleton<ICurrentDroneService, CurrentDroneService>();
-            Mvx.IoCProvider.RegisterSingleton<IInputController>(() => Mvx.IoCProvider.Resolve<IPhysicalGameController>());
+            Mvx.IoCProvider.LazyConstructAndRegisterSingleton<TouchGameController, TouchGameController>();
+            Mvx.IoCProvider.RegisterSingleton<ITouchGameController>(() => Mvx.IoCProvider.Resolve<TouchGameController>());
+            Mvx.IoCProvider.LazyConstructAndRegisterSingleton<IInputController, UnifiedGameController>();
             Mvx.IoCProvider.LazyConstructAndRegisterSingleton<MotionDataPublisher, MotionDataPublisher>();
             Mvx.IoCProvider.LazyConstructAndRegisterSingleton<WatchdogPublisher, WatchdogPublisher>();
         }

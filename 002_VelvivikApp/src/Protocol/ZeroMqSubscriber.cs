@@ -40,6 +40,7 @@ namespace Velvivik.App.Protocol
             Handle<TiltAngle>();
             Handle<ErrorFlags>();
             Handle<MissionStatus>();
+            Handle<Notification>();
             Start();
         }
 

@@ -4,7 +4,8 @@ using Velvivik.App.Services;
 namespace Velvivik.App.ViewModels
 {
     /// <summary>
-    /// The dive screen: its instruments, camera and the drone's telemetry.
+    /// The dive screen: its instruments, camera and the drone's telemetry. The view's lifecycle is
+    /// passed on to the view models it holds.
     /// </summary>
     public class DroneDivingViewModel : ViewModelBase
     {
@@ -20,5 +21,17 @@ namespace Velvivik.App.ViewModels
         public DroneInstrumentsViewModel InstrumentsViewModel { get; }
 
         public CameraViewModel CameraViewModel { get; }
+
+        public override void ViewAppeared()
+        {
+            InstrumentsViewModel.ViewAppeared();
+            CameraViewModel.ViewAppeared();
+        }
+
+        public override void ViewDisappearing() => CameraViewModel.ViewDisappearing();
+
+        public override void ViewDisappeared() => InstrumentsViewModel.ViewDisappeared();
+
+        public override void ViewDestroy(bool viewFinishing = true) => InstrumentsViewModel.ViewDestroy(viewFinishing);
     }
 }
