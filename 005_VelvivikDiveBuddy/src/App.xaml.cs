@@ -31,7 +31,7 @@ namespace Velvivik.DiveBuddy
             // when MainPage is built.
             InitializeComponent();
 
-            MainPage = new MainPage();
+            MainPage = new MainPage(IocProvider.Container, new HttpDroneDiscoveryService());
         }
 
         protected override void OnStart()

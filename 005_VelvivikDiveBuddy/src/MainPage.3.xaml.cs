@@ -2,7 +2,8 @@ using System;
 using System.Threading;
 using System.Threading.Tasks;
 using Velvivik.Protocol;
-using Essential.Interfaces;
+using Velvivik.DiveBuddy.Essentials;
+using Velvivik.DiveBuddy.ViewModels;
 using Microsoft.AppCenter.Analytics;
 using Xamarin.Essentials;
 using Xamarin.Forms;
@@ -19,17 +20,15 @@ namespace Velvivik.DiveBuddy
     {
         private readonly Container container;
         private readonly DiscoveryService discoveryService;
-        private readonly MainPageViewModel ViewModel;
         public static (string Url, TransportProtocol Transport, int BufferMs) DefaultSource { get; set; }
 
-        public MainPage(Container container, DiscoveryService discoveryService)
+        public MainPage(Container container, DiscoveryService discoveryService) : this()
         {
             this.container = container;
             this.discoveryService = discoveryService;
             ViewModel = container.GetInstance<MainPageViewModel>();
             DefaultSource = ("rtsp://10.42.0.2:8554/onboard?rtsp-transport=tcp", TransportProtocol.Tcp, 0);
             BindingContext = ViewModel;
-            InitializeComponent();
 
             // This source is never cancelled or kept, so the loop below only stops once discovery
             // succeeds.
@@ -61,7 +60,7 @@ namespace Velvivik.DiveBuddy
 
                 // Features are enabled before DroneDiscovered is set, so bindings that react to it
                 // see the updated toggles.
-                Velvivik.Protocol.FeatureToggle.UpdateEnabledFeatures(droneInfo.SoftwareVersion, droneInfo.Features, droneInfo.GuestPortInfo);
+                Velvivik.Protocol.FeatureToggle.UpdateEnabledFeatures(droneInfo.ModelType, droneInfo.SoftwareVersion, droneInfo.Features, droneInfo.GuestPortInfo, droneInfo.StorageSettings);
                 ViewModel.DroneDiscovered = result;
 
                 Log.Information("Drone found, starting playback");
@@ -77,6 +76,7 @@ namespace Velvivik.DiveBuddy
                     App.WsuClient.Start();
                 });
             }
+            _ = EstablishConnection();
         }
     }
 }

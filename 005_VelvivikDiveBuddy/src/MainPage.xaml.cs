@@ -6,7 +6,7 @@ using System.Threading.Tasks;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Xamarin.Essentials;
-using Xamarin.Essentials.Interfaces;
+using Velvivik.DiveBuddy.Essentials;
 using Xamarin.Forms.PlatformConfiguration.iOSSpecific;
 using Serilog;
 using System.Diagnostics;

@@ -5,11 +5,11 @@ namespace Velvivik.DiveBuddy.WPF.Essentials
 {
     public class MainThreadImpl : Velvivik.DiveBuddy.Essentials.IMainThread
     {
-        public bool IsMainThread { get { return MainThread.PlatformIsMainThread; } }
+        public bool IsMainThread { get { return MainThread.IsMainThread; } }
 
         public void BeginInvokeOnMainThread(System.Action action)
         {
-            MainThread.PlatformBeginInvokeOnMainThread(action);
+            MainThread.BeginInvokeOnMainThread(action);
         }
 
         public Task InvokeOnMainThreadAsync(System.Action action)

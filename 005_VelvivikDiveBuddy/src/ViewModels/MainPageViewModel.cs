@@ -7,7 +7,7 @@ using Velvivik.DiveBuddy.Services;
 using Velvivik.DiveBuddy.Utils;
 using Velvivik.Protocol;
 using Xamarin.Essentials;
-using Xamarin.Essentials.Interfaces;
+using Velvivik.DiveBuddy.Essentials;
 using Xamarin.Forms;
 
 namespace Velvivik.DiveBuddy.ViewModels

@@ -1,7 +1,7 @@
 using System.Reflection;
 using System.Windows.Input;
 using Velvivik.DiveBuddy.Services;
-using Xamarin.Essentials.Interfaces;
+using Velvivik.DiveBuddy.Essentials;
 using Xamarin.Forms;
 
 namespace Velvivik.DiveBuddy.ViewModels
@@ -66,7 +66,7 @@ namespace Velvivik.DiveBuddy.ViewModels
         }
 
         /// <summary>
-        /// Exposed as int for binding. Values are cast back to Essential.ScaleMode without a range
+        /// Exposed as int for binding. Values are cast back to ScaleMode without a range
         /// check.
         /// </summary>
         public int ScaleMode
@@ -81,11 +81,11 @@ namespace Velvivik.DiveBuddy.ViewModels
 
                 if (IsLandscape)
                 {
-                    settings.CameraScaleModeLandscape = (Essential.ScaleMode)value;
+                    settings.CameraScaleModeLandscape = (DiveBuddy.ScaleMode)value;
                 }
                 else
                 {
-                    settings.CameraScaleModePortrait = (Essential.ScaleMode)value;
+                    settings.CameraScaleModePortrait = (DiveBuddy.ScaleMode)value;
                 }
 
                 RaisePropertyChanged("ScaleMode");

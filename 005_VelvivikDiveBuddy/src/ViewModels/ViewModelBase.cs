@@ -1,5 +1,5 @@
 using System.ComponentModel;
-using Xamarin.Essentials.Interfaces;
+using Velvivik.DiveBuddy.Essentials;
 
 namespace Velvivik.DiveBuddy.ViewModels
 {

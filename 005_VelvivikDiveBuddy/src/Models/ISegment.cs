@@ -1,0 +1,6 @@
+namespace Velvivik.DiveBuddy.Models
+{
+    public interface ISegment
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Velvivik.DiveBuddy.Views
+{
+    public class Settings
+    {
+    }
+}

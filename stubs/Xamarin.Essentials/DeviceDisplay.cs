@@ -1,0 +1,54 @@
+// Stands in for Xamarin.Essentials' DeviceDisplay, DisplayInfo and their event: the host's display, kept as set.
+using System;
+
+namespace Xamarin.Essentials
+{
+    public enum DisplayOrientation
+    {
+        Unknown,
+        Portrait,
+        Landscape
+    }
+
+    public readonly struct DisplayInfo
+    {
+        public DisplayInfo(double width, double height, double density, DisplayOrientation orientation)
+        {
+            Width = width;
+            Height = height;
+            Density = density;
+            Orientation = orientation;
+        }
+
+        public double Width { get; }
+        public double Height { get; }
+        public double Density { get; }
+        public DisplayOrientation Orientation { get; }
+    }
+
+    public class DisplayInfoChangedEventArgs : EventArgs
+    {
+        public DisplayInfoChangedEventArgs(DisplayInfo displayInfo) => DisplayInfo = displayInfo;
+
+        public DisplayInfo DisplayInfo { get; }
+    }
+
+    public static partial class DeviceDisplay
+    {
+        private static DisplayInfo mainDisplayInfo = new DisplayInfo(1280, 800, 1, DisplayOrientation.Landscape);
+
+        public static bool KeepScreenOn { get; set; }
+
+        public static DisplayInfo MainDisplayInfo
+        {
+            get => mainDisplayInfo;
+            set
+            {
+                mainDisplayInfo = value;
+                MainDisplayInfoChanged?.Invoke(null, new DisplayInfoChangedEventArgs(value));
+            }
+        }
+
+        public static event EventHandler<DisplayInfoChangedEventArgs> MainDisplayInfoChanged;
+    }
+}
