@@ -43,8 +43,8 @@ namespace Velvivik.Tests
         {
             var settings = new Settings { UseMeters = true, UseCelsius = true };
             var vm = new MainPageViewModel(new Fakes(), new Fakes(), new Fakes(), settings);
-            App.DroneClient.Start();
-            App.WsuClient.Start();
+            DiveBuddy.App.DroneClient.Start();
+            DiveBuddy.App.WsuClient.Start();
             try
             {
                 Send(UdpDroneClient.Port, new TelemetryDataV2 { Time = 5000, Depth = 10500, PoseYaw = -90, TempWater = 235, DiveTime = 62, CameraRecordTime = 75, BatteryStateOfChargeRelative = 80 });
@@ -74,8 +74,8 @@ namespace Velvivik.Tests
             }
             finally
             {
-                App.DroneClient.Stop();
-                App.WsuClient.Stop();
+                DiveBuddy.App.DroneClient.Stop();
+                DiveBuddy.App.WsuClient.Stop();
             }
         }
 
