@@ -1,4 +1,6 @@
 // Stands in for Xamarin.Essentials' Preferences: the app's key/value preferences, kept in memory for the process.
+// A run presets a key the way a device would already hold it, with the environment variable PREFERENCES_<key>.
+using System;
 using System.Collections.Concurrent;
 
 namespace Xamarin.Essentials
@@ -7,12 +9,20 @@ namespace Xamarin.Essentials
     {
         private static readonly ConcurrentDictionary<string, object> Values = new();
 
-        public static bool Get(string key, bool defaultValue) => Values.TryGetValue(key, out var v) ? (bool)v : defaultValue;
-        public static int Get(string key, int defaultValue) => Values.TryGetValue(key, out var v) ? (int)v : defaultValue;
-        public static string Get(string key, string defaultValue) => Values.TryGetValue(key, out var v) ? (string)v : defaultValue;
+        public static bool Get(string key, bool defaultValue) => Get<bool>(key, defaultValue);
+        public static int Get(string key, int defaultValue) => Get<int>(key, defaultValue);
+        public static string Get(string key, string defaultValue) => Get<string>(key, defaultValue);
 
         public static void Set(string key, bool value) => Values[key] = value;
         public static void Set(string key, int value) => Values[key] = value;
         public static void Set(string key, string value) => Values[key] = value;
+
+        private static T Get<T>(string key, T defaultValue)
+        {
+            if (Values.TryGetValue(key, out var value))
+                return (T)value;
+            var preset = Environment.GetEnvironmentVariable("PREFERENCES_" + key);
+            return preset == null ? defaultValue : (T)Convert.ChangeType(preset, typeof(T));
+        }
     }
 }

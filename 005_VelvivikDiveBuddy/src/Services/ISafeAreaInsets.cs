@@ -1,0 +1,9 @@
+using Xamarin.Forms;
+
+namespace Velvivik.DiveBuddy.Services
+{
+    public interface ISafeAreaInsets
+    {
+        Thickness GetSafeAreaInsets();
+    }
+}
