@@ -6,6 +6,13 @@ using Android.Views;
 using Serilog;
 using Serilog.Events;
 using Serilog.Sinks.Xamarin;
+using Microsoft.Extensions.Logging;
+using SimpleInjector;
+using Velvivik.DiveBuddy.Droid.Implementations;
+using Velvivik.DiveBuddy.Droid.Services;
+using Velvivik.DiveBuddy.Essentials;
+using Velvivik.DiveBuddy.Services;
+using Velvivik.DiveBuddy.ViewModels;
 using OperatingSystem = System.OperatingSystem;
 
 using Window = Android.Views.Window;
@@ -19,13 +26,13 @@ namespace Velvivik.DiveBuddy.Droid;
         Label = "Observer",
         Icon = "@mipmap/ic_launcher",
         Theme = "@style/MainTheme",
-        MainLauncher = true,
+        MainLauncher = false,
         LaunchMode = LaunchMode.SingleTop,
         ResizeableActivity = true,
         ScreenOrientation = ScreenOrientation.FullSensor,
         ConfigurationChanges = ConfigChanges.ScreenSize|ConfigChanges.Orientation|ConfigChanges.SmallestScreenSize|ConfigChanges.ScreenLayout
     )]
-public class MainActivity : MauiAppCompatActivity
+public class MainActivity : Xamarin.Forms.Platform.Android.FormsAppCompatActivity
 {
     protected override void OnCreate(Bundle? savedInstanceState)
     {
@@ -78,6 +85,23 @@ public class MainActivity : MauiAppCompatActivity
         }
         
         UserDialogs.Init(() => this);
+
+        Xamarin.Forms.Platform.Android.Forms.Init(this, savedInstanceState);
+        // Registration is only possible before the container locks on first resolve.
+        if (!IocProvider.Container.IsLocked)
+        {
+            IocProvider.Container.Register<IBranchInfo, BranchInfo>(Lifestyle.Singleton);
+            IocProvider.Container.Register<ISafeAreaInsets, SafeAreaInsets>();
+            IocProvider.Container.Register<INavigationService, FormsNavigationService>(Lifestyle.Singleton);
+            IocProvider.Container.Register<IMainThread, MainThreadImpl>(Lifestyle.Singleton);
+            IocProvider.Container.Register<IBattery, BatteryImpl>(Lifestyle.Singleton);
+            IocProvider.Container.Register<IDeviceDisplay, DeviceDisplayImpl>(Lifestyle.Singleton);
+            IocProvider.Container.Register<IVersionTracking, VersionTrackingImpl>(Lifestyle.Singleton);
+            IocProvider.Container.Register<MainPageViewModel>(Lifestyle.Singleton);
+            IocProvider.Container.RegisterInstance<ILoggerFactory>(new Serilog.Extensions.Logging.SerilogLoggerFactory());
+            IocProvider.Container.Register(typeof(ILogger<>), typeof(Logger<>), Lifestyle.Singleton);
+        }
+        LoadApplication(new App());
     }
 
     protected override void OnDestroy()

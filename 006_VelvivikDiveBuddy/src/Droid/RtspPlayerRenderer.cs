@@ -8,12 +8,11 @@ using CO.Garrotec.Surge.Diagnostics;
 using CO.Garrotec.Surge.Player;
 using Velvivik.DiveBuddy.Droid;
 using Microsoft.Extensions.Logging;
-using Microsoft.Maui;
-using Microsoft.Maui.Handlers;
 using AView = Android.Views.View;
 using Android.Util;
-using Microsoft.Maui.Controls.Handlers.Compatibility;
-using Microsoft.Maui.Controls.Platform;
+using Xamarin.Forms.Platform.Android;
+
+[assembly: Xamarin.Forms.ExportRenderer(typeof(Velvivik.DiveBuddy.RtspPlayer), typeof(RtspPlayerRenderer))]
 
 namespace Velvivik.DiveBuddy.Droid;
 
@@ -269,7 +268,7 @@ public class RtspPlayerRenderer : ViewRenderer<RtspPlayer, TextureView>, ISurgeR
 
 	/// <summary>
 	/// AspectFill has no own Surge mode and falls back to MatchAspectRatio, as do unknown values;
-	/// only Fill stretches.
+	/// only Stretch stretches.
 	/// </summary>
 	static SurgeVideoScale? GetContentMode(ScaleMode mode)
 	{
@@ -277,7 +276,7 @@ public class RtspPlayerRenderer : ViewRenderer<RtspPlayer, TextureView>, ISurgeR
 		{
 			ScaleMode.AspectFit => SurgeVideoScale.MatchAspectRatio,
 			ScaleMode.AspectFill => SurgeVideoScale.MatchAspectRatio,
-			ScaleMode.Fill => SurgeVideoScale.Stretch,
+			ScaleMode.Stretch => SurgeVideoScale.Stretch,
 			_ => SurgeVideoScale.MatchAspectRatio
 		};
 	}

@@ -3,7 +3,6 @@
 namespace Velvivik.DiveBuddy.Droid {
 	
 	
-	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "13.2.0.93")]
 	public partial class Resource {
 		
 		public partial class Styleable {

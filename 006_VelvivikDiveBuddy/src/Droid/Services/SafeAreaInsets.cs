@@ -2,13 +2,13 @@ using Velvivik.DiveBuddy.Services;
 
 namespace Velvivik.DiveBuddy.Droid.Services;
 
-using Microsoft.Maui;
+using Xamarin.Forms;
 
 public class SafeAreaInsets : ISafeAreaInsets
 {
 	public Thickness GetSafeAreaInsets()
 	{
 		// Always zero insets, so layouts get no safe-area padding on Android.
-		return Thickness.Zero;
+		return new Thickness(0);
 	}
 }
