@@ -1,0 +1,119 @@
+// Stand-in for the drone's telemetry: protobuf messages over NetMQ in the two frames the app's
+// ZeroMqSubscriber reads (topic = message name, then the message), and the struct datagrams over
+// UDP that the second-screen app's clients and the pilot app's surface unit client read.
+using System;
+using System.Linq;
+using System.Net.Sockets;
+using System.Runtime.InteropServices;
+using System.Threading;
+using System.Threading.Tasks;
+using Google.Protobuf;
+using Google.Protobuf.WellKnownTypes;
+using NetMQ;
+using NetMQ.Sockets;
+using Velvivik.App.Protocol;
+using Velvivik.Protocol;
+using Velvivik.Protocol.Protobuf;
+
+namespace Velvivik.Stubs.Drone
+{
+    public static class TelemetryPublisher
+    {
+        /// <summary>The second-screen app's UdpDroneClient port.</summary>
+        public const int DroneTelemetryUdpPort = 4041;
+
+        const int Beams = 121;
+        const int Ranges = 256;
+
+        public static async Task RunAsync(CancellationToken token)
+        {
+            using var telemetry = new PublisherSocket();
+            telemetry.Bind($"tcp://127.0.0.1:{ZeroMqSubscriber.Port}");
+            using var multibeam = new PublisherSocket();
+            multibeam.Bind($"tcp://127.0.0.1:{ZeroMqMultibeamSubscriber.Port}");
+            using var udp = new UdpClient();
+            Program.Log("telemetry", $"NetMQ on {ZeroMqSubscriber.Port} and {ZeroMqMultibeamSubscriber.Port}, UDP to {DroneTelemetryUdpPort} and {UdpWsuClient.Port}");
+
+            var start = DateTime.UtcNow;
+            for (var tick = 0; !token.IsCancellationRequested; tick++)
+            {
+                var t = (DateTime.UtcNow - start).TotalSeconds;
+                var depth = (float)(5 + 3 * Math.Sin(t / 10));
+                var heading = (float)(t * 10 % 360);
+                var tilt = (float)(30 * Math.Sin(t / 5));
+
+                Publish(telemetry, new Depth { Value = depth });
+                Publish(telemetry, new Attitude { Yaw = heading });
+                Publish(telemetry, new TiltAngle { Value = tilt });
+                if (tick % 2 == 0)
+                    Publish(multibeam, new MultibeamPingTel { Ping = Ping(tick) });
+                if (tick % 10 == 0)
+                {
+                    Publish(telemetry, new ErrorFlags());
+                    Publish(telemetry, new MissionStatus { State = MissionState.Inactive });
+                    Publish(multibeam, new MultibeamDiscoveryTel
+                    {
+                        Discovery = new MultibeamDiscovery { Enabled = true, DeviceId = GuestPortDeviceID.BlueprintSubseaOculusM750D }
+                    });
+                    Send(udp, UdpWsuClient.Port, new WsuTelemetryData { BatteryLevel = 80 });
+                    Send(udp, DroneTelemetryUdpPort, new CygnusData { ThicknessMeasurement = 12.5, SoundVelocity = 5920, EchoCount = 3, ValidMeasurement = 1 });
+                }
+                Send(udp, DroneTelemetryUdpPort, new TelemetryDataV2
+                {
+                    Time = (uint)(t * 1000),
+                    Depth = (int)(depth * 1000),
+                    PoseYaw = heading,
+                    TempWater = 12,
+                    DiveTime = (short)t,
+                    CameraRecordTime = -1,
+                    BatteryStateOfChargeRelative = 90,
+                });
+
+                try
+                {
+                    await Task.Delay(100, token);
+                }
+                catch (OperationCanceledException)
+                {
+                }
+            }
+        }
+
+        static void Publish<T>(PublisherSocket socket, T message) where T : IMessage<T>
+        {
+            socket.SendMoreFrame(message.Descriptor.Name).SendFrame(message.ToByteArray());
+        }
+
+        static void Send<T>(UdpClient udp, int port, T data) where T : unmanaged
+        {
+            var bytes = MemoryMarshal.AsBytes(MemoryMarshal.CreateSpan(ref data, 1)).ToArray();
+            udp.Send(bytes, bytes.Length, "127.0.0.1", port);
+        }
+
+        /// <summary>
+        /// A plain test pattern: brightness rising with range, and bright rings that move outwards.
+        /// </summary>
+        static MultibeamPing Ping(int tick)
+        {
+            var data = new byte[Beams * Ranges];
+            for (var r = 0; r < Ranges; r++)
+                for (var b = 0; b < Beams; b++)
+                    data[r * Beams + b] = (byte)((r + tick) % 64 < 6 ? 230 : r / 2);
+
+            var ping = new MultibeamPing
+            {
+                Range = 10,
+                Gain = 1,
+                Frequency = 750000,
+                SpeedOfSoundUsed = 1500,
+                NumberOfRanges = Ranges,
+                NumberOfBeams = Beams,
+                PingData = ByteString.CopyFrom(data),
+                DeviceId = GuestPortDeviceID.BlueprintSubseaOculusM750D,
+                FrameGenerationTimestamp = Timestamp.FromDateTime(DateTime.UtcNow),
+            };
+            ping.Bearings.AddRange(Enumerable.Range(-60, Beams).Select(d => (float)d));
+            return ping;
+        }
+    }
+}
