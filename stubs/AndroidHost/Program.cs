@@ -42,10 +42,13 @@ namespace AndroidHost
             var application = package.CreateApplication();
             AndroidHostRuntime.Application = application;
             application.OnCreate();
+            WaitUntilSettled();
             var activity = package.FindActivity(args.Length > 1 ? args[1] : null);
             if (activity != null)
-                AndroidHostRuntime.Post(() => Activity.Launch(new Intent(application, activity)));
-            WaitUntilSettled();
+            {
+                Activity.Launch(new Intent(application, activity));
+                WaitUntilSettled();
+            }
             Print();
 
             var commands = new BlockingCollection<string>();

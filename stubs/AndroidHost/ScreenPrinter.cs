@@ -19,8 +19,11 @@ namespace AndroidHost
 {
     public static class ScreenPrinter
     {
+        private static readonly HashSet<object> printed = new();
+
         public static string Print(Activity activity)
         {
+            printed.Clear();
             var text = new StringBuilder();
             if (activity == null) return "--- screen: no activity ---\n";
             text.AppendLine($"--- screen: {activity.GetType().FullName} ---");
@@ -45,7 +48,7 @@ namespace AndroidHost
         {
             if (fragments.TryGetValue(view, out var fragment))
             {
-                text.AppendLine($"{Indent(depth)}[fragment] {fragment.GetType().FullName}");
+                text.AppendLine($"{Indent(depth)}[fragment] {fragment.GetType().FullName?.Replace('+', '.')}");
                 ViewModel(text, depth + 1, (fragment as IMvxAndroidView)?.ViewModel);
                 depth++;
             }
@@ -73,7 +76,7 @@ namespace AndroidHost
                 if (element.GetType().GetProperty(name)?.GetValue(element) is string value && value.Length > 0)
                     line.Append(' ').Append(name.ToLowerInvariant()).Append(" \"").Append(value).Append('"');
             text.AppendLine(line.ToString());
-            if (element is Xamarin.Forms.Page page && page.BindingContext != null && page.Parent?.BindingContext != page.BindingContext)
+            if (element is Xamarin.Forms.Page page)
                 ViewModel(text, depth + 1, page.BindingContext);
             foreach (var child in ((Xamarin.Forms.IElementController)element).LogicalChildren)
                 Element(text, depth + 1, child);
@@ -82,7 +85,7 @@ namespace AndroidHost
         /// <summary>The view model's type and its plain values; view models it holds follow, indented.</summary>
         private static void ViewModel(StringBuilder text, int depth, object viewModel, string label = "view model", int level = 0)
         {
-            if (viewModel == null) return;
+            if (viewModel == null || !printed.Add(viewModel)) return;
             var values = new List<string>();
             var nested = new List<(string, object)>();
             foreach (var property in viewModel.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
@@ -94,7 +97,7 @@ namespace AndroidHost
                 if (value is INotifyPropertyChanged && value is not IEnumerable && level < 2) nested.Add((property.Name, value));
                 else if (Plain(value)) values.Add($"{property.Name}={value}");
             }
-            text.AppendLine($"{Indent(depth)}{label} {viewModel.GetType().Name}: {string.Join(", ", values)}");
+            text.AppendLine($"{Indent(depth)}{label} {viewModel.GetType().Name}{(values.Count > 0 ? ": " : "")}{string.Join(", ", values)}");
             foreach (var (name, value) in nested)
                 ViewModel(text, depth + 1, value, name + " =", level + 1);
         }

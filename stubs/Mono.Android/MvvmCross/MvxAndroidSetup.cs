@@ -34,8 +34,8 @@ namespace MvvmCross.Platforms.Android.Core
 
         protected override void InitializePlatformServices(IMvxIoCProvider iocProvider)
         {
-            InitializeAndroidCurrentTopActivity(iocProvider);
             iocProvider.RegisterSingleton<IMvxLifetime>(MvxAndroidLifetimeMonitor.Instance);
+            InitializeAndroidCurrentTopActivity(iocProvider);
             var presenter = CreateViewPresenter();
             iocProvider.RegisterSingleton(presenter);
             iocProvider.RegisterSingleton<IMvxViewPresenter>(presenter);
