@@ -4,6 +4,6 @@ namespace Velvivik.App
     {
         public static bool UseCygnusDemoMode { get; set; }
 
-        public static int SelectedMaterialId { get; set; }
+        public static int SelectedMaterialId { get; set; } = 1;
     }
 }

@@ -411,8 +411,7 @@ ORDER BY StartTimeUnix DESC";
         }
 
         /// <summary>
-        /// Returns null, not an empty Maybe, when the file is missing or cannot be parsed, so
-        /// callers must check for null.
+        /// Returns an empty Maybe when the file is missing or cannot be parsed.
         /// </summary>
         public Maybe<VoyageMetadata> GetMetadata(string csvFileName)
         {
@@ -432,12 +431,12 @@ ORDER BY StartTimeUnix DESC";
                 catch (Exception e)
                 {
                     log.Error("Error parsing metadata: " + e.Message);
-                    return null;
+                    return new Maybe<VoyageMetadata>(null);
                 }
             }
             else
             {
-                return null;
+                return new Maybe<VoyageMetadata>(null);
             }
         }
 
