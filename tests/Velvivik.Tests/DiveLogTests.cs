@@ -206,7 +206,7 @@ namespace Velvivik.Tests
         public async Task SensorReadingShowsDemoDataInDemoMode()
         {
             var vm = Appear(true, 1);
-            for (var i = 0; i < 50 && vm.Value == null; i++)
+            for (var i = 0; i < 50 && vm.Value?.EndsWith(" mm") != true; i++)
             {
                 await Task.Delay(100);
             }
