@@ -11,7 +11,7 @@ namespace Velvivik.App
         /// The dive log database (opened in the platform's data folder on first use), the services
         /// over it, the Cygnus reading and the materials.
         /// </summary>
-        public static void RegisterDiveLogServices()
+        static void RegisterDiveLogServices()
         {
             Mvx.IoCProvider.RegisterSingleton(() => DiveLogDatabase.Open(Mvx.IoCProvider.Resolve<IPlatformPath>()));
             Mvx.IoCProvider.RegisterSingleton(() => new HttpClient());

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.IO.Abstractions;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
@@ -42,8 +41,7 @@ namespace Velvivik.Tests
 
         public DiveLogTests() => Start();
 
-        // What the app's setup registers before the dive log services: logging, the platform path, the file system,
-        // the messenger and the drone client.
+        // What the app's setup registers around App.Initialize: logging, the platform path, the messenger and the drone client.
         private void Start()
         {
             var ioc = MvxIoCProvider.Initialize();
@@ -51,9 +49,8 @@ namespace Velvivik.Tests
             ioc.RegisterSingleton<IDroneClient>(this);
             ioc.RegisterSingleton<ILoggerFactory>(new LoggerFactory());
             ioc.RegisterType(typeof(ILogger<>), typeof(Logger<>));
-            ioc.RegisterSingleton<IFileSystem>(new FileSystem());
             ioc.RegisterSingleton<IMessenger>(new WeakReferenceMessenger());
-            App.App.RegisterDiveLogServices();
+            new App.App().Initialize();
         }
 
         public void Dispose()
