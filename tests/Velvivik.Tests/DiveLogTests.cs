@@ -8,6 +8,7 @@ using System.Text;
 using System.Threading.Tasks;
 using CommunityToolkit.Mvvm.Messaging;
 using Microsoft.Extensions.Logging;
+using MvvmCross;
 using MvvmCross.IoC;
 using SQLite;
 using Velvivik.App;
@@ -15,14 +16,12 @@ using Velvivik.App.Messages;
 using Velvivik.App.Models;
 using Velvivik.App.Services;
 using Velvivik.App.ViewModels;
-using Velvivik.Drone;
 using Velvivik.Protocol;
 using Velvivik.Protocol.Protobuf;
 using Xunit;
 using GuestPortInfo = Velvivik.Protocol.GuestPortInfo;
 using GuestPortDevice = Velvivik.Protocol.GuestPortDevice;
 using GuestPortConnectorInfo = Velvivik.Protocol.GuestPortConnectorInfo;
-using MvvmCross;
 
 namespace Velvivik.Tests
 {
@@ -131,10 +130,9 @@ namespace Velvivik.Tests
         {
             var port = FreePort();
             drone.DroneHttpServerUri = new Uri($"http://127.0.0.1:{port}/");
-            var logs = Path.Combine(BaseDirectory, "drone");
-            Directory.CreateDirectory(logs);
-            File.WriteAllText(Path.Combine(logs, "dive_0002.csv"), "RealTimeClock,Depth\n1,2\n");
-            using var standIn = new LogCsvServer(drone.DroneHttpServerUri, logs);
+            using var standIn = new HttpListener { Prefixes = { $"http://127.0.0.1:{port}/logcsv/" } };
+            standIn.Start();
+            _ = ServeLogCsvAsync(standIn, "dive_0002.csv", "RealTimeClock,Depth\n1,2\n");
 
             var files = await Voyages.GetDroneCsvFilesAsync(drone);
             var file = Assert.Single(files);
@@ -213,6 +211,19 @@ namespace Velvivik.Tests
 
             Assert.Equal(($"{12.0:F2} mm", "Steel", true), (vm.Value, vm.Description, vm.ShowValue));
             Assert.Empty(soundVelocitiesSent);
+        }
+
+        // The drone's dive log endpoints: /logcsv lists [{"name", "binary_size"}] and /logcsv/<name> sends the file.
+        private static async Task ServeLogCsvAsync(HttpListener listener, string name, string csv)
+        {
+            while (listener.IsListening)
+            {
+                var context = await listener.GetContextAsync();
+                var body = context.Request.Url!.AbsolutePath == "/logcsv"
+                    ? $"[{{\"name\": \"{name}\", \"binary_size\": {csv.Length}}}]"
+                    : csv;
+                context.Response.Close(Encoding.UTF8.GetBytes(body), false);
+            }
         }
 
         private static int FreePort()
