@@ -22,6 +22,7 @@ namespace Velvivik.App
             Mvx.IoCProvider.LazyConstructAndRegisterSingleton<IInputController, UnifiedGameController>();
             Mvx.IoCProvider.LazyConstructAndRegisterSingleton<MotionDataPublisher, MotionDataPublisher>();
             Mvx.IoCProvider.LazyConstructAndRegisterSingleton<WatchdogPublisher, WatchdogPublisher>();
+            RegisterDiveLogServices();
         }
     }
 }
