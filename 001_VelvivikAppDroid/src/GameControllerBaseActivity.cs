@@ -35,7 +35,10 @@ public abstract class GameControllerBaseActivity<TViewModel> : MvxActivity<TView
         {
             var (handled, buttonEvent) = PhysicalGameController.DispatchKeyEvent(e);
             if (buttonEvent != null)
+            {
+                Log.Debug($"{buttonEvent.Button} {(buttonEvent.Pressed ? "pressed" : "released")}");
                 OnButtonChanged(buttonEvent);
+            }
             if (handled)
                 return true;
         }

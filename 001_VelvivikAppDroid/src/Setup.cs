@@ -86,6 +86,7 @@ namespace Velvivik.App.Droid
             
             // Dialogs always resolve to the one shared CustomDialogs.Instance.
             Mvx.IoCProvider.RegisterSingleton<ICustomDialogs>(() => CustomDialogs.Instance);
+            Mvx.IoCProvider.RegisterSingleton<IUserDialogs>(() => UserDialogs.Instance);
             // The NSD manager is cached once. The Wi-Fi and connectivity managers are fetched
             // again from the application context on each resolve.
             Mvx.IoCProvider.RegisterSingleton<NsdManager>(() => (NsdManager) this.ApplicationContext.GetSystemService(Context.NsdService));

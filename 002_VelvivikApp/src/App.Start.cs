@@ -20,6 +20,7 @@ namespace Velvivik.App
             Mvx.IoCProvider.LazyConstructAndRegisterSingleton<TouchGameController, TouchGameController>();
             Mvx.IoCProvider.RegisterSingleton<ITouchGameController>(() => Mvx.IoCProvider.Resolve<TouchGameController>());
             Mvx.IoCProvider.LazyConstructAndRegisterSingleton<IInputController, UnifiedGameController>();
+            Mvx.IoCProvider.LazyConstructAndRegisterSingleton<IAdaptiveBitrateService, AdaptiveBitrateService>();
             Mvx.IoCProvider.LazyConstructAndRegisterSingleton<MotionDataPublisher, MotionDataPublisher>();
             Mvx.IoCProvider.LazyConstructAndRegisterSingleton<WatchdogPublisher, WatchdogPublisher>();
             RegisterDiveLogServices();

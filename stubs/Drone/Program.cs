@@ -20,6 +20,7 @@ namespace Velvivik.Stubs.Drone
             {
                 CommandChannel.RunAsync(stop.Token),
                 TelemetryPublisher.RunAsync(stop.Token),
+                CommandSubscriber.RunAsync(stop.Token),
                 HttpServer.RunAsync(stop.Token),
                 RtspPortAsync(stop.Token),
             };

@@ -43,10 +43,14 @@ namespace Velvivik.Stubs.Drone
                 var tilt = (float)(30 * Math.Sin(t / 5));
 
                 Publish(telemetry, new Depth { Value = depth });
-                Publish(telemetry, new Attitude { Yaw = heading });
+                Publish(telemetry, new Attitude { Yaw = heading, Pitch = (float)(5 * Math.Sin(t / 3)), Roll = (float)(3 * Math.Cos(t / 4)) });
                 Publish(telemetry, new TiltAngle { Value = tilt });
                 if (tick % 2 == 0)
                     Publish(multibeam, new MultibeamPingTel { Ping = Ping(tick) });
+                if (tick % 150 == 50)
+                    Publish(telemetry, new Notification { Type = NotificationType.DepthTargetReached, Level = NotificationLevel.Info });
+                if (tick % 150 == 100)
+                    Publish(telemetry, new Notification { Type = NotificationType.DvlHighTemperatureDetected, Level = NotificationLevel.Warning });
                 if (tick % 10 == 0)
                 {
                     Publish(telemetry, new ErrorFlags());

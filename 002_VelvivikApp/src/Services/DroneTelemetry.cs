@@ -16,7 +16,7 @@ namespace Velvivik.App.Services
     {
         readonly IMessenger messenger;
         DateTime connectionStart = DateTime.UtcNow;
-        float depth, heading, tilt;
+        float depth, heading, tilt, pitch, roll;
         bool isMultibeamDriverActive;
         TimeSpan connectionDuration;
 
@@ -36,6 +36,10 @@ namespace Velvivik.App.Services
 
         public float Tilt { get => tilt; private set => SetProperty(ref tilt, value); }
 
+        public float Pitch { get => pitch; private set => SetProperty(ref pitch, value); }
+
+        public float Roll { get => roll; private set => SetProperty(ref roll, value); }
+
         public bool IsMultibeamDriverActive { get => isMultibeamDriverActive; private set => SetProperty(ref isMultibeamDriverActive, value); }
 
         public TimeSpan ConnectionDuration { get => connectionDuration; private set => SetProperty(ref connectionDuration, value); }
@@ -50,7 +54,12 @@ namespace Velvivik.App.Services
 
         public void Receive(ProtocolMessage<Depth> message) => Depth = message.Payload.Value;
 
-        public void Receive(ProtocolMessage<Attitude> message) => Heading = message.Payload.Yaw;
+        public void Receive(ProtocolMessage<Attitude> message)
+        {
+            Heading = message.Payload.Yaw;
+            Pitch = message.Payload.Pitch;
+            Roll = message.Payload.Roll;
+        }
 
         public void Receive(ProtocolMessage<TiltAngle> message) => Tilt = message.Payload.Value;
 

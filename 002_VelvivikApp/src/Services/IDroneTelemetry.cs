@@ -19,6 +19,12 @@ namespace Velvivik.App.Services
         /// <summary>Degrees.</summary>
         float Tilt { get; }
 
+        /// <summary>Degrees.</summary>
+        float Pitch { get; }
+
+        /// <summary>Degrees.</summary>
+        float Roll { get; }
+
         bool IsMultibeamDriverActive { get; }
 
         TimeSpan ConnectionDuration { get; }

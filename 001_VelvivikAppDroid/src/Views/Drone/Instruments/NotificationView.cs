@@ -74,7 +74,7 @@ public sealed class NotificationView : AppCompatTextView
 
 	private void HideLabel(int animDuration)
 	{
-		SendNotificationVisibleMessage(true);
+		SendNotificationVisibleMessage(false);
 
 		Visibility = ViewStates.Visible;
 		// Visibility stays Visible; the notice is hidden by alpha 0 and an offsetY slide down, the
@@ -84,7 +84,7 @@ public sealed class NotificationView : AppCompatTextView
 
 	private void ShowLabel(int animDuration)
 	{
-		SendNotificationVisibleMessage(false);
+		SendNotificationVisibleMessage(true);
 
 		Visibility = ViewStates.Visible;
 		Animate().Alpha(1.0f).TranslationY(0.0f).SetDuration(animDuration);

@@ -47,10 +47,12 @@ namespace MvvmCross.Binding.Bindings.Target
         protected abstract void SetValue(TValue value);
     }
 
-    /// <summary>Sets a public property; two-way when the target raises PropertyChanged for it.</summary>
+    /// <summary>Sets a public property; two-way when the target raises PropertyChanged for it or has an
+    /// EventHandler event named after it ("ValueChanged" for Value), as MvvmCross's view bindings do.</summary>
     public class MvxPropertyInfoTargetBinding : MvxTargetBinding
     {
         private readonly PropertyInfo property;
+        private EventInfo changedEvent;
 
         public MvxPropertyInfoTargetBinding(object target, PropertyInfo property) : base(target) => this.property = property;
 
@@ -62,13 +64,20 @@ namespace MvvmCross.Binding.Bindings.Target
         {
             if (Target is INotifyPropertyChanged notifying)
                 notifying.PropertyChanged += OnPropertyChanged;
+            changedEvent = Target.GetType().GetEvent(property.Name + "Changed");
+            if (changedEvent?.EventHandlerType == typeof(EventHandler))
+                changedEvent.AddEventHandler(Target, (EventHandler)OnChanged);
         }
 
         public override void Dispose()
         {
             if (Target is INotifyPropertyChanged notifying)
                 notifying.PropertyChanged -= OnPropertyChanged;
+            if (changedEvent?.EventHandlerType == typeof(EventHandler))
+                changedEvent.RemoveEventHandler(Target, (EventHandler)OnChanged);
         }
+
+        private void OnChanged(object sender, EventArgs e) => FireValueChanged(property.GetValue(Target));
 
         private void OnPropertyChanged(object sender, PropertyChangedEventArgs e)
         {
