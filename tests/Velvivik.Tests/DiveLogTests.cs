@@ -62,6 +62,7 @@ namespace Velvivik.Tests
         }
 
         public event EventHandler ConnectionOpened { add { } remove { } }
+        public DroneHost DroneHost => drone;
         public Task RestartGuestPorts() => Task.CompletedTask;
         public Task SetCygnusSoundVelocityAsync(short soundVelocity)
         {

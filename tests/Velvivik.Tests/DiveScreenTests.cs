@@ -1,0 +1,289 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using Android.App;
+using Android.Content;
+using Android.Hardware.Input;
+using Android.Runtime;
+using Android.Views;
+using Android.Widget;
+using CommunityToolkit.Mvvm.Messaging;
+using Google.Protobuf;
+using MvvmCross;
+using NetMQ;
+using NetMQ.Sockets;
+using SkiaSharp;
+using Velvivik.App;
+using Velvivik.App.Droid;
+using Velvivik.App.Droid.Utils;
+using Velvivik.App.Droid.Views;
+using Velvivik.App.Droid.Views.Drone.Instruments;
+using Velvivik.App.Droid.Views.Drone.Instruments.Depth;
+using Velvivik.App.Messages;
+using Velvivik.App.Models;
+using Velvivik.App.Protocol;
+using Velvivik.App.Services;
+using Velvivik.App.ViewModels;
+using Velvivik.App.ViewModels.DiveMenu;
+using Velvivik.Protocol;
+using Velvivik.Protocol.Protobuf;
+using Xamarin.Essentials;
+using Xunit;
+using GuestPortConnectorInfo = Velvivik.Protocol.GuestPortConnectorInfo;
+using GuestPortDevice = Velvivik.Protocol.GuestPortDevice;
+using GuestPortInfo = Velvivik.Protocol.GuestPortInfo;
+
+namespace Velvivik.Tests
+{
+    [CollectionDefinition(nameof(DiveScreenTests), DisableParallelization = true)]
+    public class DiveScreenCollection : ICollectionFixture<DiveScreen>
+    {
+    }
+
+    /// <summary>
+    /// The pilot app started on the host as its start command does, with the dive screen open; the
+    /// drone's messages are handed in through the app's messenger and its commands read on the
+    /// drone's command port.
+    /// </summary>
+    public sealed class DiveScreen : IDisposable
+    {
+        public readonly StringWriter Output = new();
+        public readonly SubscriberSocket Commands = new();
+
+        public DiveScreen()
+        {
+            AndroidHostRuntime.AttachMainThread();
+            AndroidHostRuntime.Output = Output;
+            Preferences.Set("DroneAddress", "127.0.0.1");
+            var root = new DirectoryInfo(AppContext.BaseDirectory);
+            while (!root.GetFiles("*.slnx").Any()) root = root.Parent;
+            AndroidHostRuntime.RegisterResources(Path.Combine(root.FullName, "001_VelvivikAppDroid", "Resources"), typeof(Resource));
+            AndroidHostRuntime.DataDirectory = Directory.CreateTempSubdirectory().FullName;
+            var ports = new GuestPortInfo { Gp3 = new GuestPortConnectorInfo() };
+            ports.Gp1!.DeviceList!.Devices = new[] { new GuestPortDevice { DeviceId = GuestPortDeviceID.BlueprintSubseaOculusM750D } };
+            FeatureToggle.UpdateEnabledFeatures(DroneModel.Unknown, new VersionInfo("4.2.40-master"), new[] { "tilt" }, ports, PersistentStorageSettingsUtil.GetAllWritable());
+            Commands.Bind($"tcp://127.0.0.1:{ZeroMqPublisher.Port}");
+            Commands.SubscribeToAnyTopic();
+
+            var application = new MainApplication(IntPtr.Zero, JniHandleOwnership.DoNotTransfer);
+            AndroidHostRuntime.Application = application;
+            application.OnCreate();
+            Pump(500);
+            Activity.Launch(new Intent(application, typeof(DroneDivingView)));
+            Pump(500);
+            // The drone's socket takes the app's connection when it is first read.
+            NextCommand(300);
+        }
+
+        public DroneDivingView View => (DroneDivingView)AndroidHostRuntime.TopActivity;
+
+        public DroneDivingViewModel ViewModel => View.ViewModel;
+
+        public T Find<T>(string id) where T : View => (T)View.FindViewById(AndroidHostRuntime.ResourceId("id", id));
+
+        public void Send<T>(T message) => Mvx.IoCProvider.Resolve<IMessenger>().Send(new ProtocolMessage<T>(message));
+
+        public static void Pump(int millis)
+        {
+            AndroidHostRuntime.AttachMainThread();
+            AndroidHostRuntime.PumpFor(TimeSpan.FromMilliseconds(millis));
+        }
+
+        public static bool Until(Func<bool> done, int millis = 5000)
+        {
+            var until = DateTime.UtcNow.AddMilliseconds(millis);
+            while (!done() && DateTime.UtcNow < until)
+                Pump(50);
+            return done();
+        }
+
+        /// <summary>The next command the app sends the drone, as its name and text.</summary>
+        public string NextCommand(int millis = 3000)
+        {
+            List<byte[]> frames = null;
+            if (!Commands.TryReceiveMultipartBytes(TimeSpan.FromMilliseconds(millis), ref frames))
+                return null;
+            var name = System.Text.Encoding.ASCII.GetString(frames[0]);
+            var parser = name == nameof(RecordOn) ? RecordOn.Parser : name == nameof(Lights) ? Lights.Parser : (MessageParser)CameraCommand.Parser;
+            return $"{name} {parser.ParseFrom(frames[1])}";
+        }
+
+        public void Dispose()
+        {
+            foreach (var activity in AndroidHostRuntime.Activities.ToArray())
+                activity.Finish();
+            Pump(300);
+            Commands.Dispose();
+        }
+    }
+
+    [Collection(nameof(DiveScreenTests))]
+    public class DiveScreenTests
+    {
+        private readonly DiveScreen screen;
+
+        public DiveScreenTests(DiveScreen screen) => this.screen = screen;
+
+        [Fact]
+        public void InstrumentsShowTheDronesTelemetry()
+        {
+            screen.Send(new Depth { Value = 12.34f });
+            screen.Send(new Attitude { Yaw = 271.6f, Pitch = 4, Roll = -2 });
+            screen.Send(new TiltAngle { Value = 20 });
+
+            var heading = (TextView)screen.Find<LinearLayout>("headingNumbers").GetChildAt(0);
+            Assert.True(DiveScreen.Until(() => heading.Text == "272°"));
+            Assert.Equal("12.3 m", ((DroneDepthIndicatorView)screen.Find<LinearLayout>("depthNumbers").GetChildAt(0)).Text);
+            Assert.Equal("4° / -2°", ((TextView)screen.Find<AttitudeView>("AttitudeView").GetChildAt(0)).Text);
+            Assert.Equal(12.34f, screen.Find<DepthBarView>("depthBarView").Depth);
+            Assert.Equal(20, screen.Find<Velvivik.App.Droid.Views.Drone.Instruments.Tilt.TiltIndicatorView>("tiltIndicatorView").TiltAngle);
+        }
+
+        [Fact]
+        public void ModeButtonsChangeTheModeAndItsIcon()
+        {
+            var depth = screen.Find<ImageButton>("depthImageButton");
+            var before = (screen.ViewModel.InstrumentsViewModel.DepthMode, depth.Drawable.ToString());
+
+            depth.PerformClick();
+            screen.Find<ImageButton>("lightImageButton").PerformClick();
+
+            Assert.NotEqual(before, (screen.ViewModel.InstrumentsViewModel.DepthMode, depth.Drawable.ToString()));
+            Assert.Equal("Lights { \"value\": 1 }", screen.NextCommand());
+            Assert.Equal(1, screen.Find<CurvedSliderView>("lightSliderView").Value);
+        }
+
+        [Fact]
+        public void CameraButtonsSendTheirCommandsAndShowTheRecordTime()
+        {
+            screen.Find<ImageButton>("stillImageButton").PerformClick();
+            var photo = screen.NextCommand();
+            screen.Find<ImageButton>("cameraImageButton").PerformClick();
+            var record = screen.NextCommand();
+            screen.Find<ImageButton>("multibeamRecordButton").PerformClick();
+            var multibeam = screen.NextCommand();
+            DiveScreen.Pump(100);
+
+            Assert.Equal("CameraCommand { \"cameraAction\": \"CAMERA_ACTION_TAKE_PHOTO\" }", photo);
+            Assert.Equal("RecordOn { \"main\": true }", record);
+            Assert.Equal("RecordOn { \"main\": true, \"multibeam\": true }", multibeam);
+            Assert.Equal(ViewStates.Visible, screen.Find<RecordTimeView>("recordTimeView").Visibility);
+            Assert.Equal("location_and_time_stop", screen.Find<ImageButton>("multibeamRecordButton").Drawable.ToString());
+        }
+
+        [Fact]
+        public void StatusButtonOpensAndClosesTheStatusPanel()
+        {
+            var button = screen.Find<ImageButton>("droneStatusButton");
+            var panel = screen.Find<View>("droneStatusView");
+
+            button.PerformClick();
+            DiveScreen.Pump(300);
+            var opened = (panel.Visibility, button.Drawable.ToString());
+            button.PerformClick();
+            DiveScreen.Pump(300);
+
+            Assert.Equal((ViewStates.Visible, "ic_drone_status_open"), opened);
+            Assert.Equal(ViewStates.Gone, panel.Visibility);
+        }
+
+        [Fact]
+        public void DroneNoticesShowAsNotificationAndWarningsAsToast()
+        {
+            var sensorBar = (ViewGroup.MarginLayoutParams)screen.Find<FrameLayout>("sensorBarFrame").LayoutParameters;
+            screen.Send(new Notification { Type = NotificationType.DepthTargetReached, Level = NotificationLevel.Info });
+            screen.Send(new Notification { Type = NotificationType.DroneIsStuck, Level = NotificationLevel.Warning });
+
+            var notice = (NotificationView)screen.Find<LinearLayout>("notificationContainer").GetChildAt(0);
+            Assert.True(DiveScreen.Until(() => notice.Text == "Depth Target Reached" && screen.Output.ToString().Contains("toast: Drone Is Stuck")));
+            Assert.Equal(screen.View.DpToPixelsInt(10), sensorBar.BottomMargin);
+        }
+
+        [Fact]
+        public void MenuCommandOpensThePaneOfTheViewModelGiven()
+        {
+            screen.ViewModel.InstrumentsViewModel.OpenMenuCommand.Execute(typeof(MultibeamSettingsModalViewModel));
+
+            Assert.True(DiveScreen.Until(() => AndroidHostRuntime.TopActivity is MultibeamViewerView));
+            AndroidHostRuntime.TopActivity.Finish();
+            Assert.True(DiveScreen.Until(() => AndroidHostRuntime.TopActivity is DroneDivingView));
+        }
+
+        [Fact]
+        public void PlayerPlaysTheCameraAddressAndRestartsUntilTheDroneAnswers()
+        {
+            // Whatever start is under way is refused first.
+            DiveScreen.Pump(1500);
+            var rtsp = new TcpListener(IPAddress.Loopback, CameraViewModel.RtspPort);
+            rtsp.Start();
+            try
+            {
+                var accepted = rtsp.AcceptTcpClientAsync();
+
+                Assert.Equal("rtsp://127.0.0.1:8554/onboard", screen.ViewModel.CameraViewModel.RtspUri.AbsoluteUri);
+                Assert.True(DiveScreen.Until(() => accepted.IsCompleted, 8000));
+                accepted.Result.Dispose();
+            }
+            finally
+            {
+                rtsp.Stop();
+            }
+        }
+
+        [Fact]
+        public void TouchSticksDriveTheMotionUntilAGamepadTakesOver()
+        {
+            var input = Mvx.IoCProvider.Resolve<IInputController>();
+            var stick = screen.Find<ThumbstickView>("thumbstickRightView");
+            var now = Environment.TickCount64;
+            stick.OnTouchEvent(new MotionEvent(MotionEventActions.Down, now, now, new[] { (stick.Width / 2f, 0f) }));
+            screen.Find<CurvedSliderView>("boostSliderView").Value = 1;
+            var touch = input.GetMotionDataSnapshot();
+
+            InputManager.AddDevice(new InputDevice(21, "Xbox Wireless Controller", InputSourceType.Gamepad | InputSourceType.Joystick));
+            screen.View.DispatchGenericMotionEvent(new MotionEvent(MotionEventActions.Move, now, now, new[] { (0f, 0f) }, 21,
+                InputSourceType.Joystick, new Dictionary<Axis, float> { [Axis.Rz] = -0.8f }));
+            screen.View.DispatchKeyEvent(new KeyEvent(KeyEventActions.Down, Keycode.ButtonL1, 21, InputSourceType.Gamepad));
+            var modifier = screen.ViewModel.InstrumentsViewModel.CameraRecordViewModel.LeftModifierPressed;
+            screen.View.DispatchKeyEvent(new KeyEvent(KeyEventActions.Up, Keycode.ButtonL1, 21, InputSourceType.Gamepad));
+            screen.View.OnWindowFocusChanged(true);
+            DiveScreen.Pump(300);
+
+            Assert.Equal((1f, 1f), (touch.SurgeMotionInput, touch.BoostInput));
+            Assert.Equal(0.8f, input.GetMotionDataSnapshot().SurgeMotionInput);
+            Assert.True(modifier);
+            Assert.Equal(InstrumentsControllerMode.Gamepad, screen.ViewModel.InstrumentsViewModel.ControllerMode);
+            Assert.False(screen.Find<CurvedSliderView>("lightSliderView").ThumbstickInputEnabled);
+        }
+
+        [Fact]
+        public void MultibeamPingIsDrawnInTheSonarOverlay()
+        {
+            screen.Send(new MultibeamDiscoveryTel { Discovery = new MultibeamDiscovery { Enabled = true } });
+            var data = Enumerable.Range(0, 64 * 32).Select(i => (byte)(i % 200 + 50)).ToArray();
+            var ping = new MultibeamPing
+            {
+                Range = 10, NumberOfRanges = 64, NumberOfBeams = 32, SpeedOfSoundUsed = 1500, PingData = ByteString.CopyFrom(data),
+                DeviceId = GuestPortDeviceID.BlueprintSubseaOculusM750D,
+            };
+            ping.Bearings.AddRange(Enumerable.Range(-16, 32).Select(d => (float)d * 2));
+            var sonar = (MultibeamSonarView)Enumerable.Range(0, screen.Find<RelativeLayout>("droneDivingRootLayout").ChildCount)
+                .Select(screen.Find<RelativeLayout>("droneDivingRootLayout").GetChildAt).Single(v => v is MultibeamSonarView);
+
+            Assert.True(DiveScreen.Until(() => sonar.Visibility == ViewStates.Visible));
+            screen.Send(new MultibeamPingTel { Ping = ping });
+
+            Assert.True(DiveScreen.Until(() => sonar.Surface != null && Drawn(sonar.Surface)));
+        }
+
+        private static bool Drawn(SKSurface surface)
+        {
+            using var image = surface.Snapshot();
+            using var bitmap = SKBitmap.FromImage(image);
+            return bitmap.Pixels.Any(p => p.Alpha > 0 && (p.Red | p.Green | p.Blue) > 0);
+        }
+    }
+}
