@@ -1,5 +1,6 @@
 // Stands in for the device's touch screen, back button and a connected gamepad: turns the host's commands into
-// the touch (aimed at a view by id), key and motion events Android sends to the top activity.
+// the touch (aimed at a view by id), key and motion events Android sends to the top activity; a tap on a hosted
+// Forms element named so reaches it as Forms' own gesture handling would pass it on.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -8,6 +9,7 @@ using Android.App;
 using Android.Hardware.Input;
 using Android.Runtime;
 using Android.Views;
+using Xamarin.Forms.Platform.Android;
 
 namespace AndroidHost
 {
@@ -25,6 +27,9 @@ namespace AndroidHost
             {
                 case "tap" when words.Length == 1:
                     Touch(null, (0, 0), 50);
+                    break;
+                case "tap" when FindElement(Top.Window.DecorView, words[1]) is { } element:
+                    Tap(element);
                     break;
                 case "tap":
                     Touch(Find(words[1]), (0, 0), 50);
@@ -86,6 +91,31 @@ namespace AndroidHost
         {
             var id = AndroidHostRuntime.ResourceId("id", idName);
             return (id == 0 ? null : Top.FindViewById(id)) ?? throw new CommandException($"no view #{idName} on screen");
+        }
+
+        /// <summary>A Forms element named so (x:Name) on a hosted page, when no Android view has that id.</summary>
+        private static Xamarin.Forms.Element FindElement(View view, string name)
+        {
+            if (AndroidHostRuntime.ResourceId("id", name) != 0) return null;
+            if (view is FormsPageView pageView) return Descendants(pageView.Page).FirstOrDefault(e => e.StyleId == name);
+            if (view is not ViewGroup group) return null;
+            for (var i = 0; i < group.ChildCount; i++)
+                if (FindElement(group.GetChildAt(i), name) is { } found)
+                    return found;
+            return null;
+        }
+
+        private static IEnumerable<Xamarin.Forms.Element> Descendants(Xamarin.Forms.Element element) =>
+            new[] { element }.Concat(((Xamarin.Forms.IElementController)element).LogicalChildren.SelectMany(Descendants));
+
+        /// <summary>What a tap does to a Forms element: a button clicks, a radio button checks, tap gestures fire.</summary>
+        private static void Tap(Xamarin.Forms.Element element)
+        {
+            if (element is Xamarin.Forms.IButtonController button) button.SendClicked();
+            if (element is Xamarin.Forms.RadioButton radio) radio.IsChecked = true;
+            if (element is Xamarin.Forms.View view)
+                foreach (var tap in view.GestureRecognizers.OfType<Xamarin.Forms.TapGestureRecognizer>())
+                    tap.SendTapped(view);
         }
 
         private void ConnectPad()

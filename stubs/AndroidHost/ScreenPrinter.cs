@@ -70,7 +70,7 @@ namespace AndroidHost
         private static void Element(StringBuilder text, int depth, Xamarin.Forms.Element element)
         {
             var line = new StringBuilder(Indent(depth)).Append(element is Xamarin.Forms.Page ? "[page] " : "").Append(element.GetType().Name);
-            if (!string.IsNullOrEmpty(element.AutomationId)) line.Append(" #").Append(element.AutomationId);
+            if (!string.IsNullOrEmpty(element.StyleId)) line.Append(" #").Append(element.StyleId);
             if (element is Xamarin.Forms.VisualElement { IsVisible: false }) line.Append(" (hidden)");
             foreach (var name in new[] { "Title", "Text" })
                 if (element.GetType().GetProperty(name)?.GetValue(element) is string value && value.Length > 0)
