@@ -129,7 +129,7 @@ namespace AndroidHost
             words.Length > index ? words[index] : throw new CommandException($"{words[0]}: missing argument");
 
         private static T Parse<T>(string word) where T : struct, Enum =>
-            Enum.TryParse<T>(word, true, out var value) ? value : throw new CommandException($"not a {typeof(T).Name}: {word}");
+            Enum.TryParse<T>(word, true, out var value) ? value : throw new CommandException($"unknown {typeof(T).Name}: {word}");
 
         private static float Number(string word) =>
             float.TryParse(word, NumberStyles.Float, CultureInfo.InvariantCulture, out var value) ? value : throw new CommandException($"not a number: {word}");
