@@ -13,7 +13,6 @@ namespace AndroidHost
     public static class Program
     {
         private static readonly TimeSpan Settle = TimeSpan.FromMilliseconds(300);
-        private static readonly TimeSpan MaxSettle = TimeSpan.FromSeconds(3);
 
         public static int Main(string[] args)
         {
@@ -42,12 +41,12 @@ namespace AndroidHost
             var application = package.CreateApplication();
             AndroidHostRuntime.Application = application;
             application.OnCreate();
-            WaitUntilSettled();
+            WaitUntilSettled(TimeSpan.FromSeconds(3));
             var activity = package.FindActivity(args.Length > 1 ? args[1] : null);
             if (activity != null)
             {
                 Activity.Launch(new Intent(application, activity));
-                WaitUntilSettled();
+                WaitUntilSettled(TimeSpan.FromSeconds(3));
             }
             Print();
 
@@ -76,11 +75,11 @@ namespace AndroidHost
                 {
                     AndroidHostRuntime.WriteLine(e.Message);
                 }
-                WaitUntilSettled();
+                WaitUntilSettled(TimeSpan.FromSeconds(1));
             }
 
             foreach (var open in AndroidHostRuntime.Activities.ToArray()) open.Finish();
-            WaitUntilSettled();
+            WaitUntilSettled(TimeSpan.FromSeconds(1));
             AndroidHostRuntime.Output.Flush();
             Environment.Exit(0);
             return 0;
@@ -88,10 +87,10 @@ namespace AndroidHost
 
         private static void Print() => AndroidHostRuntime.WriteLine(ScreenPrinter.Print(AndroidHostRuntime.TopActivity));
 
-        /// <summary>Pumps the main loop until nothing has run for a moment (or a few seconds have passed).</summary>
-        public static void WaitUntilSettled()
+        /// <summary>Pumps the main loop until nothing has run for a moment, or at most for the time given.</summary>
+        private static void WaitUntilSettled(TimeSpan atMost)
         {
-            var until = DateTime.UtcNow + MaxSettle;
+            var until = DateTime.UtcNow + atMost;
             var quietSince = DateTime.UtcNow;
             while (DateTime.UtcNow < until && DateTime.UtcNow - quietSince < Settle)
                 if (AndroidHostRuntime.Pump(TimeSpan.FromMilliseconds(20)) > 0)
