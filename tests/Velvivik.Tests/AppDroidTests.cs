@@ -4,14 +4,18 @@ using System.IO;
 using System.Threading.Tasks;
 using Android.Runtime;
 using Android.Views;
+using Android.Widget;
+using Google.Protobuf;
 using Velvivik.App.Droid;
 using Velvivik.App.Droid.Services;
+using MultibeamSonarView = Velvivik.App.Droid.Views.MultibeamSonarView;
 using Velvivik.App.Models;
 using Velvivik.App.Services;
 using Velvivik.App.ViewModels.Utils;
 using Microsoft.Extensions.Logging;
 using Microsoft.Extensions.Logging.Abstractions;
 using MvvmCross.IoC;
+using Velvivik.UI.Multibeam;
 using Xamarin.Essentials;
 using Xunit;
 
@@ -36,14 +40,22 @@ namespace Velvivik.Tests
             ioc.RegisterSingleton<IPhysicalGameController>(new PhysicalGameController(NullLogger<PhysicalGameController>.Instance, null));
             lock (AndroidHostRuntime.InputDevices)
                 AndroidHostRuntime.InputDevices.Add(new InputDevice(7, "Xbox Wireless Controller", InputSourceType.Gamepad | InputSourceType.Joystick));
-            var activity = new ButtonWatchingActivity { ViewModel = new EmptyViewModel() };
-            activity.Create();
+            try
+            {
+                var activity = new ButtonWatchingActivity { ViewModel = new EmptyViewModel() };
+                activity.Create();
 
-            Assert.True(activity.DispatchKeyEvent(new KeyEvent(KeyEventActions.Down, Keycode.ButtonA, 7, InputSourceType.Gamepad)));
-            activity.DispatchKeyEvent(new KeyEvent(KeyEventActions.Up, Keycode.ButtonA, 7, InputSourceType.Gamepad));
-            activity.DispatchKeyEvent(new KeyEvent(KeyEventActions.Down, Keycode.VolumeUp, 1, InputSourceType.Keyboard));
+                Assert.True(activity.DispatchKeyEvent(new KeyEvent(KeyEventActions.Down, Keycode.ButtonA, 7, InputSourceType.Gamepad)));
+                activity.DispatchKeyEvent(new KeyEvent(KeyEventActions.Up, Keycode.ButtonA, 7, InputSourceType.Gamepad));
+                activity.DispatchKeyEvent(new KeyEvent(KeyEventActions.Down, Keycode.VolumeUp, 1, InputSourceType.Keyboard));
 
-            Assert.Equal(new[] { (ButtonType.A, true), (ButtonType.A, false) }, activity.Changes);
+                Assert.Equal(new[] { (ButtonType.A, true), (ButtonType.A, false) }, activity.Changes);
+            }
+            finally
+            {
+                lock (AndroidHostRuntime.InputDevices)
+                    AndroidHostRuntime.InputDevices.RemoveAll(d => d.Id == 7);
+            }
         }
 
         [Fact]
@@ -61,6 +73,29 @@ namespace Velvivik.Tests
             await save;
 
             Assert.Equal("depth;12.5", File.ReadAllText(Path.Combine(AndroidHostRuntime.DataDirectory, "content", "dive.csv")));
+        }
+
+        [Fact]
+        public void SonarOverlayDrawsThePingItIsGiven()
+        {
+            var root = new RelativeLayout(null);
+            var view = new MultibeamSonarView(null) { LayoutParameters = new RelativeLayout.LayoutParams(400, 300) };
+            root.AddView(view);
+            var ping = MultibeamUtils.CreatePing(10);
+            var data = new byte[ping.NumberOfBeams * ping.NumberOfRanges];
+            Array.Fill(data, (byte)200);
+            ping.PingData = ByteString.CopyFrom(data);
+
+            view.MultibeamPing = ping;
+            var until = DateTime.UtcNow.AddSeconds(5);
+            while (view.PaintCount == 0 && DateTime.UtcNow < until)
+                AndroidHostRuntime.Pump(TimeSpan.FromMilliseconds(50));
+
+            using var image = view.Surface.Snapshot();
+            using var pixels = SkiaSharp.SKBitmap.FromImage(image);
+            // The fan's apex is at the bottom centre: just above it is sonar, the top corner is not.
+            Assert.NotEqual(0, pixels.GetPixel(200, 250).Alpha);
+            Assert.Equal(0, pixels.GetPixel(2, 2).Alpha);
         }
     }
 }
