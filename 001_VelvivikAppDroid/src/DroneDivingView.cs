@@ -1298,7 +1298,7 @@ public class DroneDivingView : GameControllerBaseActivity<DroneDivingViewModel>,
                 .ScaleX(0)
                 .ScaleY(0)
                 .SetDuration(AnimDuration)
-                .WithEndAction(new Java.Lang.Runnable(() => { boostSliderView.ThumbstickInputEnabled = false; }));
+                .WithEndAction(new Java.Lang.Runnable(() => { lightSliderView.ThumbstickInputEnabled = false; }));
 
             // The tilt indicator is re-anchored with RelativeLayout rules. The opposite mode's
             // rules must be removed first, or conflicting anchors would remain. These are rule
