@@ -8,6 +8,7 @@ namespace Velvivik.App
     {
         public override void Initialize()
         {
+            RegisterAppStart<ViewModels.MiniHomeViewModel>();
             Mvx.IoCProvider.RegisterSingleton<IFileSystem>(new FileSystem());
         }
     }
