@@ -11,6 +11,7 @@ namespace Velvivik.App
     {
         public override void Initialize()
         {
+            RegisterAppStart<ViewModels.MiniHomeViewModel>();
             Mvx.IoCProvider.RegisterSingleton<IFileSystem>(new FileSystem());
             // The connection's parts, built when Setup constructs the drone client, after the messenger.
             Mvx.IoCProvider.LazyConstructAndRegisterSingleton<ITcpClient, TcpClient>();
