@@ -22,7 +22,7 @@ using GuestPortInfo = Velvivik.Protocol.GuestPortInfo;
 
 namespace Velvivik.Tests
 {
-    // FeatureToggle is process-wide and the command channel has one port, so these run alone.
+    // FeatureToggle is process-wide, so these run alone.
     [CollectionDefinition(nameof(ConnectionTests), DisableParallelization = true)]
     public class ConnectionCollection
     {
@@ -42,9 +42,9 @@ namespace Velvivik.Tests
         [Fact]
         public async Task PublishersSendWatchdogPingAndMotionOverTheCommandChannel()
         {
-            var listener = new TcpListener(IPAddress.Loopback, DroneTcpClient.Port);
+            var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
-            var tcp = new DroneTcpClient(NullLogger<DroneTcpClient>.Instance);
+            var tcp = new DroneTcpClient(NullLogger<DroneTcpClient>.Instance, ((IPEndPoint)listener.LocalEndpoint).Port);
             var closed = new TaskCompletionSource<ConnectionClosedReason>();
             tcp.ConnectionClosed += (_, reason) => closed.TrySetResult(reason);
             var telemetry = new DroneTelemetry(new WeakReferenceMessenger());

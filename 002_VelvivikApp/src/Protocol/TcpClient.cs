@@ -19,14 +19,16 @@ namespace Velvivik.App.Protocol
         public const int Port = 4040;
 
         readonly ILogger<TcpClient> log;
+        readonly int port;
         // One command and its reply at a time, so the publishers' sends don't interleave.
         readonly SemaphoreSlim channel = new SemaphoreSlim(1, 1);
         System.Net.Sockets.TcpClient client;
         NetworkStream stream;
 
-        public TcpClient(ILogger<TcpClient> log)
+        public TcpClient(ILogger<TcpClient> log, int port = Port)
         {
             this.log = log;
+            this.port = port;
         }
 
         public event EventHandler ConnectionOpened;
@@ -40,7 +42,7 @@ namespace Velvivik.App.Protocol
             var newClient = new System.Net.Sockets.TcpClient { NoDelay = true };
             try
             {
-                await newClient.ConnectAsync(host, Port, cancellationToken).ConfigureAwait(false);
+                await newClient.ConnectAsync(host, port, cancellationToken).ConfigureAwait(false);
             }
             catch
             {
@@ -50,7 +52,7 @@ namespace Velvivik.App.Protocol
 
             client = newClient;
             stream = newClient.GetStream();
-            log.Info($"Connected to {host}:{Port}");
+            log.Info($"Connected to {host}:{port}");
             ConnectionOpened?.Invoke(this, EventArgs.Empty);
         }
 
