@@ -49,7 +49,11 @@ namespace Velvivik.Tests
             ioc.RegisterSingleton<ILoggerFactory>(new LoggerFactory());
             ioc.RegisterType(typeof(ILogger<>), typeof(Logger<>));
             ioc.RegisterSingleton<IMessenger>(new WeakReferenceMessenger());
-            new App.App().Initialize();
+            ioc.RegisterSingleton<MvvmCross.ViewModels.IMvxViewModelLoader>(new MvvmCross.ViewModels.MvxViewModelLoader(ioc));
+            ioc.LazyConstructAndRegisterSingleton<MvvmCross.Navigation.IMvxNavigationService, MvvmCross.Navigation.MvxNavigationService>();
+            var app = new App.App();
+            ioc.RegisterSingleton<MvvmCross.ViewModels.IMvxApplication>(app);
+            app.Initialize();
         }
 
         public void Dispose()
