@@ -1,6 +1,9 @@
 using System.IO.Abstractions;
 using MvvmCross;
 using MvvmCross.ViewModels;
+using Velvivik.App.Protocol;
+using Velvivik.App.Services;
+using Velvivik.App.Services.Mission;
 
 namespace Velvivik.App
 {
@@ -9,6 +12,14 @@ namespace Velvivik.App
         public override void Initialize()
         {
             Mvx.IoCProvider.RegisterSingleton<IFileSystem>(new FileSystem());
+            // The connection's parts, built when Setup constructs the drone client, after the messenger.
+            Mvx.IoCProvider.LazyConstructAndRegisterSingleton<ITcpClient, TcpClient>();
+            Mvx.IoCProvider.LazyConstructAndRegisterSingleton<IDroneTelemetry, DroneTelemetry>();
+            Mvx.IoCProvider.LazyConstructAndRegisterSingleton<IMissionStatusTelemetry, MissionStatusTelemetry>();
+            Mvx.IoCProvider.LazyConstructAndRegisterSingleton<ICurrentDroneService, CurrentDroneService>();
+            Mvx.IoCProvider.RegisterSingleton<IInputController>(() => Mvx.IoCProvider.Resolve<IPhysicalGameController>());
+            Mvx.IoCProvider.LazyConstructAndRegisterSingleton<MotionDataPublisher, MotionDataPublisher>();
+            Mvx.IoCProvider.LazyConstructAndRegisterSingleton<WatchdogPublisher, WatchdogPublisher>();
             RegisterDiveLogServices();
         }
     }
