@@ -41,6 +41,7 @@ namespace Velvivik.App.Protocol
             Handle<ErrorFlags>();
             Handle<MissionStatus>();
             Handle<Notification>();
+            Handle<ThicknessGauge>();
             Start();
         }
 
