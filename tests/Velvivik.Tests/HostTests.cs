@@ -6,6 +6,13 @@ using Xunit;
 
 namespace Velvivik.Tests
 {
+    // The app binds its fixed UDP ports, so the host runs apart from the tests that bind them in process.
+    [CollectionDefinition(nameof(HostTests), DisableParallelization = true)]
+    public class HostCollection
+    {
+    }
+
+    [Collection(nameof(HostTests))]
     public class HostTests
     {
         [Fact]
