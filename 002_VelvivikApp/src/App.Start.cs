@@ -21,6 +21,7 @@ namespace Velvivik.App
             Mvx.IoCProvider.RegisterSingleton<IInputController>(() => Mvx.IoCProvider.Resolve<IPhysicalGameController>());
             Mvx.IoCProvider.LazyConstructAndRegisterSingleton<MotionDataPublisher, MotionDataPublisher>();
             Mvx.IoCProvider.LazyConstructAndRegisterSingleton<WatchdogPublisher, WatchdogPublisher>();
+            RegisterDiveLogServices();
         }
     }
 }

@@ -51,6 +51,7 @@ namespace Velvivik.Stubs.Drone
                 {
                     Publish(telemetry, new ErrorFlags());
                     Publish(telemetry, new MissionStatus { State = MissionState.Inactive });
+                    Publish(telemetry, new ThicknessGauge { ThicknessMeasurement = 12.5f, SoundVelocity = 5920, EchoCount = 3, IsMeasurementValid = true });
                     Publish(multibeam, new MultibeamDiscoveryTel
                     {
                         Discovery = new MultibeamDiscovery { Enabled = true, DeviceId = GuestPortDeviceID.BlueprintSubseaOculusM750D }
