@@ -61,15 +61,13 @@ namespace Velvivik.Tests
         [Fact]
         public async Task SaveFilePickerWritesTheFileToTheDocumentPicked()
         {
-            AndroidHostRuntime.DataDirectory = Directory.CreateTempSubdirectory().FullName;
-            _ = new Android.App.Application();
+            using var run = new AndroidAppRun();
+            run.Start(new Android.App.Application());
             var source = Path.Combine(AndroidHostRuntime.DataDirectory, "dive.csv");
             File.WriteAllText(source, "depth;12.5");
 
             var save = new SaveFilePicker(NullLogger<SaveFilePicker>.Instance).Save(new ShareFile(source, "text/csv"));
-            var until = DateTime.UtcNow.AddSeconds(5);
-            while (!save.IsCompleted && DateTime.UtcNow < until)
-                AndroidHostRuntime.Pump(TimeSpan.FromMilliseconds(50));
+            AndroidAppRun.Until(() => save.IsCompleted);
             await save;
 
             Assert.Equal("depth;12.5", File.ReadAllText(Path.Combine(AndroidHostRuntime.DataDirectory, "content", "dive.csv")));

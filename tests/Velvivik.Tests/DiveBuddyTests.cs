@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Net.Sockets;
-using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Threading;
 using System.Threading.Tasks;
@@ -17,7 +16,6 @@ using RecordingTimeView = Velvivik.DiveBuddy.Views.RecordingTimeView;
 using Velvivik.Protocol;
 using Xamarin.Essentials;
 using Xamarin.Forms;
-using Xamarin.Forms.Internals;
 using Xunit;
 
 namespace Velvivik.Tests
@@ -34,8 +32,7 @@ namespace Velvivik.Tests
         public DiveBuddyTests()
         {
             CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
-            Device.PlatformServices = DispatchProxy.Create<IPlatformServices, TestPlatform>();
-            DependencyService.Register<ISystemResourcesProvider, TestPlatform.SystemResources>();
+            FormsTestPlatform.Use();
         }
 
         [Fact]
@@ -199,39 +196,6 @@ namespace Velvivik.Tests
             app.Resources.Add("StatusBarIconSize", 12.0);
             Application.Current = app;
             return app;
-        }
-
-        // Main-thread work runs at once; animations tick on a timer.
-        public class TestPlatform : DispatchProxy
-        {
-            protected override object Invoke(MethodInfo method, object[] args)
-            {
-                switch (method.Name)
-                {
-                    case nameof(IPlatformServices.BeginInvokeOnMainThread):
-                        ((Action)args[0])();
-                        return null;
-                    case "get_" + nameof(IPlatformServices.RuntimePlatform):
-                        return Device.Android;
-                    case nameof(IPlatformServices.CreateTicker):
-                        return new TimerTicker();
-                    case nameof(IPlatformServices.GetAssemblies):
-                        return AppDomain.CurrentDomain.GetAssemblies();
-                }
-                return method.ReturnType.IsValueType && method.ReturnType != typeof(void) ? Activator.CreateInstance(method.ReturnType) : null;
-            }
-
-            private class TimerTicker : Ticker
-            {
-                private Timer timer;
-                protected override void EnableTimer() => timer = new Timer(_ => SendSignals(), null, 0, 16);
-                protected override void DisableTimer() => timer?.Dispose();
-            }
-
-            public class SystemResources : ISystemResourcesProvider
-            {
-                public IResourceDictionary GetSystemResources() => new ResourceDictionary();
-            }
         }
 
         private class Fakes : IMainThread, IBattery, IDeviceDisplay, IVersionTracking, INavigationService, IBranchInfo

@@ -48,20 +48,15 @@ namespace Velvivik.Tests
     /// drone's messages are handed in through the app's messenger and its commands read on the
     /// drone's command port.
     /// </summary>
-    public sealed class DiveScreen : IDisposable
+    public sealed class DiveScreen : AndroidAppRun
     {
-        public readonly StringWriter Output = new();
         public readonly SubscriberSocket Commands = new();
 
         public DiveScreen()
         {
-            AndroidHostRuntime.AttachMainThread();
-            AndroidHostRuntime.Output = Output;
-            Preferences.Set("DroneAddress", "127.0.0.1");
             var root = new DirectoryInfo(AppContext.BaseDirectory);
             while (!root.GetFiles("*.slnx").Any()) root = root.Parent;
             AndroidHostRuntime.RegisterResources(Path.Combine(root.FullName, "001_VelvivikAppDroid", "Resources"), typeof(Resource));
-            AndroidHostRuntime.DataDirectory = Directory.CreateTempSubdirectory().FullName;
             var ports = new GuestPortInfo { Gp3 = new GuestPortConnectorInfo() };
             ports.Gp1!.DeviceList!.Devices = new[] { new GuestPortDevice { DeviceId = GuestPortDeviceID.BlueprintSubseaOculusM750D } };
             FeatureToggle.UpdateEnabledFeatures(DroneModel.Unknown, new VersionInfo("4.2.40-master"), new[] { "tilt" }, ports, PersistentStorageSettingsUtil.GetAllWritable());
@@ -69,8 +64,7 @@ namespace Velvivik.Tests
             Commands.SubscribeToAnyTopic();
 
             var application = new MainApplication(IntPtr.Zero, JniHandleOwnership.DoNotTransfer);
-            AndroidHostRuntime.Application = application;
-            application.OnCreate();
+            Start(application);
             Pump(500);
             Activity.Launch(new Intent(application, typeof(DroneDivingView)));
             Pump(500);
@@ -86,20 +80,6 @@ namespace Velvivik.Tests
 
         public void Send<T>(T message) => Mvx.IoCProvider.Resolve<IMessenger>().Send(new ProtocolMessage<T>(message));
 
-        public static void Pump(int millis)
-        {
-            AndroidHostRuntime.AttachMainThread();
-            AndroidHostRuntime.PumpFor(TimeSpan.FromMilliseconds(millis));
-        }
-
-        public static bool Until(Func<bool> done, int millis = 5000)
-        {
-            var until = DateTime.UtcNow.AddMilliseconds(millis);
-            while (!done() && DateTime.UtcNow < until)
-                Pump(50);
-            return done();
-        }
-
         /// <summary>The next command the app sends the drone, as its name and text.</summary>
         public string NextCommand(int millis = 3000)
         {
@@ -111,11 +91,9 @@ namespace Velvivik.Tests
             return $"{name} {parser.ParseFrom(frames[1])}";
         }
 
-        public void Dispose()
+        public override void Dispose()
         {
-            foreach (var activity in AndroidHostRuntime.Activities.ToArray())
-                activity.Finish();
-            Pump(300);
+            base.Dispose();
             Commands.Dispose();
         }
     }

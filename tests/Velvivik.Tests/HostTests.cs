@@ -37,11 +37,19 @@ namespace Velvivik.Tests
             start.ArgumentList.Add(host);
             start.ArgumentList.Add(app);
             using var process = Process.Start(start);
-            process.StandardInput.Write(input);
-            process.StandardInput.Close();
-            var output = process.StandardOutput.ReadToEndAsync();
-            Assert.True(process.WaitForExit(120_000), "host did not quit");
-            return output.Result;
+            try
+            {
+                process.StandardInput.Write(input);
+                process.StandardInput.Close();
+                var output = process.StandardOutput.ReadToEndAsync();
+                Assert.True(process.WaitForExit(120_000), "host did not quit");
+                return output.Result;
+            }
+            finally
+            {
+                // A host left running would keep the app's ports.
+                process.Kill(true);
+            }
         }
     }
 }

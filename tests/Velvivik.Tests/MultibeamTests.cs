@@ -1,5 +1,4 @@
 using System;
-using System.Reflection;
 using System.Threading;
 using Google.Protobuf;
 using SkiaSharp;
@@ -7,7 +6,6 @@ using SkiaSharp.Views.Forms;
 using Velvivik.Protocol.Protobuf;
 using Velvivik.UI.Multibeam;
 using Xamarin.Forms;
-using Xamarin.Forms.Internals;
 using Xunit;
 
 namespace Velvivik.Tests
@@ -98,23 +96,10 @@ namespace Velvivik.Tests
             }
         }
 
-        // Runs main-thread work at once on the calling thread; everything else of the platform is unused here.
-        public class InlinePlatform : DispatchProxy
-        {
-            protected override object Invoke(MethodInfo method, object[] args)
-            {
-                if (method.Name == nameof(IPlatformServices.BeginInvokeOnMainThread))
-                {
-                    ((Action)args[0])();
-                }
-                return null;
-            }
-        }
-
         [Fact]
         public void SonarViewPaintsRangeLinesAndLabels()
         {
-            Device.PlatformServices = DispatchProxy.Create<IPlatformServices, InlinePlatform>();
+            FormsTestPlatform.Use();
             var view = new ProbeView { IsRangeLinesEnabled = true };
             view.Layout(new Rectangle(0, 0, 400, 300));
             view.Next();

@@ -24,6 +24,8 @@ namespace MvvmCross.Platforms.Android.Core
 {
     public abstract class MvxAndroidSetup : MvxSetup
     {
+        private MvxAndroidLifetimeMonitor lifetimeMonitor;
+
         public Context ApplicationContext => AndroidHostRuntime.Application;
 
         protected virtual IEnumerable<Assembly> AndroidViewAssemblies => new[] { typeof(View).Assembly, GetType().Assembly };
@@ -34,7 +36,9 @@ namespace MvvmCross.Platforms.Android.Core
 
         protected override void InitializePlatformServices(IMvxIoCProvider iocProvider)
         {
-            iocProvider.RegisterSingleton<IMvxLifetime>(MvxAndroidLifetimeMonitor.Instance);
+            lifetimeMonitor = new MvxAndroidLifetimeMonitor();
+            iocProvider.RegisterSingleton<IMvxLifetime>(lifetimeMonitor);
+            ((global::Android.App.Application)ApplicationContext).RegisterActivityLifecycleCallbacks(lifetimeMonitor);
             InitializeAndroidCurrentTopActivity(iocProvider);
             var presenter = CreateViewPresenter();
             iocProvider.RegisterSingleton(presenter);
@@ -42,7 +46,7 @@ namespace MvvmCross.Platforms.Android.Core
         }
 
         protected virtual void InitializeAndroidCurrentTopActivity(IMvxIoCProvider iocProvider) =>
-            iocProvider.RegisterSingleton<IMvxAndroidCurrentTopActivity>(MvxAndroidLifetimeMonitor.Instance);
+            iocProvider.RegisterSingleton<IMvxAndroidCurrentTopActivity>(lifetimeMonitor);
 
         protected virtual IMvxAndroidViewPresenter CreateViewPresenter() => new MvxAndroidViewPresenter(AndroidViewAssemblies);
 
@@ -86,10 +90,9 @@ namespace MvvmCross.Platforms.Android.Core
     }
 
     /// <summary>Counts the activities: the first created is ActivatedFromDisk, the first started again after all
-    /// stopped is ActivatedFromMemory, all stopped is Deactivated and the last destroyed is Closing.</summary>
+    /// stopped is ActivatedFromMemory, all stopped is Deactivated and the last destroyed is Closing. Each setup makes its own.</summary>
     public class MvxAndroidLifetimeMonitor : MvxLifetimeMonitor, IMvxAndroidCurrentTopActivity, global::Android.App.Application.IActivityLifecycleCallbacks
     {
-        public static MvxAndroidLifetimeMonitor Instance { get; } = new();
         private int created;
         private int started;
 
@@ -142,7 +145,6 @@ namespace MvvmCross.Platforms.Android.Views
         public override void OnCreate()
         {
             base.OnCreate();
-            RegisterActivityLifecycleCallbacks(MvvmCross.Platforms.Android.Core.MvxAndroidLifetimeMonitor.Instance);
             var setup = CreateSetup();
             setup.InitializePrimary();
             setup.InitializeSecondary();
