@@ -1,6 +1,6 @@
 // Stands in for the device's touch screen, back button and a connected gamepad: turns the host's commands into
 // the touch (aimed at a view by id), key and motion events Android sends to the top activity; a tap on a hosted
-// Forms element named so reaches it as Forms' own gesture handling would pass it on.
+// Forms element named so (or showing that text) reaches it as Forms' own gesture handling would pass it on.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -9,6 +9,7 @@ using Android.App;
 using Android.Hardware.Input;
 using Android.Runtime;
 using Android.Views;
+using Plugin.Segmented.Control;
 using Xamarin.Forms.Platform.Android;
 
 namespace AndroidHost
@@ -28,8 +29,8 @@ namespace AndroidHost
                 case "tap" when words.Length == 1:
                     Touch(null, (0, 0), 50);
                     break;
-                case "tap" when FindElement(Top.Window.DecorView, words[1]) is { } element:
-                    Tap(element);
+                case "tap" when FindElement(Top.Window.DecorView, string.Join(' ', words.Skip(1))) is { } element:
+                    Tap(element, Top.Window.DecorView);
                     break;
                 case "tap":
                     Touch(Find(words[1]), (0, 0), 50);
@@ -93,24 +94,39 @@ namespace AndroidHost
             return (id == 0 ? null : Top.FindViewById(id)) ?? throw new CommandException($"no view #{idName} on screen");
         }
 
-        /// <summary>A Forms element named so (x:Name) on a hosted page, when no Android view has that id.</summary>
+        /// <summary>
+        /// A Forms element named so (x:Name) on a hosted page, or else one shown with that text, when no Android view
+        /// has that id.
+        /// </summary>
         private static Xamarin.Forms.Element FindElement(View view, string name)
         {
             if (AndroidHostRuntime.ResourceId("id", name) != 0) return null;
-            if (view is FormsPageView pageView) return Descendants(pageView.Page).FirstOrDefault(e => e.StyleId == name);
-            if (view is not ViewGroup group) return null;
-            for (var i = 0; i < group.ChildCount; i++)
-                if (FindElement(group.GetChildAt(i), name) is { } found)
-                    return found;
-            return null;
+            return Elements(view, false).FirstOrDefault(e => e.StyleId == name)
+                   ?? Elements(view, true).FirstOrDefault(e => e.GetType().GetProperty("Text")?.GetValue(e) as string == name);
         }
 
-        private static IEnumerable<Xamarin.Forms.Element> Descendants(Xamarin.Forms.Element element) =>
-            new[] { element }.Concat(((Xamarin.Forms.IElementController)element).LogicalChildren.SelectMany(Descendants));
-
-        /// <summary>What a tap does to a Forms element: a button clicks, a radio button checks, tap gestures fire.</summary>
-        private static void Tap(Xamarin.Forms.Element element)
+        private static IEnumerable<Xamarin.Forms.Element> Elements(View view, bool shownOnly) => view switch
         {
+            FormsPageView pageView => Descendants(pageView.Page, shownOnly),
+            ViewGroup group => Enumerable.Range(0, group.ChildCount).SelectMany(i => Elements(group.GetChildAt(i), shownOnly)),
+            _ => Enumerable.Empty<Xamarin.Forms.Element>()
+        };
+
+        private static IEnumerable<Xamarin.Forms.Element> Descendants(Xamarin.Forms.Element element, bool shownOnly) =>
+            shownOnly && element is Xamarin.Forms.VisualElement { IsVisible: false }
+                ? Enumerable.Empty<Xamarin.Forms.Element>()
+                : new[] { element }.Concat((element is SegmentedControl segments
+                    ? segments.Children.Cast<Xamarin.Forms.Element>()
+                    : ((Xamarin.Forms.IElementController)element).LogicalChildren).SelectMany(e => Descendants(e, shownOnly)));
+
+        /// <summary>
+        /// What a tap does to a Forms element: a button clicks, a radio button checks, a segment is selected in its
+        /// control, tap gestures fire.
+        /// </summary>
+        private static void Tap(Xamarin.Forms.Element element, View window)
+        {
+            foreach (var segments in Elements(window, true).OfType<SegmentedControl>().Where(c => c.Children.Contains(element)))
+                segments.SelectedSegment = segments.Children.IndexOf((SegmentedControlOption)element);
             if (element is Xamarin.Forms.IButtonController button) button.SendClicked();
             if (element is Xamarin.Forms.RadioButton radio) radio.IsChecked = true;
             if (element is Xamarin.Forms.View view)

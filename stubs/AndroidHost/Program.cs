@@ -13,6 +13,7 @@ namespace AndroidHost
     public static class Program
     {
         private static readonly TimeSpan Settle = TimeSpan.FromMilliseconds(300);
+        private static Activity shown;
 
         public static int Main(string[] args)
         {
@@ -48,7 +49,7 @@ namespace AndroidHost
                 Activity.Launch(new Intent(application, activity));
                 WaitUntilSettled(TimeSpan.FromSeconds(3));
             }
-            Print();
+            if (shown == null) Print();
 
             var commands = new BlockingCollection<string>();
             new Thread(() =>
@@ -85,16 +86,30 @@ namespace AndroidHost
             return 0;
         }
 
-        private static void Print() => AndroidHostRuntime.WriteLine(ScreenPrinter.Print(AndroidHostRuntime.TopActivity));
+        private static void Print(Activity activity = null)
+        {
+            shown = activity ?? AndroidHostRuntime.TopActivity;
+            AndroidHostRuntime.WriteLine(ScreenPrinter.Print(shown));
+        }
 
-        /// <summary>Pumps the main loop until nothing has run for a moment, or at most for the time given.</summary>
+        /// <summary>
+        /// Pumps the main loop until nothing has run for a moment, or at most for the time given. Each activity that comes
+        /// to the top is printed: one that gives way at once (a splash screen) as it goes, the top one once settled.
+        /// </summary>
         private static void WaitUntilSettled(TimeSpan atMost)
         {
             var until = DateTime.UtcNow + atMost;
             var quietSince = DateTime.UtcNow;
+            var top = AndroidHostRuntime.TopActivity;
             while (DateTime.UtcNow < until && DateTime.UtcNow - quietSince < Settle)
+            {
                 if (AndroidHostRuntime.Pump(TimeSpan.FromMilliseconds(20)) > 0)
                     quietSince = DateTime.UtcNow;
+                if (top == AndroidHostRuntime.TopActivity) continue;
+                if (top != null && top != shown) Print(top);
+                top = AndroidHostRuntime.TopActivity;
+            }
+            if (top != null && top != shown) Print(top);
         }
     }
 }

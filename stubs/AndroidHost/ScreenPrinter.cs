@@ -13,6 +13,7 @@ using Android.Views;
 using Android.Widget;
 using AndroidX.Fragment.App;
 using MvvmCross.Platforms.Android.Views;
+using Plugin.Segmented.Control;
 using Xamarin.Forms.Platform.Android;
 
 namespace AndroidHost
@@ -72,13 +73,14 @@ namespace AndroidHost
             var line = new StringBuilder(Indent(depth)).Append(element is Xamarin.Forms.Page ? "[page] " : "").Append(element.GetType().Name);
             if (!string.IsNullOrEmpty(element.StyleId)) line.Append(" #").Append(element.StyleId);
             if (element is Xamarin.Forms.VisualElement { IsVisible: false }) line.Append(" (hidden)");
+            if (element is SegmentedControl segments) line.Append(" selected ").Append(segments.SelectedSegment);
             foreach (var name in new[] { "Title", "Text" })
                 if (element.GetType().GetProperty(name)?.GetValue(element) is string value && value.Length > 0)
                     line.Append(' ').Append(name.ToLowerInvariant()).Append(" \"").Append(value).Append('"');
             text.AppendLine(line.ToString());
             if (element is Xamarin.Forms.Page page)
                 ViewModel(text, depth + 1, page.BindingContext);
-            foreach (var child in ((Xamarin.Forms.IElementController)element).LogicalChildren)
+            foreach (var child in element is SegmentedControl options ? options.Children.Cast<Xamarin.Forms.Element>() : ((Xamarin.Forms.IElementController)element).LogicalChildren)
                 Element(text, depth + 1, child);
         }
 

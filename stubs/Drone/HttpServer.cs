@@ -24,6 +24,14 @@ namespace Velvivik.Stubs.Drone
               "depth_sensor": "Keller_PA7LD",
               "features": ["tilt"],
               "guest_port_info": {
+                "gp1": { "device_list": { "devices": [ {
+                  "name": "External camera", "serial_number": "CAM-0001",
+                  "device_id": "GUEST_PORT_DEVICE_ID_VELVIVIK_CAM",
+                  "detach_status": "GUEST_PORT_DETACH_STATUS_ATTACHED" } ] } },
+                "gp3": { "device_list": { "devices": [ {
+                  "name": "Cygnus thickness gauge", "serial_number": "CY-0001",
+                  "device_id": "GUEST_PORT_DEVICE_ID_CYGNUS_MINI_ROV_THICKNESS_GAUGE",
+                  "detach_status": "GUEST_PORT_DETACH_STATUS_ATTACHED" } ] } },
                 "gp2": { "device_list": { "devices": [ {
                   "name": "Oculus M750d", "serial_number": "MB-0001",
                   "device_id": "GUEST_PORT_DEVICE_ID_BLUEPRINT_SUBSEA_OCULUS_M750D",

@@ -68,7 +68,7 @@ namespace Velvivik.Stubs.Drone
                     Time = (uint)(t * 1000),
                     Depth = (int)(depth * 1000),
                     PoseYaw = heading,
-                    TempWater = 12,
+                    TempWater = 120,
                     DiveTime = (short)t,
                     CameraRecordTime = -1,
                     BatteryStateOfChargeRelative = 90,

@@ -26,6 +26,18 @@ namespace Velvivik.Tests
             Assert.DoesNotContain("FATAL EXCEPTION", screen);
         }
 
+        [Fact]
+        public void ObserverAppShowsTheSplashThenTheMainPage()
+        {
+            var screen = RunHost("006_VelvivikDiveBuddy", "quit\n");
+
+            var splash = screen.IndexOf("--- screen: Velvivik.DiveBuddy.Droid.SplashActivity ---", StringComparison.Ordinal);
+            var main = screen.IndexOf("--- screen: Velvivik.DiveBuddy.Droid.MainActivity ---", StringComparison.Ordinal);
+            Assert.InRange(splash, 0, main - 1);
+            Assert.Contains("[page] MainPage", screen.Substring(main));
+            Assert.Contains("RtspPlayer #rtspPlayer", screen.Substring(main));
+        }
+
         /// <summary>Runs the host program as `dotnet run --project stubs/AndroidHost -- app` does, with the given input.</summary>
         private static string RunHost(string app, string input)
         {
@@ -34,6 +46,7 @@ namespace Velvivik.Tests
             while (!root.GetFiles("*.slnx").Any()) root = root.Parent;
             var host = Path.Combine(root.FullName, "stubs", "AndroidHost", "bin", baseDirectory.Parent.Name, baseDirectory.Name, "AndroidHost.dll");
             var start = new ProcessStartInfo("dotnet") { WorkingDirectory = root.FullName, RedirectStandardInput = true, RedirectStandardOutput = true };
+            start.Environment["PREFERENCES_DroneAddress"] = "127.0.0.1";
             start.ArgumentList.Add(host);
             start.ArgumentList.Add(app);
             using var process = Process.Start(start);

@@ -59,6 +59,7 @@ namespace Xamarin.Forms.Platform.Android
         {
             application = app;
             Xamarin.Forms.Application.SetCurrentApplication(app);
+            app.NavigationProxy.Inner = new ModalNavigation(this);
             app.PropertyChanged += (_, e) =>
             {
                 if (e.PropertyName == nameof(Xamarin.Forms.Application.MainPage)) ShowMainPage();

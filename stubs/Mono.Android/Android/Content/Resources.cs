@@ -26,7 +26,8 @@ namespace Android.Util
 {
     public class DisplayMetrics : Java.Lang.Object
     {
-        public static DisplayMetrics Main { get; } = new() { WidthPixels = 1920, HeightPixels = 1080, Density = 2f };
+        // A 16:10 tablet, 1280x800 in density-independent pixels, as Xamarin.Essentials' DeviceDisplay stand-in says.
+        public static DisplayMetrics Main { get; } = new() { WidthPixels = 2560, HeightPixels = 1600, Density = 2f };
 
         public int WidthPixels { get; set; }
         public int HeightPixels { get; set; }
