@@ -1,6 +1,8 @@
 using System.Collections.Generic;
+using System.Linq;
 using Google.Protobuf.WellKnownTypes;
 using SkiaSharp;
+using Velvivik.Protocol;
 using Velvivik.Protocol.Protobuf;
 using Velvivik.UI.Multibeam;
 
@@ -14,6 +16,7 @@ namespace Velvivik.App.Services
     {
         private readonly MultibeamSonarBitmapRenderer bitmapRenderer = new MultibeamSonarBitmapRenderer();
         private readonly List<MultibeamPing> frames = new List<MultibeamPing>();
+        private readonly IProtobufLogFileReader logFileReader = new ProtobufLogFileReader();
 
         public string LoadedFilePath { get; private set; }
 
@@ -22,6 +25,16 @@ namespace Velvivik.App.Services
         public uint ExportHeight { get; set; }
 
         public int NumberOfFrames => frames.Count;
+
+        /// <summary>
+        /// Takes the pings of the recording's MultibeamPingTel records as its frames, in file order.
+        /// </summary>
+        public void Load(string filePath)
+        {
+            frames.Clear();
+            frames.AddRange(logFileReader.ReadRecordsOf<MultibeamPingTel>(filePath).Select(tel => tel.Ping));
+            LoadedFilePath = filePath;
+        }
 
         public MultibeamPing GetFrame(int index) => frames[index];
 

@@ -27,10 +27,6 @@ namespace Velvivik.App.ViewModels
     {
     }
 
-    public class MultibeamPlayerViewModel : ViewModelBase
-    {
-    }
-
     public class SettingsDroneDetailsViewModel : ViewModelBase
     {
     }

@@ -4,10 +4,18 @@ namespace Velvivik.App.Views.DiveMenu
 {
     public class CameraSettingsPage : ContentPage
     {
+        public CameraSettingsPage()
+        {
+            Title = "Camera";
+        }
     }
 
     public class LightsSettingsPage : ContentPage
     {
+        public LightsSettingsPage()
+        {
+            Title = "Lights";
+        }
     }
 
     /// <summary>
@@ -15,13 +23,25 @@ namespace Velvivik.App.Views.DiveMenu
     /// </summary>
     public class DiagnosticsPage : ContentPage
     {
+        public DiagnosticsPage()
+        {
+            Title = "Diagnostics";
+        }
     }
 
     public class MultibeamSettingsPage : ContentPage
     {
+        public MultibeamSettingsPage()
+        {
+            Title = "Multibeam settings";
+        }
     }
 
     public class NavigationSettingsPage : ContentPage
     {
+        public NavigationSettingsPage()
+        {
+            Title = "Navigation settings";
+        }
     }
 }
