@@ -1,4 +1,4 @@
-// Stands in for Xamarin.Essentials' DeviceDisplay, DisplayInfo and their event: the host's display, kept as set.
+// Stands in for Xamarin.Essentials' DeviceDisplay, DisplayInfo and their event: the host's display (the Android stand-in's DisplayMetrics.Main), kept as set.
 using System;
 
 namespace Xamarin.Essentials
@@ -35,7 +35,7 @@ namespace Xamarin.Essentials
 
     public static partial class DeviceDisplay
     {
-        private static DisplayInfo mainDisplayInfo = new DisplayInfo(1280, 800, 1, DisplayOrientation.Landscape);
+        private static DisplayInfo mainDisplayInfo = new DisplayInfo(1920, 1080, 2, DisplayOrientation.Landscape);
 
         public static bool KeepScreenOn { get; set; }
 

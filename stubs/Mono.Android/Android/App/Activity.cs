@@ -1,5 +1,6 @@
 // Stands in for Android.App.Activity: the host starts it (OnCreate, OnStart, OnResume, window focus), its
-// content view is built from the app's layout XML, and Finish/Back run the lifecycle down to OnDestroy.
+// content view is built from the app's layout XML, and Finish/Back run the lifecycle down to OnDestroy. A system
+// settings intent opens the system's Settings, which the host only writes to its output.
 using System;
 using System.Linq;
 using Android.Content;
@@ -30,6 +31,11 @@ namespace Android.App
 
         public static Activity Launch(Intent intent)
         {
+            if (intent.Component == null && intent.Action?.StartsWith("android.settings.") == true)
+            {
+                AndroidHostRuntime.WriteLine($"ActivityTaskManager: START {{act={intent.Action} dat={intent.Data}}} in the system's Settings");
+                return null;
+            }
             var type = intent.Component ?? throw new ActivityNotFoundException($"No Activity found to handle {intent.Action}");
             var previous = AndroidHostRuntime.TopActivity;
             var activity = (Activity)Activator.CreateInstance(type, true);

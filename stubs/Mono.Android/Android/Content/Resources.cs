@@ -8,11 +8,15 @@ namespace Android.Content.Res
     {
         public Android.Util.DisplayMetrics DisplayMetrics => Android.Util.DisplayMetrics.Main;
 
-        /// <summary>The app's ids by name; the framework's "android" dimens the host lacks are 0.</summary>
-        public int GetIdentifier(string name, string defType, string defPackage) =>
-            defPackage == "android" ? 0 : AndroidHostRuntime.ResourceId(defType, name);
+        private const int StatusBarHeight = 0x01050010;
 
-        public int GetDimensionPixelSize(int id) => 0;
+        /// <summary>The app's ids by name; of the framework's "android" ones the host has the status bar height only.</summary>
+        public int GetIdentifier(string name, string defType, string defPackage) =>
+            defPackage != "android" ? AndroidHostRuntime.ResourceId(defType, name)
+            : defType == "dimen" && name == "status_bar_height" ? StatusBarHeight : 0;
+
+        /// <summary>The status bar is 24 dp high.</summary>
+        public int GetDimensionPixelSize(int id) => id == StatusBarHeight ? (int)(24 * DisplayMetrics.Density) : 0;
 
         public class NotFoundException : Exception
         {

@@ -39,6 +39,7 @@ namespace Android.Runtime
         {
             MainThreadId = Environment.CurrentManagedThreadId;
             SynchronizationContext.SetSynchronizationContext(MainContext);
+            Xamarin.Essentials.MainThread.Attach(MainContext);
         }
 
         public static void Post(Action action) => MainQueue.Add(action);
