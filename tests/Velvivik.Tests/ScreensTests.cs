@@ -8,13 +8,18 @@ using System.Threading;
 using System.Threading.Tasks;
 using Google.Protobuf;
 using Google.Protobuf.WellKnownTypes;
+using Android.Runtime;
 using Microsoft.Extensions.Logging.Abstractions;
 using MvvmCross.Converters;
 using Velvivik.App.Droid.Converters;
+using Velvivik.App.Droid.Renderers;
 using Velvivik.App.Droid.Services;
+using Velvivik.App.Droid.Views;
 using Velvivik.App.Models;
 using Velvivik.App.Services;
 using Velvivik.App.ViewModels;
+using Velvivik.App.Views;
+using Velvivik.App.Views.Components;
 using Velvivik.Protocol.Protobuf;
 using Velvivik.UI.Multibeam;
 using Xunit;
@@ -66,6 +71,21 @@ namespace Velvivik.Tests
             var inverse = new InverseFloatValueConverter();
             Assert.Equal(-2.5f, Convert(inverse, 2.5f));
             Assert.Equal(2.5f, inverse.ConvertBack(-2.5f, typeof(float), null, CultureInfo.InvariantCulture));
+        }
+
+        [Fact]
+        public void NewsPageIsServedFromTheNewsFolderOfTheAppsFiles()
+        {
+            _ = new Android.App.Application();
+            var context = Android.App.Application.Context;
+            Directory.CreateDirectory(Path.Combine(context.FilesDir.AbsolutePath, "News"));
+            File.WriteAllText(Path.Combine(context.FilesDir.AbsolutePath, "News", "index.html"), "<h1>News</h1>");
+
+            var renderer = new NewsWebViewRenderer(context);
+            renderer.SetElement((NewsWebView)new NewsPage().Content);
+
+            Assert.Equal("text/html", renderer.Control.LastResponse.MimeType);
+            Assert.Equal("<h1>News</h1>", new StreamReader(renderer.Control.LastResponse.Data).ReadToEnd());
         }
 
         private static readonly DateTime RecordingStart = new DateTime(2024, 5, 17, 10, 0, 0, DateTimeKind.Utc);
@@ -142,6 +162,38 @@ namespace Velvivik.Tests
                 MultibeamExportFormatOption.MP4, new Progress(p => { if (p.CurrentFrame == 2) cancel.Cancel(); }), cancel.Token));
             Assert.False(File.Exists(filePath));
             Assert.Equal((347u, 200u, 1.5f), (playback.ExportWidth, playback.ExportHeight, Styling.DisplayDensity));
+        }
+
+        private sealed class PlayerScreen : MultibeamPlayerView
+        {
+            public void Open() => OnCreate(null);
+        }
+
+        [Fact]
+        public async Task PlayerStepsThroughTheRecordingAndItsMenuExportsIt()
+        {
+            var root = new DirectoryInfo(AppContext.BaseDirectory);
+            while (!root.GetFiles("*.slnx").Any()) root = root.Parent;
+            AndroidHostRuntime.RegisterResources(Path.Combine(root.FullName, "001_VelvivikAppDroid", "Resources"), typeof(Velvivik.App.Droid.Resource));
+            _ = new Android.App.Application();
+            var viewModel = new MultibeamPlayerViewModel(new MultibeamVideoGeneratorService(NullLogger<MultibeamVideoGeneratorService>.Instance, new FileSystem(), new MediaService()));
+            viewModel.Prepare(Recording());
+            var player = new PlayerScreen { ViewModel = viewModel };
+            player.Open();
+            var menu = new Android.Views.Menu();
+            player.OnCreateOptionsMenu(menu);
+
+            viewModel.NextFrameCommand.Execute();
+            viewModel.NextFrameCommand.Execute();
+            Assert.Equal((3, 2, TimeSpan.FromSeconds(1.25)), (viewModel.NumberOfFrames, viewModel.CurrentFrame, viewModel.FrameTime));
+            Assert.False(viewModel.NextFrameCommand.CanExecute(null));
+            Assert.Equal(new[] { "Export video", "Cancel export" }, Enumerable.Range(0, menu.Size()).Select(i => menu.GetItem(i).TitleFormatted));
+            Assert.True(player.OnOptionsItemSelected(menu.GetItem(0)));
+            for (var i = 0; i < 100 && (viewModel.ExportedFilePath == null || viewModel.ExportedFrames < 3); i++)
+                await Task.Delay(50);
+
+            Assert.Equal(3, viewModel.ExportedFrames);
+            Assert.True(File.Exists(viewModel.ExportedFilePath));
         }
     }
 }
