@@ -1,5 +1,5 @@
 // Stands in for the device's touch screen, back button and a connected gamepad: turns the host's commands into
-// the touch (aimed at a view by id), key and motion events Android sends to the top activity; a tap on a hosted
+// the touch (aimed at a view or app bar menu item by id), key and motion events Android sends to the top activity; a tap on a hosted
 // Forms element named so reaches it as Forms' own gesture handling would pass it on.
 using System;
 using System.Collections.Generic;
@@ -27,6 +27,9 @@ namespace AndroidHost
             {
                 case "tap" when words.Length == 1:
                     Touch(null, (0, 0), 50);
+                    break;
+                case "tap" when MenuItem(words[1]) is { } item:
+                    Top.OnOptionsItemSelected(item);
                     break;
                 case "tap" when FindElement(Top.Window.DecorView, words[1]) is { } element:
                     Tap(element);
@@ -85,6 +88,14 @@ namespace AndroidHost
                 }
             AndroidHostRuntime.PumpFor(TimeSpan.FromMilliseconds(holdMillis));
             Send(MotionEventActions.Up, start.X + offset.X, start.Y + offset.Y);
+        }
+
+        /// <summary>An item of the top activity's app bar menu by its android:id name.</summary>
+        private static IMenuItem MenuItem(string idName)
+        {
+            var id = AndroidHostRuntime.ResourceId("id", idName);
+            var menu = Top.OptionsMenu;
+            return id == 0 || menu == null ? null : Enumerable.Range(0, menu.Size()).Select(menu.GetItem).FirstOrDefault(i => i.ItemId == id);
         }
 
         private static View Find(string idName)

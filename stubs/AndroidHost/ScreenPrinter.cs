@@ -1,4 +1,4 @@
-// Stands in for the device's display: writes what the top activity shows, with its fragments, view models,
+// Stands in for the device's display: writes what the top activity shows, with its app bar menu, fragments, view models,
 // view tree (type, id name, visibility, text) and hosted Forms pages with their elements.
 using System;
 using System.Collections;
@@ -29,6 +29,9 @@ namespace AndroidHost
             text.AppendLine($"--- screen: {activity.GetType().FullName} ---");
             ViewModel(text, 1, (activity as IMvxAndroidView)?.ViewModel);
             if (activity.Window.Attributes.Flags != 0) text.AppendLine($"  window: {activity.Window.Attributes.Flags}");
+            if (activity.OptionsMenu is { } menu && menu.Size() > 0)
+                text.AppendLine("  menu: " + string.Join(", ", Enumerable.Range(0, menu.Size()).Select(menu.GetItem)
+                    .Select(item => $"#{AndroidHostRuntime.ResourceName(item.ItemId)} \"{item.TitleFormatted}\"")));
             var fragments = new Dictionary<View, Fragment>();
             if (activity is FragmentActivity host) Collect(host.SupportFragmentManager, fragments);
             View(text, 1, activity.Window.DecorView, fragments);

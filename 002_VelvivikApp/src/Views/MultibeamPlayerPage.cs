@@ -34,8 +34,8 @@ namespace Velvivik.App.Views
                     Text(nameof(MultibeamPlayerViewModel.CurrentFrame), "Frame {0}"),
                     Text(nameof(MultibeamPlayerViewModel.NumberOfFrames), "of {0}"),
                     Text(nameof(MultibeamPlayerViewModel.FrameTime), "{0:mm\\:ss\\.fff}"),
-                    Button("Previous", nameof(MultibeamPlayerViewModel.PreviousFrameCommand)),
-                    Button("Next", nameof(MultibeamPlayerViewModel.NextFrameCommand)),
+                    Button("previousFrame", "Previous", nameof(MultibeamPlayerViewModel.PreviousFrameCommand)),
+                    Button("nextFrame", "Next", nameof(MultibeamPlayerViewModel.NextFrameCommand)),
                     Text(nameof(MultibeamPlayerViewModel.ExportedFrames), "Exported frames: {0}"),
                     Text(nameof(MultibeamPlayerViewModel.ExportedFilePath), "{0}")
                 }
@@ -60,9 +60,9 @@ namespace Velvivik.App.Views
             return label;
         }
 
-        private static Button Button(string text, string command)
+        private static Button Button(string name, string text, string command)
         {
-            var button = new Button { Text = text };
+            var button = new Button { StyleId = name, Text = text };
             button.SetBinding(Xamarin.Forms.Button.CommandProperty, command);
             return button;
         }
