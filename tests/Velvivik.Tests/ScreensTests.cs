@@ -4,6 +4,7 @@ using System.Globalization;
 using System.IO;
 using System.IO.Abstractions;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Threading.Tasks;
 using Google.Protobuf;
@@ -22,6 +23,8 @@ using Velvivik.App.Views;
 using Velvivik.App.Views.Components;
 using Velvivik.Protocol.Protobuf;
 using Velvivik.UI.Multibeam;
+using Xamarin.Forms;
+using Xamarin.Forms.Internals;
 using Xunit;
 using Drawable = Velvivik.App.Droid.Resource.Drawable;
 
@@ -36,6 +39,19 @@ namespace Velvivik.Tests
     [Collection(nameof(ScreensTests))]
     public class ScreensTests
     {
+        public ScreensTests() => Device.PlatformServices = DispatchProxy.Create<IPlatformServices, TestThreadPlatform>();
+
+        /// <summary>Xamarin.Forms' platform on the test's thread: nothing needs another thread, main-thread work runs at once.</summary>
+        public class TestThreadPlatform : DispatchProxy
+        {
+            protected override object Invoke(MethodInfo method, object[] args)
+            {
+                if (method.Name == nameof(IPlatformServices.BeginInvokeOnMainThread))
+                    ((Action)args[0])();
+                return method.ReturnType == typeof(bool) ? false : null;
+            }
+        }
+
         private static object Convert(IMvxValueConverter converter, object value, object parameter = null) =>
             converter.Convert(value, typeof(object), parameter, CultureInfo.InvariantCulture);
 
