@@ -27,6 +27,8 @@ namespace Velvivik.App.Droid.Views
         public override void OnViewCreated(Android.Views.View view, Bundle savedInstanceState)
         {
             base.OnViewCreated(view, savedInstanceState);
+            // The hosting activity may be no Forms activity, so Forms is started before the page is made.
+            Forms.Init(Activity, savedInstanceState);
             var page = new TPage { BindingContext = ViewModel };
             ChildFragmentManager
                 .BeginTransaction()

@@ -138,7 +138,9 @@ namespace MvvmCross.Platforms.Android.Views.Fragments
         {
             base.OnCreate(savedInstanceState);
             ((MvxAndroidBindingContext)BindingContext).Context = Context;
-            ViewModel ??= Mvx.IoCProvider.Resolve<IMvxViewModelLoader>().LoadViewModel(new MvxViewModelRequest(ViewModelType));
+            // A fragment that names no view model type (as MvvmCross's null view model) loads none.
+            if (ViewModelType != typeof(IMvxViewModel))
+                ViewModel ??= Mvx.IoCProvider.Resolve<IMvxViewModelLoader>().LoadViewModel(new MvxViewModelRequest(ViewModelType));
             ViewModel?.ViewCreated();
         }
 
