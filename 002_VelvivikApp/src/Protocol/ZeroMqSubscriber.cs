@@ -40,6 +40,8 @@ namespace Velvivik.App.Protocol
             Handle<TiltAngle>();
             Handle<ErrorFlags>();
             Handle<MissionStatus>();
+            Handle<Notification>();
+            Handle<ThicknessGauge>();
             Start();
         }
 
