@@ -16,7 +16,7 @@ namespace Velvivik.Tests
         [Fact]
         public void CompassGivesTheSensorsHeadingPlusDeviationAndMapsEachAccuracy()
         {
-            _ = new Android.App.Application();
+            AndroidHostRuntime.Application = new Android.App.Application();
             var compass = new Compass(NullLogger<Compass>.Instance) { MagneticDeviation = 3 };
             compass.Start();
             try

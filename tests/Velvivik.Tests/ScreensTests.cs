@@ -39,7 +39,12 @@ namespace Velvivik.Tests
     [Collection(nameof(ScreensTests))]
     public class ScreensTests
     {
-        public ScreensTests() => Device.PlatformServices = DispatchProxy.Create<IPlatformServices, TestThreadPlatform>();
+        /// <summary>A plain application, so no app another test started hears these tests' activities.</summary>
+        public ScreensTests()
+        {
+            Device.PlatformServices = DispatchProxy.Create<IPlatformServices, TestThreadPlatform>();
+            AndroidHostRuntime.Application = new Android.App.Application();
+        }
 
         /// <summary>Xamarin.Forms' platform on the test's thread: nothing needs another thread, main-thread work runs at once.</summary>
         public class TestThreadPlatform : DispatchProxy
@@ -92,7 +97,6 @@ namespace Velvivik.Tests
         [Fact]
         public void NewsPageIsServedFromTheNewsFolderOfTheAppsFiles()
         {
-            _ = new Android.App.Application();
             var context = Android.App.Application.Context;
             Directory.CreateDirectory(Path.Combine(context.FilesDir.AbsolutePath, "News"));
             File.WriteAllText(Path.Combine(context.FilesDir.AbsolutePath, "News", "index.html"), "<h1>News</h1>");
@@ -191,7 +195,6 @@ namespace Velvivik.Tests
             var root = new DirectoryInfo(AppContext.BaseDirectory);
             while (!root.GetFiles("*.slnx").Any()) root = root.Parent;
             AndroidHostRuntime.RegisterResources(Path.Combine(root.FullName, "001_VelvivikAppDroid", "Resources"), typeof(Velvivik.App.Droid.Resource));
-            _ = new Android.App.Application();
             var viewModel = new MultibeamPlayerViewModel(new MultibeamVideoGeneratorService(NullLogger<MultibeamVideoGeneratorService>.Instance, new FileSystem(), new MediaService()));
             viewModel.Prepare(Recording());
             var player = new PlayerScreen { ViewModel = viewModel };
