@@ -116,6 +116,7 @@ namespace Velvivik.Tests
             foreach (var activity in AndroidHostRuntime.Activities.ToArray())
                 activity.Finish();
             Pump(300);
+            AndroidHostRuntime.Application = null;
             Commands.Dispose();
         }
     }
