@@ -1,4 +1,4 @@
-// Stands in for the device's display: writes what the top activity shows, with its fragments, view models,
+// Stands in for the device's display: writes what the top activity shows, with its app bar menu, fragments, view models,
 // view tree (type, id name, visibility, text) and hosted Forms pages with their elements.
 using System;
 using System.Collections;
@@ -13,6 +13,7 @@ using Android.Views;
 using Android.Widget;
 using AndroidX.Fragment.App;
 using MvvmCross.Platforms.Android.Views;
+using Plugin.Segmented.Control;
 using Xamarin.Forms.Platform.Android;
 
 namespace AndroidHost
@@ -29,6 +30,9 @@ namespace AndroidHost
             text.AppendLine($"--- screen: {activity.GetType().FullName} ---");
             ViewModel(text, 1, (activity as IMvxAndroidView)?.ViewModel);
             if (activity.Window.Attributes.Flags != 0) text.AppendLine($"  window: {activity.Window.Attributes.Flags}");
+            if (activity.OptionsMenu is { } menu && menu.Size() > 0)
+                text.AppendLine("  menu: " + string.Join(", ", Enumerable.Range(0, menu.Size()).Select(menu.GetItem)
+                    .Select(item => $"#{AndroidHostRuntime.ResourceName(item.ItemId)} \"{item.TitleFormatted}\"")));
             var fragments = new Dictionary<View, Fragment>();
             if (activity is FragmentActivity host) Collect(host.SupportFragmentManager, fragments);
             View(text, 1, activity.Window.DecorView, fragments);
@@ -72,13 +76,14 @@ namespace AndroidHost
             var line = new StringBuilder(Indent(depth)).Append(element is Xamarin.Forms.Page ? "[page] " : "").Append(element.GetType().Name);
             if (!string.IsNullOrEmpty(element.StyleId)) line.Append(" #").Append(element.StyleId);
             if (element is Xamarin.Forms.VisualElement { IsVisible: false }) line.Append(" (hidden)");
+            if (element is SegmentedControl segments) line.Append(" selected ").Append(segments.SelectedSegment);
             foreach (var name in new[] { "Title", "Text" })
                 if (element.GetType().GetProperty(name)?.GetValue(element) is string value && value.Length > 0)
                     line.Append(' ').Append(name.ToLowerInvariant()).Append(" \"").Append(value).Append('"');
             text.AppendLine(line.ToString());
             if (element is Xamarin.Forms.Page page)
                 ViewModel(text, depth + 1, page.BindingContext);
-            foreach (var child in ((Xamarin.Forms.IElementController)element).LogicalChildren)
+            foreach (var child in element is SegmentedControl options ? options.Children.Cast<Xamarin.Forms.Element>() : ((Xamarin.Forms.IElementController)element).LogicalChildren)
                 Element(text, depth + 1, child);
         }
 

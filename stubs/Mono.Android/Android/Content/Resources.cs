@@ -8,11 +8,15 @@ namespace Android.Content.Res
     {
         public Android.Util.DisplayMetrics DisplayMetrics => Android.Util.DisplayMetrics.Main;
 
-        /// <summary>The app's ids by name; the framework's "android" dimens the host lacks are 0.</summary>
-        public int GetIdentifier(string name, string defType, string defPackage) =>
-            defPackage == "android" ? 0 : AndroidHostRuntime.ResourceId(defType, name);
+        private const int StatusBarHeight = 0x01050010;
 
-        public int GetDimensionPixelSize(int id) => 0;
+        /// <summary>The app's ids by name; of the framework's "android" ones the host has the status bar height only.</summary>
+        public int GetIdentifier(string name, string defType, string defPackage) =>
+            defPackage != "android" ? AndroidHostRuntime.ResourceId(defType, name)
+            : defType == "dimen" && name == "status_bar_height" ? StatusBarHeight : 0;
+
+        /// <summary>The status bar is 24 dp high.</summary>
+        public int GetDimensionPixelSize(int id) => id == StatusBarHeight ? (int)(24 * DisplayMetrics.Density) : 0;
 
         public class NotFoundException : Exception
         {
@@ -26,7 +30,8 @@ namespace Android.Util
 {
     public class DisplayMetrics : Java.Lang.Object
     {
-        public static DisplayMetrics Main { get; } = new() { WidthPixels = 1920, HeightPixels = 1080, Density = 2f };
+        // A 16:10 tablet, 1280x800 in density-independent pixels, as Xamarin.Essentials' DeviceDisplay stand-in says.
+        public static DisplayMetrics Main { get; } = new() { WidthPixels = 2560, HeightPixels = 1600, Density = 2f };
 
         public int WidthPixels { get; set; }
         public int HeightPixels { get; set; }
