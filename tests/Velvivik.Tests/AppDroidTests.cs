@@ -67,7 +67,7 @@ namespace Velvivik.Tests
             File.WriteAllText(source, "depth;12.5");
 
             var save = new SaveFilePicker(NullLogger<SaveFilePicker>.Instance).Save(new ShareFile(source, "text/csv"));
-            AndroidAppRun.Until(() => save.IsCompleted);
+            Assert.True(AndroidAppRun.Until(() => save.IsCompleted));
             await save;
 
             Assert.Equal("depth;12.5", File.ReadAllText(Path.Combine(AndroidHostRuntime.DataDirectory, "content", "dive.csv")));

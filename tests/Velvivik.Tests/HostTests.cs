@@ -46,7 +46,6 @@ namespace Velvivik.Tests
             while (!root.GetFiles("*.slnx").Any()) root = root.Parent;
             var host = Path.Combine(root.FullName, "stubs", "AndroidHost", "bin", baseDirectory.Parent.Name, baseDirectory.Name, "AndroidHost.dll");
             var start = new ProcessStartInfo("dotnet") { WorkingDirectory = root.FullName, RedirectStandardInput = true, RedirectStandardOutput = true };
-            start.Environment["PREFERENCES_DroneAddress"] = "127.0.0.1";
             start.ArgumentList.Add(host);
             start.ArgumentList.Add(app);
             using var process = Process.Start(start);

@@ -4,7 +4,6 @@ using System.Globalization;
 using System.IO;
 using System.IO.Abstractions;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using System.Threading.Tasks;
 using Google.Protobuf;
@@ -24,7 +23,6 @@ using Velvivik.App.Views.Components;
 using Velvivik.Protocol.Protobuf;
 using Velvivik.UI.Multibeam;
 using Xamarin.Forms;
-using Xamarin.Forms.Internals;
 using Xunit;
 using Drawable = Velvivik.App.Droid.Resource.Drawable;
 
@@ -42,19 +40,8 @@ namespace Velvivik.Tests
         /// <summary>A plain application, so no app another test started hears these tests' activities.</summary>
         public ScreensTests()
         {
-            Device.PlatformServices = DispatchProxy.Create<IPlatformServices, TestThreadPlatform>();
+            FormsTestPlatform.Use();
             AndroidHostRuntime.Application = new Android.App.Application();
-        }
-
-        /// <summary>Xamarin.Forms' platform on the test's thread: nothing needs another thread, main-thread work runs at once.</summary>
-        public class TestThreadPlatform : DispatchProxy
-        {
-            protected override object Invoke(MethodInfo method, object[] args)
-            {
-                if (method.Name == nameof(IPlatformServices.BeginInvokeOnMainThread))
-                    ((Action)args[0])();
-                return method.ReturnType == typeof(bool) ? false : null;
-            }
         }
 
         private static object Convert(IMvxValueConverter converter, object value, object parameter = null) =>

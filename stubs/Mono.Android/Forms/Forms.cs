@@ -26,9 +26,10 @@ namespace Xamarin.Forms.Platform.Android
         public static void Init(Context activity, Bundle bundle)
         {
             Context = activity;
-            if (IsInitialized) return;
+            // Each activity's Init sets the platform again, as Forms does; only the registrations are made once.
             Device.PlatformServices = new AndroidPlatformServices();
             Device.Info = new AndroidDeviceInfo();
+            if (IsInitialized) return;
             Device.SetIdiom(TargetIdiom.Tablet);
             Registrar.RegisterAll(new[] { typeof(ExportRendererAttribute), typeof(ExportFontAttribute) });
             IsInitialized = true;

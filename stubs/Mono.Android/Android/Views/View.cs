@@ -1,5 +1,5 @@
 // Stands in for Android.Views.View: a view keeps the values set on it, takes touches the host sends and
-// runs its Click/LongClick handlers; Invalidate asks the main loop to redraw it.
+// runs its Click/LongClick handlers; Invalidate asks the main loop to redraw it (not once its activity is destroyed).
 using System;
 using Android.Content;
 using Android.Graphics.Drawables;
@@ -76,8 +76,19 @@ namespace Android.Views
             AndroidHostRuntime.Post(() =>
             {
                 redrawPosted = false;
-                if (Parent != null && Visibility == ViewStates.Visible && Width > 0 && Height > 0) OnDraw();
+                if (Parent != null && Visibility == ViewStates.Visible && Width > 0 && Height > 0 && !InDestroyedWindow) OnDraw();
             });
+        }
+
+        /// <summary>A destroyed activity's window is gone, so its views draw no more.</summary>
+        private bool InDestroyedWindow
+        {
+            get
+            {
+                var root = this;
+                while (root.Parent != null) root = root.Parent;
+                return root.Context is Android.App.Activity { IsDestroyed: true };
+            }
         }
 
         public void PostInvalidate() => Invalidate();
