@@ -222,19 +222,27 @@ namespace Velvivik.Tests
             var touch = input.GetMotionDataSnapshot();
 
             InputManager.AddDevice(new InputDevice(21, "Xbox Wireless Controller", InputSourceType.Gamepad | InputSourceType.Joystick));
-            screen.View.DispatchGenericMotionEvent(new MotionEvent(MotionEventActions.Move, now, now, new[] { (0f, 0f) }, 21,
-                InputSourceType.Joystick, new Dictionary<Axis, float> { [Axis.Rz] = -0.8f }));
-            screen.View.DispatchKeyEvent(new KeyEvent(KeyEventActions.Down, Keycode.ButtonL1, 21, InputSourceType.Gamepad));
-            var modifier = screen.ViewModel.InstrumentsViewModel.CameraRecordViewModel.LeftModifierPressed;
-            screen.View.DispatchKeyEvent(new KeyEvent(KeyEventActions.Up, Keycode.ButtonL1, 21, InputSourceType.Gamepad));
-            screen.View.OnWindowFocusChanged(true);
-            DiveScreen.Pump(300);
+            try
+            {
+                screen.View.DispatchGenericMotionEvent(new MotionEvent(MotionEventActions.Move, now, now, new[] { (0f, 0f) }, 21,
+                    InputSourceType.Joystick, new Dictionary<Axis, float> { [Axis.Rz] = -0.8f }));
+                screen.View.DispatchKeyEvent(new KeyEvent(KeyEventActions.Down, Keycode.ButtonL1, 21, InputSourceType.Gamepad));
+                var modifier = screen.ViewModel.InstrumentsViewModel.CameraRecordViewModel.LeftModifierPressed;
+                screen.View.DispatchKeyEvent(new KeyEvent(KeyEventActions.Up, Keycode.ButtonL1, 21, InputSourceType.Gamepad));
+                screen.View.OnWindowFocusChanged(true);
+                DiveScreen.Pump(300);
 
-            Assert.Equal((1f, 1f), (touch.SurgeMotionInput, touch.BoostInput));
-            Assert.Equal(0.8f, input.GetMotionDataSnapshot().SurgeMotionInput);
-            Assert.True(modifier);
-            Assert.Equal(InstrumentsControllerMode.Gamepad, screen.ViewModel.InstrumentsViewModel.ControllerMode);
-            Assert.False(screen.Find<CurvedSliderView>("lightSliderView").ThumbstickInputEnabled);
+                Assert.Equal((1f, 1f), (touch.SurgeMotionInput, touch.BoostInput));
+                Assert.Equal(0.8f, input.GetMotionDataSnapshot().SurgeMotionInput);
+                Assert.True(modifier);
+                Assert.Equal(InstrumentsControllerMode.Gamepad, screen.ViewModel.InstrumentsViewModel.ControllerMode);
+                Assert.False(screen.Find<CurvedSliderView>("lightSliderView").ThumbstickInputEnabled);
+            }
+            finally
+            {
+                // Unplugged again, so no later test finds a gamepad.
+                InputManager.RemoveDevice(21);
+            }
         }
 
         [Fact]
