@@ -1,6 +1,6 @@
-// Stands in for the Android device running one app: `AndroidHost <app> [Activity]` constructs the app's [Application]
-// class, runs OnCreate, starts the MainLauncher activity or the one named (as `am start` does), pumps the main loop
-// and prints the screen. Standard input takes one command a line: tap, longpress, drag, key, axis, back, dump, quit.
+// Stands in for the Android device running one app: `AndroidHost <app> [Activity [-d URI]]` constructs the app's
+// [Application] class, runs OnCreate, starts the MainLauncher activity or the one named with the data URI given (as
+// `am start` does), pumps the main loop and prints the screen. Standard input takes one command a line: tap, longpress, drag, key, axis, back, dump, quit.
 using System;
 using System.Collections.Concurrent;
 using System.Threading;
@@ -34,7 +34,7 @@ namespace AndroidHost
         {
             if (args.Length == 0)
             {
-                Console.Error.WriteLine("usage: AndroidHost <app folder> [Activity]");
+                Console.Error.WriteLine("usage: AndroidHost <app folder> [Activity [-d URI]]");
                 return 2;
             }
             AndroidHostRuntime.AttachMainThread();
@@ -46,7 +46,9 @@ namespace AndroidHost
             var activity = package.FindActivity(args.Length > 1 ? args[1] : null);
             if (activity != null)
             {
-                Activity.Launch(new Intent(application, activity));
+                var intent = new Intent(application, activity);
+                if (args.Length > 3 && args[2] == "-d") intent.Data = Android.Net.Uri.Parse(args[3]);
+                Activity.Launch(intent);
                 WaitUntilSettled(TimeSpan.FromSeconds(3));
             }
             if (shown == null) Print();

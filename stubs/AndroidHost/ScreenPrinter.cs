@@ -62,16 +62,19 @@ namespace AndroidHost
             if (view.Visibility != ViewStates.Visible) line.Append(" (").Append(view.Visibility.ToString().ToLowerInvariant()).Append(')');
             if (view is TextView { Text: { } label }) line.Append(" \"").Append(label).Append('"');
             if (view is ImageView { Drawable: { } image }) line.Append(" [").Append(image).Append(']');
+            if (view is Android.Webkit.WebView web)
+                line.Append(' ').Append(web.Url).Append(web.Html == null ? " (not served)" : $" \"{string.Join(' ', web.Html.Split((char[])null, StringSplitOptions.RemoveEmptyEntries))}\"");
             text.AppendLine(line.ToString());
 
             if (view is FormsPageView pageView)
-                Element(text, depth + 1, pageView.Page);
+                Element(text, depth + 1, pageView.Page, pageView.Renderers.ToDictionary(r => (Xamarin.Forms.Element)r.Element, r => r.View), fragments);
             else if (view is ViewGroup group)
                 for (var i = 0; i < group.ChildCount; i++)
                     View(text, depth + 1, group.GetChildAt(i), fragments);
         }
 
-        private static void Element(StringBuilder text, int depth, Xamarin.Forms.Element element)
+        /// <summary>The element, then the native views of its renderer, if one is registered, then its children.</summary>
+        private static void Element(StringBuilder text, int depth, Xamarin.Forms.Element element, Dictionary<Xamarin.Forms.Element, View> renderers, Dictionary<View, Fragment> fragments)
         {
             var line = new StringBuilder(Indent(depth)).Append(element is Xamarin.Forms.Page ? "[page] " : "").Append(element.GetType().Name);
             if (!string.IsNullOrEmpty(element.StyleId)) line.Append(" #").Append(element.StyleId);
@@ -83,8 +86,11 @@ namespace AndroidHost
             text.AppendLine(line.ToString());
             if (element is Xamarin.Forms.Page page)
                 ViewModel(text, depth + 1, page.BindingContext);
+            if (renderers.TryGetValue(element, out var native) && native is ViewGroup controls)
+                for (var i = 0; i < controls.ChildCount; i++)
+                    View(text, depth + 1, controls.GetChildAt(i), fragments);
             foreach (var child in element is SegmentedControl options ? options.Children.Cast<Xamarin.Forms.Element>() : ((Xamarin.Forms.IElementController)element).LogicalChildren)
-                Element(text, depth + 1, child);
+                Element(text, depth + 1, child, renderers, fragments);
         }
 
         /// <summary>The view model's type and its plain values; view models it holds follow, indented.</summary>

@@ -1,5 +1,5 @@
 // Stand-in for the drone's command subscriber: takes the protobuf commands the app's ZeroMqPublisher
-// sends (topic = message name, then the message) and prints them.
+// sends (topic = message name, then the message) and prints them; RecordOn starts and stops the multibeam recording.
 using System;
 using System.Collections.Generic;
 using System.Text;
@@ -34,8 +34,10 @@ namespace Velvivik.Stubs.Drone
                 if (!socket.TryReceiveMultipartBytes(TimeSpan.FromMilliseconds(200), ref frames) || frames.Count != 2)
                     continue;
                 var topic = Encoding.ASCII.GetString(frames[0]);
-                var text = Parsers.TryGetValue(topic, out var parser) ? parser.ParseFrom(frames[1]).ToString() : $"{frames[1].Length} bytes";
-                Program.Log("commands", $"{topic} {text}");
+                var message = Parsers.TryGetValue(topic, out var parser) ? parser.ParseFrom(frames[1]) : null;
+                Program.Log("commands", $"{topic} {message?.ToString() ?? $"{frames[1].Length} bytes"}");
+                if (message is RecordOn recordOn)
+                    TelemetryPublisher.RecordMultibeam(recordOn.Multibeam);
             }
         });
     }

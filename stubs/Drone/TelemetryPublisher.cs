@@ -1,7 +1,9 @@
 // Stand-in for the drone's telemetry: protobuf messages over NetMQ in the two frames the app's
 // ZeroMqSubscriber reads (topic = message name, then the message), and the struct datagrams over
-// UDP that the second-screen app's clients and the pilot app's surface unit client read.
+// UDP that the second-screen app's clients and the pilot app's surface unit client read. While multibeam recording
+// is on, the pings sent are written to a binlog under the temp folder's drone/.
 using System;
+using System.IO;
 using System.Linq;
 using System.Net.Sockets;
 using System.Runtime.InteropServices;
@@ -25,6 +27,27 @@ namespace Velvivik.Stubs.Drone
         const int Beams = 121;
         const int Ranges = 256;
 
+        static readonly object RecordingLock = new();
+        static FileStream recording;
+
+        public static void RecordMultibeam(bool on)
+        {
+            lock (RecordingLock)
+            {
+                if (on == (recording != null)) return;
+                if (on)
+                {
+                    var path = Path.Combine(Path.GetTempPath(), "drone", $"multibeam-{DateTime.Now:yyyyMMdd-HHmmss}.binlog");
+                    Directory.CreateDirectory(Path.GetDirectoryName(path));
+                    recording = File.Create(path);
+                }
+                Program.Log("multibeam", $"recording {(on ? "to" : "ended in")} {recording.Name}");
+                if (on) return;
+                recording.Dispose();
+                recording = null;
+            }
+        }
+
         public static async Task RunAsync(CancellationToken token)
         {
             using var telemetry = new PublisherSocket();
@@ -46,7 +69,13 @@ namespace Velvivik.Stubs.Drone
                 Publish(telemetry, new Attitude { Yaw = heading, Pitch = (float)(5 * Math.Sin(t / 3)), Roll = (float)(3 * Math.Cos(t / 4)) });
                 Publish(telemetry, new TiltAngle { Value = tilt });
                 if (tick % 2 == 0)
-                    Publish(multibeam, new MultibeamPingTel { Ping = Ping(tick) });
+                {
+                    var ping = new MultibeamPingTel { Ping = Ping(tick) };
+                    Publish(multibeam, ping);
+                    lock (RecordingLock)
+                        if (recording != null)
+                            new BinlogRecord { Payload = Any.Pack(ping), ClockMonotonic = ping.Ping.FrameGenerationTimestamp }.WriteDelimitedTo(recording);
+                }
                 if (tick % 150 == 50)
                     Publish(telemetry, new Notification { Type = NotificationType.DepthTargetReached, Level = NotificationLevel.Info });
                 if (tick % 150 == 100)

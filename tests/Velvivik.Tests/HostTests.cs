@@ -2,6 +2,8 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Text;
+using System.Threading;
 using Xunit;
 
 namespace Velvivik.Tests
@@ -15,21 +17,43 @@ namespace Velvivik.Tests
     [Collection(nameof(HostTests))]
     public class HostTests
     {
+        /// <summary>The host's temp folder, and so the apps' data folders under it, for one run.</summary>
+        private readonly string temp = Directory.CreateTempSubdirectory().FullName;
+
         [Fact]
-        public void PilotAppStartsOnTheHomeScreenWithItsFirstPane()
+        public void PilotAppStartsOnTheHomeScreenWithItsNewsPane()
         {
-            var screen = RunHost("001_VelvivikAppDroid", "dump\nquit\n");
+            var news = Directory.CreateDirectory(Path.Combine(temp, "android-host", "velvivik.app.droid", "files", "News")).FullName;
+            File.WriteAllText(Path.Combine(news, "index.html"), "<h1>Dive season</h1>\n<p>Open</p>");
+
+            var screen = RunHost(new[] { "001_VelvivikAppDroid" }, "dump\n");
 
             Assert.Contains("--- screen: Velvivik.App.Droid.Views.MiniHomeView ---", screen);
             Assert.Contains("view model MiniHomeViewModel", screen);
             Assert.Contains("[fragment] Velvivik.App.Droid.Views.NewsView", screen);
+            Assert.Contains("WebView https://appassets.androidplatform.net/index.html \"<h1>Dive season</h1> <p>Open</p>\"", screen);
             Assert.DoesNotContain("FATAL EXCEPTION", screen);
+        }
+
+        [Fact]
+        public void MultibeamPlayerOpensTheRecordingItIsGivenAndItsMenuExportsIt()
+        {
+            var recording = ScreensTests.Recording();
+
+            var screen = RunHost(new[] { "001_VelvivikAppDroid", "MultibeamPlayerView", "-d", "file://" + recording }, "tap nextFrame\ntap exportVideo\n", "ExportedFilePath=");
+
+            var last = screen[screen.LastIndexOf("--- screen:", StringComparison.Ordinal)..];
+            Assert.Contains($"Label text \"{Path.GetFileName(recording)}\"", last);
+            Assert.Contains("Label text \"Frame 1\"", last);
+            Assert.Contains("Label text \"of 3\"", last);
+            Assert.Contains("Label text \"Exported frames: 3\"", last);
+            Assert.True(File.Exists(Path.Combine(temp, "android-host", "velvivik.app.droid", "files", "Movies", Path.GetFileNameWithoutExtension(recording) + ".mp4")));
         }
 
         [Fact]
         public void ObserverAppShowsTheSplashThenTheMainPage()
         {
-            var screen = RunHost("006_VelvivikDiveBuddy", "quit\n");
+            var screen = RunHost(new[] { "006_VelvivikDiveBuddy" }, "");
 
             var splash = screen.IndexOf("--- screen: Velvivik.DiveBuddy.Droid.SplashActivity ---", StringComparison.Ordinal);
             var main = screen.IndexOf("--- screen: Velvivik.DiveBuddy.Droid.MainActivity ---", StringComparison.Ordinal);
@@ -38,24 +62,39 @@ namespace Velvivik.Tests
             Assert.Contains("RtspPlayer #rtspPlayer", screen.Substring(main));
         }
 
-        /// <summary>Runs the host program as `dotnet run --project stubs/AndroidHost -- app` does, with the given input.</summary>
-        private static string RunHost(string app, string input)
+        /// <summary>
+        /// Runs the host program as `dotnet run --project stubs/AndroidHost -- args` does, with the given input; then, if
+        /// asked, dumps the screen until it shows the text given; then quits.
+        /// </summary>
+        private string RunHost(string[] args, string input, string dumpUntilShown = null)
         {
             var baseDirectory = new DirectoryInfo(AppContext.BaseDirectory);
             var root = baseDirectory;
             while (!root.GetFiles("*.slnx").Any()) root = root.Parent;
             var host = Path.Combine(root.FullName, "stubs", "AndroidHost", "bin", baseDirectory.Parent.Name, baseDirectory.Name, "AndroidHost.dll");
             var start = new ProcessStartInfo("dotnet") { WorkingDirectory = root.FullName, RedirectStandardInput = true, RedirectStandardOutput = true };
+            start.Environment["TMPDIR"] = temp;
             start.ArgumentList.Add(host);
-            start.ArgumentList.Add(app);
+            foreach (var arg in args) start.ArgumentList.Add(arg);
             using var process = Process.Start(start);
+            var output = new StringBuilder();
+            process.OutputDataReceived += (_, e) => { lock (output) output.AppendLine(e.Data); };
+            process.BeginOutputReadLine();
             try
             {
                 process.StandardInput.Write(input);
+                for (var i = 0; dumpUntilShown != null && i < 60; i++)
+                {
+                    lock (output)
+                        if (output.ToString().Contains(dumpUntilShown)) break;
+                    process.StandardInput.WriteLine("dump");
+                    Thread.Sleep(1000);
+                }
+                process.StandardInput.WriteLine("quit");
                 process.StandardInput.Close();
-                var output = process.StandardOutput.ReadToEndAsync();
                 Assert.True(process.WaitForExit(120_000), "host did not quit");
-                return output.Result;
+                process.WaitForExit();
+                lock (output) return output.ToString();
             }
             finally
             {

@@ -14,7 +14,6 @@ using MvvmCross.Converters;
 using Velvivik.App.Droid.Converters;
 using Velvivik.App.Droid.Renderers;
 using Velvivik.App.Droid.Services;
-using Velvivik.App.Droid.Views;
 using Velvivik.App.Models;
 using Velvivik.App.Services;
 using Velvivik.App.ViewModels;
@@ -92,7 +91,7 @@ namespace Velvivik.Tests
             renderer.SetElement((NewsWebView)new NewsPage().Content);
 
             Assert.Equal("text/html", renderer.Control.LastResponse.MimeType);
-            Assert.Equal("<h1>News</h1>", new StreamReader(renderer.Control.LastResponse.Data).ReadToEnd());
+            Assert.Equal("<h1>News</h1>", renderer.Control.Html);
         }
 
         private static readonly DateTime RecordingStart = new DateTime(2024, 5, 17, 10, 0, 0, DateTimeKind.Utc);
@@ -169,37 +168,6 @@ namespace Velvivik.Tests
                 MultibeamExportFormatOption.MP4, new Progress(p => { if (p.CurrentFrame == 2) cancel.Cancel(); }), cancel.Token));
             Assert.False(File.Exists(filePath));
             Assert.Equal((347u, 200u, 1.5f), (playback.ExportWidth, playback.ExportHeight, Styling.DisplayDensity));
-        }
-
-        private sealed class PlayerScreen : MultibeamPlayerView
-        {
-            public void Open() => OnCreate(null);
-        }
-
-        [Fact]
-        public async Task PlayerStepsThroughTheRecordingAndItsMenuExportsIt()
-        {
-            var root = new DirectoryInfo(AppContext.BaseDirectory);
-            while (!root.GetFiles("*.slnx").Any()) root = root.Parent;
-            AndroidHostRuntime.RegisterResources(Path.Combine(root.FullName, "001_VelvivikAppDroid", "Resources"), typeof(Velvivik.App.Droid.Resource));
-            var viewModel = new MultibeamPlayerViewModel(new MultibeamVideoGeneratorService(NullLogger<MultibeamVideoGeneratorService>.Instance, new FileSystem(), new MediaService()));
-            viewModel.Prepare(Recording());
-            var player = new PlayerScreen { ViewModel = viewModel };
-            player.Open();
-            var menu = new Android.Views.Menu();
-            player.OnCreateOptionsMenu(menu);
-
-            viewModel.NextFrameCommand.Execute();
-            viewModel.NextFrameCommand.Execute();
-            Assert.Equal((3, 2, TimeSpan.FromSeconds(1.25)), (viewModel.NumberOfFrames, viewModel.CurrentFrame, viewModel.FrameTime));
-            Assert.False(viewModel.NextFrameCommand.CanExecute(null));
-            Assert.Equal(new[] { "Export video", "Cancel export" }, Enumerable.Range(0, menu.Size()).Select(i => menu.GetItem(i).TitleFormatted));
-            Assert.True(player.OnOptionsItemSelected(menu.GetItem(0)));
-            for (var i = 0; i < 100 && (viewModel.ExportedFilePath == null || viewModel.ExportedFrames < 3); i++)
-                await Task.Delay(50);
-
-            Assert.Equal(3, viewModel.ExportedFrames);
-            Assert.True(File.Exists(viewModel.ExportedFilePath));
         }
     }
 }

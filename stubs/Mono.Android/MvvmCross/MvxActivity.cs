@@ -1,5 +1,6 @@
 // Stands in for MvvmCross's Android views (MvvmCross.Platforms.Android.Views): an activity or fragment takes the
-// view model navigation made for it (or loads its own), binds with it as data context, inflates layouts with
+// view model navigation made for it (or loads its own; an activity started with a data URI hands its path to a view
+// model that takes a string parameter), binds with it as data context, inflates layouts with
 // their MvxBind bindings and tells the view model its view lifecycle.
 using System;
 using Android.OS;
@@ -53,7 +54,10 @@ namespace MvvmCross.Platforms.Android.Views
             if (ViewModel == null)
             {
                 var request = MvxAndroidViewPresenter.TakeRequest(Intent) ?? new MvxViewModelRequest(ViewModelType);
-                ViewModel = request.ViewModelInstance ?? Mvx.IoCProvider.Resolve<IMvxViewModelLoader>().LoadViewModel(request);
+                var loader = Mvx.IoCProvider.Resolve<IMvxViewModelLoader>();
+                ViewModel = request.ViewModelInstance ?? (Intent?.Data != null && typeof(IMvxViewModel<string>).IsAssignableFrom(ViewModelType)
+                    ? loader.LoadViewModel(request, Intent.Data.Path)
+                    : loader.LoadViewModel(request));
             }
             ViewModel?.ViewCreated();
         }
