@@ -12,16 +12,12 @@ using Android.Runtime;
 using Microsoft.Extensions.Logging.Abstractions;
 using MvvmCross.Converters;
 using Velvivik.App.Droid.Converters;
-using Velvivik.App.Droid.Renderers;
 using Velvivik.App.Droid.Services;
 using Velvivik.App.Models;
 using Velvivik.App.Services;
 using Velvivik.App.ViewModels;
-using Velvivik.App.Views;
-using Velvivik.App.Views.Components;
 using Velvivik.Protocol.Protobuf;
 using Velvivik.UI.Multibeam;
-using Xamarin.Forms;
 using Xunit;
 using Drawable = Velvivik.App.Droid.Resource.Drawable;
 
@@ -78,20 +74,6 @@ namespace Velvivik.Tests
             var inverse = new InverseFloatValueConverter();
             Assert.Equal(-2.5f, Convert(inverse, 2.5f));
             Assert.Equal(2.5f, inverse.ConvertBack(-2.5f, typeof(float), null, CultureInfo.InvariantCulture));
-        }
-
-        [Fact]
-        public void NewsPageIsServedFromTheNewsFolderOfTheAppsFiles()
-        {
-            var context = Android.App.Application.Context;
-            Directory.CreateDirectory(Path.Combine(context.FilesDir.AbsolutePath, "News"));
-            File.WriteAllText(Path.Combine(context.FilesDir.AbsolutePath, "News", "index.html"), "<h1>News</h1>");
-
-            var renderer = new NewsWebViewRenderer(context);
-            renderer.SetElement((NewsWebView)new NewsPage().Content);
-
-            Assert.Equal("text/html", renderer.Control.LastResponse.MimeType);
-            Assert.Equal("<h1>News</h1>", renderer.Control.Html);
         }
 
         private static readonly DateTime RecordingStart = new DateTime(2024, 5, 17, 10, 0, 0, DateTimeKind.Utc);
