@@ -265,6 +265,23 @@ namespace Velvivik.Tests
             Assert.True(DiveScreen.Until(() => sonar.Surface != null && Drawn(sonar.Surface)));
         }
 
+        [Fact]
+        public async System.Threading.Tasks.Task PlatformServicesAnswerThroughTheInterfacesSetupRegisters()
+        {
+            var wifi = await Mvx.IoCProvider.Resolve<IWiFiService>().GetWiFiStatusAsync();
+            var version = Mvx.IoCProvider.Resolve<IGetVersionInfo>().GetAppVersion();
+            var storage = Mvx.IoCProvider.Resolve<IStorageService>().GetAllDevices();
+
+            Assert.Equal((true, "host"), (wifi.IsConnected, wifi.Name));
+            Assert.Matches("^[0-9a-f]{7,40}$", version.CommitId);
+            Assert.NotEmpty(version.BranchName);
+            Assert.NotEmpty(storage);
+            Assert.True(await Mvx.IoCProvider.Resolve<IAppLifecycleService>().IsInForeground());
+            Assert.True(Mvx.IoCProvider.Resolve<IStatusBarService>().GetHeight() > 0);
+            Mvx.IoCProvider.Resolve<IShowAppSettingsService>().ShowOsAppSettings();
+            Assert.True(DiveScreen.Until(() => screen.Output.ToString().Contains("act=android.settings.APPLICATION_DETAILS_SETTINGS dat=package:")));
+        }
+
         private static bool Drawn(SKSurface surface)
         {
             using var image = surface.Snapshot();
