@@ -191,6 +191,34 @@ namespace Velvivik.Tests
         }
 
         [Fact]
+        public void DiveMenuPanesShowInTheMenusInnerFrame()
+        {
+            var menu = new DroneMenuFragment();
+            var fragments = screen.View.SupportFragmentManager;
+            fragments.BeginTransaction().Add(AndroidHostRuntime.ResourceId("id", "droneDivingRootLayout"), menu).CommitNow();
+            var inner = (ViewGroup)menu.View.FindViewById(Resource.Id.innerFrameLayout);
+            try
+            {
+                foreach (var (viewModel, view) in new[] { (typeof(CameraSettingsViewModel), typeof(CameraSettingsFragment)),
+                             (typeof(LightsSettingsViewModel), typeof(DroneSettingsLightsFragment)), (typeof(DiagnosticsViewModel), typeof(DroneSettingsDiagnosticsFragment)) })
+                {
+                    screen.ViewModel.InstrumentsViewModel.OpenMenuCommand.Execute(viewModel);
+
+                    Assert.True(DiveScreen.Until(() => fragments.Fragments.Any(f => f.GetType() == view && f.View?.Parent == inner)));
+                    Assert.IsType(viewModel, ((MvvmCross.Platforms.Android.Views.Fragments.MvxFragment)fragments.Fragments.Last()).ViewModel);
+                    Assert.Equal(1, inner.ChildCount);
+                }
+            }
+            finally
+            {
+                var transaction = fragments.BeginTransaction();
+                foreach (var fragment in fragments.Fragments.Where(f => f == menu || f.View?.Parent == inner).ToList())
+                    transaction.Remove(fragment);
+                transaction.CommitNow();
+            }
+        }
+
+        [Fact]
         public void PlayerPlaysTheCameraAddressAndRestartsUntilTheDroneAnswers()
         {
             // Whatever start is under way is refused first.
