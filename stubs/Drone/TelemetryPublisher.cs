@@ -40,9 +40,10 @@ namespace Velvivik.Stubs.Drone
                     var path = Path.Combine(Path.GetTempPath(), "drone", $"multibeam-{DateTime.Now:yyyyMMdd-HHmmss}.binlog");
                     Directory.CreateDirectory(Path.GetDirectoryName(path));
                     recording = File.Create(path);
+                    Program.Log("multibeam", $"recording to {path}");
+                    return;
                 }
-                Program.Log("multibeam", $"recording {(on ? "to" : "ended in")} {recording.Name}");
-                if (on) return;
+                Program.Log("multibeam", $"recording ended in {recording.Name}");
                 recording.Dispose();
                 recording = null;
             }

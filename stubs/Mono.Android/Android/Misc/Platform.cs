@@ -48,7 +48,7 @@ namespace Android.Webkit
         public virtual WebResourceResponse ShouldInterceptRequest(WebView view, IWebResourceRequest request) => null;
     }
 
-    /// <summary>Keeps the loaded URL, what its client served for it and the page text it shows.</summary>
+    /// <summary>Keeps the loaded URL and the page text its client served for it.</summary>
     public class WebView : Android.Views.View
     {
         public WebView(Context context) : base(context) { }
@@ -56,7 +56,6 @@ namespace Android.Webkit
 
         public string Url { get; private set; }
         public WebViewClient WebViewClient { get; private set; }
-        public WebResourceResponse LastResponse { get; private set; }
         public string Html { get; private set; }
 
         public void SetWebViewClient(WebViewClient client) => WebViewClient = client;
@@ -64,8 +63,8 @@ namespace Android.Webkit
         public void LoadUrl(string url)
         {
             Url = url;
-            LastResponse = WebViewClient?.ShouldInterceptRequest(this, new Request(Android.Net.Uri.Parse(url)));
-            Html = LastResponse?.Data is { } data ? new System.IO.StreamReader(data).ReadToEnd() : null;
+            using var data = WebViewClient?.ShouldInterceptRequest(this, new Request(Android.Net.Uri.Parse(url)))?.Data;
+            Html = data != null ? new System.IO.StreamReader(data).ReadToEnd() : null;
         }
 
         private sealed class Request : Java.Lang.Object, IWebResourceRequest
