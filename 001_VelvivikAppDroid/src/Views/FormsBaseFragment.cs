@@ -15,13 +15,10 @@ namespace Velvivik.App.Droid.Views
         where TViewModel : class, IMvxViewModel
         where TPage : ContentPage, new()
     {
-        private FrameLayout frame;
-
         public override Android.Views.View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
         {
             base.OnCreateView(inflater, container, savedInstanceState);
-            frame = new FrameLayout(Context) { Id = Android.Views.View.GenerateViewId() };
-            return frame;
+            return new FrameLayout(Context) { Id = Android.Views.View.GenerateViewId() };
         }
 
         public override void OnViewCreated(Android.Views.View view, Bundle savedInstanceState)
@@ -32,7 +29,7 @@ namespace Velvivik.App.Droid.Views
             var page = new TPage { BindingContext = ViewModel };
             ChildFragmentManager
                 .BeginTransaction()
-                .Replace(frame.Id, page.CreateSupportFragment(Context))
+                .Replace(view.Id, page.CreateSupportFragment(Context))
                 .Commit();
         }
     }
