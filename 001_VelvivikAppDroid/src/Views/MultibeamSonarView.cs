@@ -40,10 +40,14 @@ namespace Velvivik.App.Droid.Views
                     return;
 
                 if (renderer.TransformMap.X == null || renderer.NeedsReConfiguration((uint)Width, (uint)Height))
+                {
                     UpdateRangeLinesAndLabels();
+                }
                 else
+                {
                     renderer.UpdateSonarImage();
-                Invalidate();
+                    Invalidate();
+                }
             }
         }
 
@@ -62,13 +66,11 @@ namespace Velvivik.App.Droid.Views
             if (renderer.MultibeamPing == null || Width <= 0 || Height <= 0)
                 return;
 
-            var config = new MultibeamViewConfig();
-            config.Update(renderer.MultibeamPing,
+            renderer.ViewConfig.Update(renderer.MultibeamPing,
                 (uint)Math.Min(Width, renderer.MaxWidth),
                 (uint)Math.Min(Height, renderer.MaxHeight),
                 renderer.IsRangeLabelsEnabled);
-            renderer.ViewConfig.Update(config);
-            renderer.TransformMap = MultibeamMap.CreateTransformMap(config);
+            renderer.TransformMap = MultibeamMap.CreateTransformMap(renderer.ViewConfig);
             renderer.UpdateSonarImage();
             Invalidate();
         }
