@@ -91,7 +91,6 @@ public class MainActivity : Xamarin.Forms.Platform.Android.FormsAppCompatActivit
         if (!IocProvider.Container.IsLocked)
         {
             IocProvider.Container.Register<IBranchInfo, BranchInfo>(Lifestyle.Singleton);
-            IocProvider.Container.Register<ISafeAreaInsets, SafeAreaInsets>();
             IocProvider.Container.Register<INavigationService, FormsNavigationService>(Lifestyle.Singleton);
             IocProvider.Container.Register<IMainThread, MainThreadImpl>(Lifestyle.Singleton);
             IocProvider.Container.Register<IBattery, BatteryImpl>(Lifestyle.Singleton);
