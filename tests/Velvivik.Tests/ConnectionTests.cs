@@ -22,13 +22,6 @@ using GuestPortInfo = Velvivik.Protocol.GuestPortInfo;
 
 namespace Velvivik.Tests
 {
-    // FeatureToggle is process-wide, so these run alone.
-    [CollectionDefinition(nameof(ConnectionTests), DisableParallelization = true)]
-    public class ConnectionCollection
-    {
-    }
-
-    [Collection(nameof(ConnectionTests))]
     public class ConnectionTests
     {
         class Input : IInputController

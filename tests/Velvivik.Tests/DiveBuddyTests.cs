@@ -20,13 +20,6 @@ using Xunit;
 
 namespace Velvivik.Tests
 {
-    // These tests set Xamarin.Forms' static platform and application, so they run apart from the other tests.
-    [CollectionDefinition(nameof(DiveBuddyTests), DisableParallelization = true)]
-    public class DiveBuddyCollection
-    {
-    }
-
-    [Collection(nameof(DiveBuddyTests))]
     public class DiveBuddyTests
     {
         public DiveBuddyTests()

@@ -25,13 +25,6 @@ using GuestPortConnectorInfo = Velvivik.Protocol.GuestPortConnectorInfo;
 
 namespace Velvivik.Tests
 {
-    // These tests use the app-wide IoC container, Settings and FeatureToggle, so they run apart from the other tests.
-    [CollectionDefinition(nameof(DiveLogTests), DisableParallelization = true)]
-    public class DiveLogCollection
-    {
-    }
-
-    [Collection(nameof(DiveLogTests))]
     public sealed class DiveLogTests : IDisposable, IPlatformPath, IDroneClient
     {
         public string BaseDirectory { get; } = Path.Combine(Path.GetTempPath(), "divelogs-" + Guid.NewGuid().ToString("N"));

@@ -38,7 +38,7 @@ using GuestPortInfo = Velvivik.Protocol.GuestPortInfo;
 
 namespace Velvivik.Tests
 {
-    [CollectionDefinition(nameof(DiveScreenTests), DisableParallelization = true)]
+    [CollectionDefinition(nameof(DiveScreenTests))]
     public class DiveScreenCollection : ICollectionFixture<DiveScreen>
     {
     }

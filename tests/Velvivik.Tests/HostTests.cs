@@ -8,13 +8,6 @@ using Xunit;
 
 namespace Velvivik.Tests
 {
-    // The app binds its fixed UDP ports, so the host runs apart from the tests that bind them in process.
-    [CollectionDefinition(nameof(HostTests), DisableParallelization = true)]
-    public class HostCollection
-    {
-    }
-
-    [Collection(nameof(HostTests))]
     public class HostTests
     {
         /// <summary>The host's temp folder, and so the apps' data folders under it, for one run.</summary>

@@ -10,7 +10,6 @@ using Xunit;
 
 namespace Velvivik.Tests
 {
-    [Collection(nameof(ScreensTests))]
     public class PlatformServicesTests
     {
         [Fact]

@@ -23,13 +23,6 @@ using Drawable = Velvivik.App.Droid.Resource.Drawable;
 
 namespace Velvivik.Tests
 {
-    /// <summary>Export changes the renderer's shared density and the host's shared state, so nothing runs beside these.</summary>
-    [CollectionDefinition(nameof(ScreensTests), DisableParallelization = true)]
-    public class ScreensCollection
-    {
-    }
-
-    [Collection(nameof(ScreensTests))]
     public class ScreensTests
     {
         /// <summary>A plain application, so no app another test started hears these tests' activities.</summary>
