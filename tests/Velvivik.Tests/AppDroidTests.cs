@@ -85,9 +85,7 @@ namespace Velvivik.Tests
             ping.PingData = ByteString.CopyFrom(data);
 
             view.MultibeamPing = ping;
-            var until = DateTime.UtcNow.AddSeconds(5);
-            while (view.PaintCount == 0 && DateTime.UtcNow < until)
-                AndroidHostRuntime.Pump(TimeSpan.FromMilliseconds(50));
+            Assert.True(AndroidAppRun.Until(() => view.PaintCount > 0));
 
             using var image = view.Surface.Snapshot();
             using var pixels = SkiaSharp.SKBitmap.FromImage(image);
