@@ -1,11 +1,9 @@
-using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Threading.Tasks;
 using Android.Runtime;
 using Android.Views;
 using Android.Widget;
-using Google.Protobuf;
 using Velvivik.App.Droid;
 using Velvivik.App.Droid.Services;
 using MultibeamSonarView = Velvivik.App.Droid.Views.MultibeamSonarView;
@@ -15,7 +13,6 @@ using Velvivik.App.ViewModels.Utils;
 using Microsoft.Extensions.Logging;
 using Microsoft.Extensions.Logging.Abstractions;
 using MvvmCross.IoC;
-using Velvivik.UI.Multibeam;
 using Xamarin.Essentials;
 using Xunit;
 
@@ -79,12 +76,8 @@ namespace Velvivik.Tests
             var root = new RelativeLayout(null);
             var view = new MultibeamSonarView(null) { LayoutParameters = new RelativeLayout.LayoutParams(400, 300) };
             root.AddView(view);
-            var ping = MultibeamUtils.CreatePing(10);
-            var data = new byte[ping.NumberOfBeams * ping.NumberOfRanges];
-            Array.Fill(data, (byte)200);
-            ping.PingData = ByteString.CopyFrom(data);
 
-            view.MultibeamPing = ping;
+            view.MultibeamPing = ScreensTests.Ping(0).Ping;
             Assert.True(AndroidAppRun.Until(() => view.PaintCount > 0));
 
             using var image = view.Surface.Snapshot();

@@ -81,7 +81,7 @@ namespace Velvivik.Tests
             return path;
         }
 
-        private static MultibeamPingTel Ping(double seconds)
+        internal static MultibeamPingTel Ping(double seconds)
         {
             var ping = MultibeamUtils.CreatePing(10);
             ping.PingData = ByteString.CopyFrom(Enumerable.Repeat((byte)200, (int)(ping.NumberOfBeams * ping.NumberOfRanges)).ToArray());
