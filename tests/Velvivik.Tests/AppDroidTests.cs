@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.IO;
 using System.Threading.Tasks;
+using Android.Hardware.Input;
 using Android.Runtime;
 using Android.Views;
 using Android.Widget;
@@ -35,8 +36,7 @@ namespace Velvivik.Tests
             var ioc = MvxIoCProvider.Initialize();
             ioc.RegisterSingleton<ILoggerFactory>(NullLoggerFactory.Instance);
             ioc.RegisterSingleton<IPhysicalGameController>(new PhysicalGameController(NullLogger<PhysicalGameController>.Instance, null));
-            lock (AndroidHostRuntime.InputDevices)
-                AndroidHostRuntime.InputDevices.Add(new InputDevice(7, "Xbox Wireless Controller", InputSourceType.Gamepad | InputSourceType.Joystick));
+            InputManager.AddDevice(new InputDevice(7, "Xbox Wireless Controller", InputSourceType.Gamepad | InputSourceType.Joystick));
             try
             {
                 var activity = new ButtonWatchingActivity { ViewModel = new EmptyViewModel() };
@@ -50,8 +50,7 @@ namespace Velvivik.Tests
             }
             finally
             {
-                lock (AndroidHostRuntime.InputDevices)
-                    AndroidHostRuntime.InputDevices.RemoveAll(d => d.Id == 7);
+                InputManager.RemoveDevice(7);
             }
         }
 
