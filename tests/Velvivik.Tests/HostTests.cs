@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics;
 using System.IO;
-using System.Linq;
 using System.Text;
 using System.Threading;
 using Xunit;
@@ -62,10 +61,8 @@ namespace Velvivik.Tests
         private string RunHost(string[] args, string input, string dumpUntilShown = null)
         {
             var baseDirectory = new DirectoryInfo(AppContext.BaseDirectory);
-            var root = baseDirectory;
-            while (!root.GetFiles("*.slnx").Any()) root = root.Parent;
-            var host = Path.Combine(root.FullName, "stubs", "AndroidHost", "bin", baseDirectory.Parent.Name, baseDirectory.Name, "AndroidHost.dll");
-            var start = new ProcessStartInfo("dotnet") { WorkingDirectory = root.FullName, RedirectStandardInput = true, RedirectStandardOutput = true };
+            var host = Path.Combine(TestProcess.RepositoryRoot, "stubs", "AndroidHost", "bin", baseDirectory.Parent.Name, baseDirectory.Name, "AndroidHost.dll");
+            var start = new ProcessStartInfo("dotnet") { WorkingDirectory = TestProcess.RepositoryRoot, RedirectStandardInput = true, RedirectStandardOutput = true };
             start.Environment["TMPDIR"] = temp;
             start.ArgumentList.Add(host);
             foreach (var arg in args) start.ArgumentList.Add(arg);

@@ -1,15 +1,27 @@
 using System;
+using System.IO;
+using System.Linq;
 using System.Runtime.CompilerServices;
 
 namespace Velvivik.Tests
 {
     internal static class TestProcess
     {
+        /// <summary>The repository's root: the nearest folder above the test build that holds the solution.</summary>
+        internal static readonly string RepositoryRoot = FindRepositoryRoot();
+
         /// <summary>
         /// Every app run of the tests, in this process or a host process it starts, finds the drone on 127.0.0.1,
         /// as a run with the drone stand-in does (the Preferences stand-in's preset).
         /// </summary>
         [ModuleInitializer]
         internal static void FindTheDroneOnLoopback() => Environment.SetEnvironmentVariable("PREFERENCES_DroneAddress", "127.0.0.1");
+
+        private static string FindRepositoryRoot()
+        {
+            var root = new DirectoryInfo(AppContext.BaseDirectory);
+            while (!root.GetFiles("*.slnx").Any()) root = root.Parent;
+            return root.FullName;
+        }
     }
 }
