@@ -40,7 +40,7 @@ namespace Velvivik.Tests
                 Send(UdpDroneClient.Port, new TelemetryDataV2 { Time = 5000, Depth = 10500, PoseYaw = -90, TempWater = 235, DiveTime = 62, CameraRecordTime = 75, BatteryStateOfChargeRelative = 80 });
                 Send(UdpWsuClient.Port, new WsuTelemetryData { BatteryLevel = 55 });
                 Send(UdpDroneClient.Port, new CygnusData { ThicknessMeasurement = 25.4, ValidMeasurement = 1 });
-                await Until(() => vm.SensorReading != null && vm.SurfaceUnitBatteryLevel != null);
+                Assert.True(await TestProcess.Until(() => vm.SensorReading != null && vm.SurfaceUnitBatteryLevel != null));
 
                 Assert.Equal(10500, vm.DepthMm);
                 Assert.Equal(270f, vm.Heading);
@@ -56,7 +56,7 @@ namespace Velvivik.Tests
                 settings.UseMeters = false;
                 settings.UseCelsius = false;
                 Send(UdpDroneClient.Port, new CygnusData { ThicknessMeasurement = 25.4, ValidMeasurement = 1 });
-                await Until(() => vm.SensorReading.EndsWith(" in"));
+                Assert.True(await TestProcess.Until(() => vm.SensorReading.EndsWith(" in")));
 
                 Assert.Equal("1.0000 in", vm.SensorReading);
                 Assert.Equal("34.4 ft", Convert(new DepthValueConverter(), vm.DepthMm));
@@ -153,7 +153,7 @@ namespace Velvivik.Tests
             // The centre (500, 450) lies left of the middle and below it.
             var frame = new Frame { TranslationX = 340, TranslationY = 360 };
             pip.MoveToQuadrant(frame);
-            await Until(() => frame.TranslationX == 32 && frame.TranslationY == 492);
+            Assert.True(await TestProcess.Until(() => frame.TranslationX == 32 && frame.TranslationY == 492));
 
             page.Layout(new Rectangle(0, 0, 720, 1280));
             frame.TranslationX = 340;
@@ -173,13 +173,6 @@ namespace Velvivik.Tests
             handle.Free();
             using var udp = new UdpClient();
             udp.Send(bytes, bytes.Length, "127.0.0.1", port);
-        }
-
-        private static async Task Until(Func<bool> condition)
-        {
-            for (var i = 0; i < 100 && !condition(); i++)
-                await Task.Delay(50);
-            Assert.True(condition());
         }
 
         private static Application UseApplication()

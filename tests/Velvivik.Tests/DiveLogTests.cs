@@ -199,10 +199,7 @@ namespace Velvivik.Tests
         public async Task SensorReadingShowsDemoDataInDemoMode()
         {
             var vm = Appear(true, 1);
-            for (var i = 0; i < 50 && vm.Value?.EndsWith(" mm") != true; i++)
-            {
-                await Task.Delay(100);
-            }
+            await TestProcess.Until(() => vm.Value?.EndsWith(" mm") == true);
 
             vm.ViewDisappeared();
             Settings.UseCygnusDemoMode = false;

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Runtime.CompilerServices;
+using System.Threading.Tasks;
 
 namespace Velvivik.Tests
 {
@@ -16,6 +17,16 @@ namespace Velvivik.Tests
         /// </summary>
         [ModuleInitializer]
         internal static void FindTheDroneOnLoopback() => Environment.SetEnvironmentVariable("PREFERENCES_DroneAddress", "127.0.0.1");
+
+        /// <summary>
+        /// Waits, without pumping the Android main loop, up to 5 s for the condition; returns whether it holds.
+        /// </summary>
+        internal static async Task<bool> Until(Func<bool> condition)
+        {
+            for (var i = 0; i < 100 && !condition(); i++)
+                await Task.Delay(50);
+            return condition();
+        }
 
         private static string FindRepositoryRoot()
         {
