@@ -118,8 +118,9 @@ namespace Velvivik.Tests
             SQLiteAsyncConnection.ResetPool();
             Start();
 
-            Assert.Equal("Harbour wall, east", (await Voyages.GetVoyageAsync(3)).Title);
-            Assert.Equal(10, (await Voyages.GetVoyageAsync(3)).DepthSamples.Count);
+            var voyage = await Voyages.GetVoyageAsync(3);
+            Assert.Equal("Harbour wall, east", voyage.Title);
+            Assert.Equal(10, voyage.DepthSamples.Count);
             Assert.Equal(new[] { "c.jpg" }, (await Voyages.GetExcludedMediaFiles(3)).Select(f => f.OriginalFileName));
         }
 
