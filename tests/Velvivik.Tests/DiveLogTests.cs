@@ -127,7 +127,7 @@ namespace Velvivik.Tests
         [Fact]
         public async Task DroneCsvLogsAreListedAndDownloadedWithTheirMetadata()
         {
-            var port = FreePort();
+            var port = TestProcess.FreePort();
             drone.DroneHttpServerUri = new Uri($"http://127.0.0.1:{port}/");
             using var standIn = new HttpListener { Prefixes = { $"http://127.0.0.1:{port}/logcsv/" } };
             standIn.Start();
@@ -220,13 +220,6 @@ namespace Velvivik.Tests
                     : csv;
                 context.Response.Close(Encoding.UTF8.GetBytes(body), false);
             }
-        }
-
-        private static int FreePort()
-        {
-            using var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            return ((IPEndPoint)probe.LocalEndpoint).Port;
         }
     }
 }

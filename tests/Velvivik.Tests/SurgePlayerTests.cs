@@ -71,10 +71,7 @@ namespace Velvivik.Tests
         [Fact]
         public async Task NothingListeningIsAFailureToInitiate()
         {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            var port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
+            var port = TestProcess.FreePort();
 
             var playerDelegate = new PlayerDelegate();
             var outcome = new TaskCompletionSource<RtspErrorCode>(TaskCreationOptions.RunContinuationsAsynchronously);

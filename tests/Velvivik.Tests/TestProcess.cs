@@ -1,6 +1,8 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 
@@ -26,6 +28,14 @@ namespace Velvivik.Tests
             for (var i = 0; i < 100 && !condition(); i++)
                 await Task.Delay(50);
             return condition();
+        }
+
+        /// <summary>A loopback TCP port that nothing listens on: a listener takes one and lets it go.</summary>
+        internal static int FreePort()
+        {
+            using var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            return ((IPEndPoint)probe.LocalEndpoint).Port;
         }
 
         private static string FindRepositoryRoot()
