@@ -282,8 +282,8 @@ namespace Velvivik.Tests
                 DeviceId = GuestPortDeviceID.BlueprintSubseaOculusM750D,
             };
             ping.Bearings.AddRange(Enumerable.Range(-16, 32).Select(d => (float)d * 2));
-            var sonar = (MultibeamSonarView)Enumerable.Range(0, screen.Find<RelativeLayout>("droneDivingRootLayout").ChildCount)
-                .Select(screen.Find<RelativeLayout>("droneDivingRootLayout").GetChildAt).Single(v => v is MultibeamSonarView);
+            var rootLayout = screen.Find<RelativeLayout>("droneDivingRootLayout");
+            var sonar = (MultibeamSonarView)Enumerable.Range(0, rootLayout.ChildCount).Select(rootLayout.GetChildAt).Single(v => v is MultibeamSonarView);
 
             Assert.True(DiveScreen.Until(() => sonar.Visibility == ViewStates.Visible));
             screen.Send(new MultibeamPingTel { Ping = ping });
