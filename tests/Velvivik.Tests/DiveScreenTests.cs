@@ -299,6 +299,15 @@ namespace Velvivik.Tests
             var storage = Mvx.IoCProvider.Resolve<IStorageService>().GetAllDevices();
 
             Assert.Equal((true, "host"), (wifi.IsConnected, wifi.Name));
+            Permissions.SetStatus<Permissions.LocationWhenInUse>(PermissionStatus.Denied);
+            try
+            {
+                Assert.Same(WiFiStatus.MissingPermission, await Mvx.IoCProvider.Resolve<IWiFiService>().GetWiFiStatusAsync());
+            }
+            finally
+            {
+                Permissions.SetStatus<Permissions.LocationWhenInUse>(PermissionStatus.Granted);
+            }
             Assert.Matches("^[0-9a-f]{7,40}$", version.CommitId);
             Assert.NotEmpty(version.BranchName);
             Assert.NotEmpty(storage);
