@@ -1,11 +1,10 @@
-using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Threading.Tasks;
+using Android.Hardware.Input;
 using Android.Runtime;
 using Android.Views;
 using Android.Widget;
-using Google.Protobuf;
 using Velvivik.App.Droid;
 using Velvivik.App.Droid.Services;
 using MultibeamSonarView = Velvivik.App.Droid.Views.MultibeamSonarView;
@@ -15,7 +14,6 @@ using Velvivik.App.ViewModels.Utils;
 using Microsoft.Extensions.Logging;
 using Microsoft.Extensions.Logging.Abstractions;
 using MvvmCross.IoC;
-using Velvivik.UI.Multibeam;
 using Xamarin.Essentials;
 using Xunit;
 
@@ -38,8 +36,7 @@ namespace Velvivik.Tests
             var ioc = MvxIoCProvider.Initialize();
             ioc.RegisterSingleton<ILoggerFactory>(NullLoggerFactory.Instance);
             ioc.RegisterSingleton<IPhysicalGameController>(new PhysicalGameController(NullLogger<PhysicalGameController>.Instance, null));
-            lock (AndroidHostRuntime.InputDevices)
-                AndroidHostRuntime.InputDevices.Add(new InputDevice(7, "Xbox Wireless Controller", InputSourceType.Gamepad | InputSourceType.Joystick));
+            InputManager.AddDevice(new InputDevice(7, "Xbox Wireless Controller", InputSourceType.Gamepad | InputSourceType.Joystick));
             try
             {
                 var activity = new ButtonWatchingActivity { ViewModel = new EmptyViewModel() };
@@ -53,8 +50,7 @@ namespace Velvivik.Tests
             }
             finally
             {
-                lock (AndroidHostRuntime.InputDevices)
-                    AndroidHostRuntime.InputDevices.RemoveAll(d => d.Id == 7);
+                InputManager.RemoveDevice(7);
             }
         }
 
@@ -79,15 +75,9 @@ namespace Velvivik.Tests
             var root = new RelativeLayout(null);
             var view = new MultibeamSonarView(null) { LayoutParameters = new RelativeLayout.LayoutParams(400, 300) };
             root.AddView(view);
-            var ping = MultibeamUtils.CreatePing(10);
-            var data = new byte[ping.NumberOfBeams * ping.NumberOfRanges];
-            Array.Fill(data, (byte)200);
-            ping.PingData = ByteString.CopyFrom(data);
 
-            view.MultibeamPing = ping;
-            var until = DateTime.UtcNow.AddSeconds(5);
-            while (view.PaintCount == 0 && DateTime.UtcNow < until)
-                AndroidHostRuntime.Pump(TimeSpan.FromMilliseconds(50));
+            view.MultibeamPing = ScreensTests.Ping(0).Ping;
+            Assert.True(AndroidAppRun.Until(() => view.PaintCount > 0));
 
             using var image = view.Surface.Snapshot();
             using var pixels = SkiaSharp.SKBitmap.FromImage(image);

@@ -25,13 +25,6 @@ using GuestPortConnectorInfo = Velvivik.Protocol.GuestPortConnectorInfo;
 
 namespace Velvivik.Tests
 {
-    // These tests use the app-wide IoC container, Settings and FeatureToggle, so they run apart from the other tests.
-    [CollectionDefinition(nameof(DiveLogTests), DisableParallelization = true)]
-    public class DiveLogCollection
-    {
-    }
-
-    [Collection(nameof(DiveLogTests))]
     public sealed class DiveLogTests : IDisposable, IPlatformPath, IDroneClient
     {
         public string BaseDirectory { get; } = Path.Combine(Path.GetTempPath(), "divelogs-" + Guid.NewGuid().ToString("N"));
@@ -125,15 +118,16 @@ namespace Velvivik.Tests
             SQLiteAsyncConnection.ResetPool();
             Start();
 
-            Assert.Equal("Harbour wall, east", (await Voyages.GetVoyageAsync(3)).Title);
-            Assert.Equal(10, (await Voyages.GetVoyageAsync(3)).DepthSamples.Count);
+            var voyage = await Voyages.GetVoyageAsync(3);
+            Assert.Equal("Harbour wall, east", voyage.Title);
+            Assert.Equal(10, voyage.DepthSamples.Count);
             Assert.Equal(new[] { "c.jpg" }, (await Voyages.GetExcludedMediaFiles(3)).Select(f => f.OriginalFileName));
         }
 
         [Fact]
         public async Task DroneCsvLogsAreListedAndDownloadedWithTheirMetadata()
         {
-            var port = FreePort();
+            var port = TestProcess.FreePort();
             drone.DroneHttpServerUri = new Uri($"http://127.0.0.1:{port}/");
             using var standIn = new HttpListener { Prefixes = { $"http://127.0.0.1:{port}/logcsv/" } };
             standIn.Start();
@@ -206,10 +200,7 @@ namespace Velvivik.Tests
         public async Task SensorReadingShowsDemoDataInDemoMode()
         {
             var vm = Appear(true, 1);
-            for (var i = 0; i < 50 && vm.Value?.EndsWith(" mm") != true; i++)
-            {
-                await Task.Delay(100);
-            }
+            await TestProcess.Until(() => vm.Value?.EndsWith(" mm") == true);
 
             vm.ViewDisappeared();
             Settings.UseCygnusDemoMode = false;
@@ -229,13 +220,6 @@ namespace Velvivik.Tests
                     : csv;
                 context.Response.Close(Encoding.UTF8.GetBytes(body), false);
             }
-        }
-
-        private static int FreePort()
-        {
-            using var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            return ((IPEndPoint)probe.LocalEndpoint).Port;
         }
     }
 }

@@ -38,7 +38,7 @@ using GuestPortInfo = Velvivik.Protocol.GuestPortInfo;
 
 namespace Velvivik.Tests
 {
-    [CollectionDefinition(nameof(DiveScreenTests), DisableParallelization = true)]
+    [CollectionDefinition(nameof(DiveScreenTests))]
     public class DiveScreenCollection : ICollectionFixture<DiveScreen>
     {
     }
@@ -54,9 +54,7 @@ namespace Velvivik.Tests
 
         public DiveScreen()
         {
-            var root = new DirectoryInfo(AppContext.BaseDirectory);
-            while (!root.GetFiles("*.slnx").Any()) root = root.Parent;
-            AndroidHostRuntime.RegisterResources(Path.Combine(root.FullName, "001_VelvivikAppDroid", "Resources"), typeof(Resource));
+            AndroidHostRuntime.RegisterResources(Path.Combine(TestProcess.RepositoryRoot, "001_VelvivikAppDroid", "Resources"), typeof(Resource));
             var ports = new GuestPortInfo { Gp3 = new GuestPortConnectorInfo() };
             ports.Gp1!.DeviceList!.Devices = new[] { new GuestPortDevice { DeviceId = GuestPortDeviceID.BlueprintSubseaOculusM750D } };
             FeatureToggle.UpdateEnabledFeatures(DroneModel.Unknown, new VersionInfo("4.2.40-master"), new[] { "tilt" }, ports, PersistentStorageSettingsUtil.GetAllWritable());
@@ -284,8 +282,8 @@ namespace Velvivik.Tests
                 DeviceId = GuestPortDeviceID.BlueprintSubseaOculusM750D,
             };
             ping.Bearings.AddRange(Enumerable.Range(-16, 32).Select(d => (float)d * 2));
-            var sonar = (MultibeamSonarView)Enumerable.Range(0, screen.Find<RelativeLayout>("droneDivingRootLayout").ChildCount)
-                .Select(screen.Find<RelativeLayout>("droneDivingRootLayout").GetChildAt).Single(v => v is MultibeamSonarView);
+            var rootLayout = screen.Find<RelativeLayout>("droneDivingRootLayout");
+            var sonar = (MultibeamSonarView)Enumerable.Range(0, rootLayout.ChildCount).Select(rootLayout.GetChildAt).Single(v => v is MultibeamSonarView);
 
             Assert.True(DiveScreen.Until(() => sonar.Visibility == ViewStates.Visible));
             screen.Send(new MultibeamPingTel { Ping = ping });
@@ -301,6 +299,15 @@ namespace Velvivik.Tests
             var storage = Mvx.IoCProvider.Resolve<IStorageService>().GetAllDevices();
 
             Assert.Equal((true, "host"), (wifi.IsConnected, wifi.Name));
+            Permissions.SetStatus<Permissions.LocationWhenInUse>(PermissionStatus.Denied);
+            try
+            {
+                Assert.Same(WiFiStatus.MissingPermission, await Mvx.IoCProvider.Resolve<IWiFiService>().GetWiFiStatusAsync());
+            }
+            finally
+            {
+                Permissions.SetStatus<Permissions.LocationWhenInUse>(PermissionStatus.Granted);
+            }
             Assert.Matches("^[0-9a-f]{7,40}$", version.CommitId);
             Assert.NotEmpty(version.BranchName);
             Assert.NotEmpty(storage);

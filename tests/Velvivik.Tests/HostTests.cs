@@ -1,20 +1,12 @@
 using System;
 using System.Diagnostics;
 using System.IO;
-using System.Linq;
 using System.Text;
 using System.Threading;
 using Xunit;
 
 namespace Velvivik.Tests
 {
-    // The app binds its fixed UDP ports, so the host runs apart from the tests that bind them in process.
-    [CollectionDefinition(nameof(HostTests), DisableParallelization = true)]
-    public class HostCollection
-    {
-    }
-
-    [Collection(nameof(HostTests))]
     public class HostTests
     {
         /// <summary>The host's temp folder, and so the apps' data folders under it, for one run.</summary>
@@ -69,10 +61,8 @@ namespace Velvivik.Tests
         private string RunHost(string[] args, string input, string dumpUntilShown = null)
         {
             var baseDirectory = new DirectoryInfo(AppContext.BaseDirectory);
-            var root = baseDirectory;
-            while (!root.GetFiles("*.slnx").Any()) root = root.Parent;
-            var host = Path.Combine(root.FullName, "stubs", "AndroidHost", "bin", baseDirectory.Parent.Name, baseDirectory.Name, "AndroidHost.dll");
-            var start = new ProcessStartInfo("dotnet") { WorkingDirectory = root.FullName, RedirectStandardInput = true, RedirectStandardOutput = true };
+            var host = Path.Combine(TestProcess.RepositoryRoot, "stubs", "AndroidHost", "bin", baseDirectory.Parent.Name, baseDirectory.Name, "AndroidHost.dll");
+            var start = new ProcessStartInfo("dotnet") { WorkingDirectory = TestProcess.RepositoryRoot, RedirectStandardInput = true, RedirectStandardOutput = true };
             start.Environment["TMPDIR"] = temp;
             start.ArgumentList.Add(host);
             foreach (var arg in args) start.ArgumentList.Add(arg);

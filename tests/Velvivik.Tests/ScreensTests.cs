@@ -23,13 +23,6 @@ using Drawable = Velvivik.App.Droid.Resource.Drawable;
 
 namespace Velvivik.Tests
 {
-    /// <summary>Export changes the renderer's shared density and the host's shared state, so nothing runs beside these.</summary>
-    [CollectionDefinition(nameof(ScreensTests), DisableParallelization = true)]
-    public class ScreensCollection
-    {
-    }
-
-    [Collection(nameof(ScreensTests))]
     public class ScreensTests
     {
         /// <summary>A plain application, so no app another test started hears these tests' activities.</summary>
@@ -88,7 +81,7 @@ namespace Velvivik.Tests
             return path;
         }
 
-        private static MultibeamPingTel Ping(double seconds)
+        internal static MultibeamPingTel Ping(double seconds)
         {
             var ping = MultibeamUtils.CreatePing(10);
             ping.PingData = ByteString.CopyFrom(Enumerable.Repeat((byte)200, (int)(ping.NumberOfBeams * ping.NumberOfRanges)).ToArray());
