@@ -84,8 +84,8 @@ namespace MvvmCross.Binding.Bindings.SourceSteps
                     return MvxBindingConstant.UnsetValue;
                 if (hook && current is INotifyPropertyChanged notifying)
                 {
-                    var name = names[i];
-                    PropertyChangedEventHandler handler = (s, e) => OnPropertyChanged(name, e);
+                    var index = i;
+                    PropertyChangedEventHandler handler = (s, e) => OnPropertyChanged(index, e);
                     notifying.PropertyChanged += handler;
                     hooked.Add((notifying, handler));
                 }
@@ -97,11 +97,13 @@ namespace MvvmCross.Binding.Bindings.SourceSteps
             return current;
         }
 
-        private void OnPropertyChanged(string name, PropertyChangedEventArgs e)
+        private void OnPropertyChanged(int index, PropertyChangedEventArgs e)
         {
-            if (!string.IsNullOrEmpty(e.PropertyName) && e.PropertyName != name)
+            if (!string.IsNullOrEmpty(e.PropertyName) && e.PropertyName != names[index])
                 return;
-            OnDataContextChanged();
+            // Only a change before the last step replaces objects further down the path.
+            if (index < names.Length - 1)
+                OnDataContextChanged();
             FireChanged();
         }
 
