@@ -1,11 +1,9 @@
 // Stand-in for MvvmCross (MvvmCross.Binding.Combiners): combiners compute one value from several source steps;
 // a combiner class registers under its name without the "ValueCombiner" (or "Combiner") suffix.
-using System;
 using System.Collections.Generic;
-using System.Linq;
 using System.Reflection;
+using MvvmCross.Base;
 using MvvmCross.Binding.Bindings.SourceSteps;
-using MvvmCross.Converters;
 
 namespace MvvmCross.Binding.Combiners
 {
@@ -33,25 +31,8 @@ namespace MvvmCross.Binding.Combiners
         IMvxValueCombiner Find(string name);
     }
 
-    public class MvxValueCombinerRegistry : IMvxValueCombinerRegistry
+    public class MvxValueCombinerRegistry : MvxNamedInstanceRegistry<IMvxValueCombiner>, IMvxValueCombinerRegistry
     {
-        private readonly Dictionary<string, IMvxValueCombiner> combiners = new Dictionary<string, IMvxValueCombiner>();
-
-        public void AddOrOverwrite(string name, IMvxValueCombiner combiner)
-        {
-            lock (combiners) combiners[name] = combiner;
-        }
-
-        public void AddOrOverwriteFrom(Assembly assembly)
-        {
-            foreach (var type in assembly.GetTypes().Where(t => typeof(IMvxValueCombiner).IsAssignableFrom(t)
-                         && !t.IsAbstract && !t.IsGenericTypeDefinition && t.GetConstructor(Type.EmptyTypes) != null))
-                AddOrOverwrite(MvxValueConverterRegistry.NameOf(type, "ValueCombiner", "Combiner"), (IMvxValueCombiner)Activator.CreateInstance(type));
-        }
-
-        public IMvxValueCombiner Find(string name)
-        {
-            lock (combiners) return combiners.TryGetValue(name, out var combiner) ? combiner : null;
-        }
+        public MvxValueCombinerRegistry() : base("ValueCombiner", "Combiner") { }
     }
 }
