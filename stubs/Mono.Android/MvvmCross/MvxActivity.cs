@@ -55,9 +55,9 @@ namespace MvvmCross.Platforms.Android.Views
             {
                 var request = MvxAndroidViewPresenter.TakeRequest(Intent) ?? new MvxViewModelRequest(ViewModelType);
                 var loader = Mvx.IoCProvider.Resolve<IMvxViewModelLoader>();
-                ViewModel = request.ViewModelInstance ?? (Intent?.Data != null && typeof(IMvxViewModel<string>).IsAssignableFrom(ViewModelType)
+                ViewModel = Intent?.Data != null && typeof(IMvxViewModel<string>).IsAssignableFrom(ViewModelType)
                     ? loader.LoadViewModel(request, Intent.Data.Path)
-                    : loader.LoadViewModel(request));
+                    : loader.LoadViewModel(request);
             }
             ViewModel?.ViewCreated();
         }

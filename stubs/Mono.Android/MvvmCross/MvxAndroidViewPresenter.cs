@@ -82,7 +82,7 @@ namespace MvvmCross.Platforms.Android.Presenters
             if (host == null) return false;
 
             var fragment = (MvxFragment)Activator.CreateInstance(viewType);
-            fragment.ViewModel = request.ViewModelInstance ?? Mvx.IoCProvider.Resolve<IMvxViewModelLoader>().LoadViewModel(request);
+            fragment.ViewModel = Mvx.IoCProvider.Resolve<IMvxViewModelLoader>().LoadViewModel(request);
             var transaction = host.SupportFragmentManager.BeginTransaction().Replace(attribute.FragmentContentId, fragment, viewType.Name);
             if (attribute.AddToBackStack) transaction.AddToBackStack(viewType.Name);
             transaction.Commit();

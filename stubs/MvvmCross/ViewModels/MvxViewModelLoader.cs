@@ -29,7 +29,7 @@ namespace MvvmCross.ViewModels
             viewModel.Prepare();
             prepareWithParameter(viewModel);
             viewModel.InitializeTask = viewModel.Initialize();
-            return request.ViewModelInstance = viewModel;
+            return viewModel;
         }
     }
 }

@@ -13,6 +13,6 @@ namespace MvvmCross.ViewModels
         public Type ViewModelType { get; }
 
         /// <summary>The view model already built and prepared by navigation; null when the view builds its own.</summary>
-        public IMvxViewModel ViewModelInstance { get; set; }
+        public IMvxViewModel ViewModelInstance { get; }
     }
 }
