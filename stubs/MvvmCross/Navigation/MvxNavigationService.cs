@@ -38,7 +38,7 @@ namespace MvvmCross.Navigation
         public Task<bool> Navigate(IMvxViewModel viewModel)
         {
             viewModel.Prepare();
-            viewModel.InitializeTask = viewModel.Initialize();
+            _ = viewModel.Initialize();
             return Show(viewModel);
         }
 
@@ -46,7 +46,7 @@ namespace MvvmCross.Navigation
         {
             viewModel.Prepare();
             viewModel.Prepare(param);
-            viewModel.InitializeTask = viewModel.Initialize();
+            _ = viewModel.Initialize();
             return Show(viewModel);
         }
 

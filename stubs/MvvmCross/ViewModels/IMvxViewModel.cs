@@ -14,7 +14,6 @@ namespace MvvmCross.ViewModels
         void ViewDestroy(bool viewFinishing = true);
         void Prepare();
         Task Initialize();
-        Task InitializeTask { get; set; }
     }
 
     public interface IMvxViewModel<in TParameter> : IMvxViewModel

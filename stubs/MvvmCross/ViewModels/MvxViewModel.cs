@@ -13,7 +13,6 @@ namespace MvvmCross.ViewModels
         public virtual void ViewDestroy(bool viewFinishing = true) { }
         public virtual void Prepare() { }
         public virtual Task Initialize() => Task.CompletedTask;
-        public Task InitializeTask { get; set; }
     }
 
     public abstract class MvxViewModel<TParameter> : MvxViewModel, IMvxViewModel<TParameter>

@@ -28,7 +28,7 @@ namespace MvvmCross.ViewModels
             var viewModel = (IMvxViewModel)iocProvider.IoCConstruct(request.ViewModelType);
             viewModel.Prepare();
             prepareWithParameter(viewModel);
-            viewModel.InitializeTask = viewModel.Initialize();
+            _ = viewModel.Initialize();
             return viewModel;
         }
     }
