@@ -39,24 +39,6 @@ namespace MvvmCross.Platforms.Android.Presenters
             return Task.FromResult(true);
         }
 
-        public virtual Task<bool> Close(IMvxViewModel viewModel)
-        {
-            var activity = AndroidHostRuntime.Activities.OfType<IMvxAndroidView>().FirstOrDefault(a => a.ViewModel == viewModel);
-            if (activity is global::Android.App.Activity found)
-            {
-                found.Finish();
-                return Task.FromResult(true);
-            }
-            foreach (var host in AndroidHostRuntime.Activities.OfType<AndroidX.Fragment.App.FragmentActivity>())
-            {
-                var fragment = host.SupportFragmentManager.Fragments.OfType<MvxFragment>().FirstOrDefault(f => f.ViewModel == viewModel);
-                if (fragment == null) continue;
-                host.SupportFragmentManager.BeginTransaction().Remove(fragment).Commit();
-                return Task.FromResult(true);
-            }
-            return Task.FromResult(false);
-        }
-
         /// <summary>The request navigation made for the activity started with this intent, if any.</summary>
         public static MvxViewModelRequest TakeRequest(Intent intent)
         {

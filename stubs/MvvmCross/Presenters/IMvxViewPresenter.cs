@@ -1,5 +1,5 @@
-// Stand-in for MvvmCross (MvvmCross.Presenters): the platform's presenter, which shows the view of a view model
-// and closes it. The Android platform implements it.
+// Stand-in for MvvmCross (MvvmCross.Presenters): the platform's presenter, which shows the view of a view model.
+// The Android platform implements it.
 using System.Threading.Tasks;
 using MvvmCross.ViewModels;
 
@@ -8,6 +8,5 @@ namespace MvvmCross.Presenters
     public interface IMvxViewPresenter
     {
         Task<bool> Show(MvxViewModelRequest request);
-        Task<bool> Close(IMvxViewModel viewModel);
     }
 }
