@@ -30,8 +30,6 @@ namespace MvvmCross.Platforms.Android.Core
 
         protected virtual IEnumerable<Assembly> AndroidViewAssemblies => new[] { typeof(View).Assembly, GetType().Assembly };
 
-        protected override IEnumerable<Assembly> GetViewAssemblies() => new[] { GetType().Assembly };
-
         protected override IMvxMainThreadAsyncDispatcher CreateMainThreadDispatcher() => new MvxAndroidMainThreadDispatcher();
 
         protected override void InitializePlatformServices(IMvxIoCProvider iocProvider)
@@ -40,9 +38,7 @@ namespace MvvmCross.Platforms.Android.Core
             iocProvider.RegisterSingleton<IMvxLifetime>(lifetimeMonitor);
             ((global::Android.App.Application)ApplicationContext).RegisterActivityLifecycleCallbacks(lifetimeMonitor);
             InitializeAndroidCurrentTopActivity(iocProvider);
-            var presenter = CreateViewPresenter();
-            iocProvider.RegisterSingleton(presenter);
-            iocProvider.RegisterSingleton<IMvxViewPresenter>(presenter);
+            iocProvider.RegisterSingleton<IMvxViewPresenter>(CreateViewPresenter());
         }
 
         protected virtual void InitializeAndroidCurrentTopActivity(IMvxIoCProvider iocProvider) =>

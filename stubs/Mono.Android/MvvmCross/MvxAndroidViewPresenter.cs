@@ -25,9 +25,7 @@ namespace MvvmCross.Platforms.Android.Presenters
     {
         private static readonly Dictionary<Intent, MvxViewModelRequest> Pending = new();
 
-        public MvxAndroidViewPresenter(IEnumerable<Assembly> androidViewAssemblies) { AndroidViewAssemblies = androidViewAssemblies; }
-
-        protected IEnumerable<Assembly> AndroidViewAssemblies { get; }
+        public MvxAndroidViewPresenter(IEnumerable<Assembly> androidViewAssemblies) { }
 
         public virtual Task<bool> Show(MvxViewModelRequest request)
         {
