@@ -1,11 +1,10 @@
 // Stand-in for MvvmCross (MvvmCross.Binding.BindingContext): fluent binding sets,
-// set.Bind(target).For(v => v.X).To(vm => vm.A.B).WithConversion("Name").TwoWay(); set.Apply().
+// set.Bind(target).For(v => v.X).To(vm => vm.A.B); set.Apply().
 using System;
 using System.Collections.Generic;
 using System.Linq.Expressions;
 using MvvmCross.Binding.Bindings;
 using MvvmCross.Binding.Bindings.SourceSteps;
-using MvvmCross.Converters;
 
 namespace MvvmCross.Binding.BindingContext
 {
@@ -15,8 +14,6 @@ namespace MvvmCross.Binding.BindingContext
         private readonly List<IMvxApplicable> descriptions = new List<IMvxApplicable>();
 
         public MvxFluentBindingDescriptionSet(TOwner owner) => this.owner = owner;
-
-        public MvxFluentBindingDescription<TOwner, TSource> Bind() => Bind(owner);
 
         public MvxFluentBindingDescription<TTarget, TSource> Bind<TTarget>(TTarget target) where TTarget : class
         {
@@ -42,43 +39,25 @@ namespace MvvmCross.Binding.BindingContext
         private readonly TTarget target;
         private readonly MvxBindingDescription description = new MvxBindingDescription();
         private string sourcePath = "";
-        private object converter;
-        private object converterParameter;
 
         public MvxFluentBindingDescription(TTarget target) => this.target = target;
 
-        public MvxFluentBindingDescription<TTarget, TSource> For(string targetName) { description.TargetName = targetName; return this; }
-        public MvxFluentBindingDescription<TTarget, TSource> For(Expression<Func<TTarget, object>> targetProperty) => For(PathOf(targetProperty));
-        public MvxFluentBindingDescription<TTarget, TSource> To(string sourcePropertyPath) { sourcePath = sourcePropertyPath; return this; }
-        public MvxFluentBindingDescription<TTarget, TSource> To(Expression<Func<TSource, object>> sourceProperty) => To(PathOf(sourceProperty));
+        public MvxFluentBindingDescription<TTarget, TSource> For(Expression<Func<TTarget, object>> targetProperty)
+        {
+            description.TargetName = PathOf(targetProperty);
+            return this;
+        }
 
-        public MvxFluentBindingDescription<TTarget, TSource> WithConversion(string converterName, object converterParameter = null)
-            => Conversion(converterName, converterParameter);
-
-        public MvxFluentBindingDescription<TTarget, TSource> WithConversion(IMvxValueConverter converter, object converterParameter = null)
-            => Conversion(converter, converterParameter);
-
-        public MvxFluentBindingDescription<TTarget, TSource> WithFallback(object fallback) { description.FallbackValue = fallback; return this; }
-        public MvxFluentBindingDescription<TTarget, TSource> Mode(MvxBindingMode mode) { description.Mode = mode; return this; }
-        public MvxFluentBindingDescription<TTarget, TSource> OneWay() => Mode(MvxBindingMode.OneWay);
-        public MvxFluentBindingDescription<TTarget, TSource> TwoWay() => Mode(MvxBindingMode.TwoWay);
-        public MvxFluentBindingDescription<TTarget, TSource> OneTime() => Mode(MvxBindingMode.OneTime);
-        public MvxFluentBindingDescription<TTarget, TSource> OneWayToSource() => Mode(MvxBindingMode.OneWayToSource);
+        public MvxFluentBindingDescription<TTarget, TSource> To(Expression<Func<TSource, object>> sourceProperty)
+        {
+            sourcePath = PathOf(sourceProperty);
+            return this;
+        }
 
         public void Apply(IMvxBindingContext context)
         {
             description.Source = new MvxPathSourceStep(sourcePath);
-            if (converter != null)
-                description.Source = new MvxConverterSourceStep(description.Source,
-                    converter as IMvxValueConverter ?? MvxBinder.FindConverter((string)converter), converterParameter);
             context.Bind(target, description);
-        }
-
-        private MvxFluentBindingDescription<TTarget, TSource> Conversion(object converter, object parameter)
-        {
-            this.converter = converter;
-            converterParameter = parameter;
-            return this;
         }
 
         private static string PathOf(LambdaExpression expression)
