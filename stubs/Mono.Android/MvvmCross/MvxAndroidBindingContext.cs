@@ -1,7 +1,5 @@
 // Stands in for MvvmCross's Android binding (MvvmCross.Platforms.Android.Binding): BindingInflate builds a layout
-// and binds each view's MvxBind text to the owner's data context; MvxFrameControl shows its MvxTemplate layout
-// bound to its own data context.
-using System;
+// and binds each view's MvxBind text to the owner's data context; MvxFrameControl is a plain frame layout.
 using Android.Content;
 using Android.Util;
 using Android.Views;
@@ -48,24 +46,9 @@ namespace MvvmCross.Platforms.Android.Binding.BindingContext
 
 namespace MvvmCross.Platforms.Android.Binding.Views
 {
-    using MvvmCross.Platforms.Android.Binding.BindingContext;
-
-    public class MvxFrameControl : FrameLayout, IMvxAndroidBindingContextOwner
+    public class MvxFrameControl : FrameLayout
     {
-        public MvxFrameControl(Context context, IAttributeSet attrs) : base(context, attrs)
-        {
-            BindingContext = new MvxAndroidBindingContext(context);
-            var template = attrs?.GetAttributeValue(null, "MvxTemplate");
-            if (template != null) this.BindingInflate(global::Android.Runtime.AndroidHostRuntime.ResourceId("layout", template.Split('/')[^1]), this);
-        }
-
-        public IMvxBindingContext BindingContext { get; set; }
-
-        public object DataContext
-        {
-            get => BindingContext.DataContext;
-            set => BindingContext.DataContext = value;
-        }
+        public MvxFrameControl(Context context, IAttributeSet attrs) : base(context, attrs) { }
     }
 }
 

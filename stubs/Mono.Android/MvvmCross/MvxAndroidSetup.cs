@@ -49,16 +49,7 @@ namespace MvvmCross.Platforms.Android.Core
         protected override void FillTargetFactories(IMvxTargetBindingFactoryRegistry registry)
         {
             base.FillTargetFactories(registry);
-            registry.RegisterCustomBindingFactory<View>("Visible", view => new Binding(view, (v, value) => v.Visibility = value ? ViewStates.Visible : ViewStates.Gone));
-            registry.RegisterCustomBindingFactory<View>("Hidden", view => new Binding(view, (v, value) => v.Visibility = value ? ViewStates.Gone : ViewStates.Visible));
             registry.RegisterCustomBindingFactory<ImageView>("DrawableId", view => new DrawableIdBinding(view));
-        }
-
-        private sealed class Binding : MvxTargetBinding<View, bool>
-        {
-            private readonly Action<View, bool> apply;
-            public Binding(View view, Action<View, bool> apply) : base(view) { this.apply = apply; }
-            protected override void SetValue(bool value) => apply(Target, value);
         }
 
         private sealed class DrawableIdBinding : MvxTargetBinding<ImageView, int>

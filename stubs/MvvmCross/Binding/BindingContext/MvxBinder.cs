@@ -1,5 +1,5 @@
 // Stand-in for MvvmCross (MvvmCross.Binding.BindingContext): creates bindings on a context, from a description or
-// from binding text as layouts write it: "Text Depth, Converter=DepthValue; Visible DepthValue(Depth, 'm')".
+// from binding text as layouts write it: "DrawableId DepthMode, Converter=DepthModeToDrawable; Text DepthValue(Depth, 'm')".
 // A Name(...) source is a converter (value, parameter) if one is registered under Name, else a combiner.
 using System;
 using System.Collections.Generic;
@@ -28,7 +28,7 @@ namespace MvvmCross.Binding.BindingContext
                 targets = defaultTargets;
             if (!targets.TryCreateBinding(target, description.TargetName, out IMvxTargetBinding targetBinding))
                 throw new InvalidOperationException($"No target binding for {description.TargetName} on {target?.GetType().Name}");
-            context.RegisterBinding(target, new MvxFullBinding(targetBinding, description));
+            context.RegisterBinding(new MvxFullBinding(targetBinding, description));
         }
 
         public static void BindFromText(this IMvxBindingContext context, object target, string bindingText)

@@ -1,6 +1,5 @@
 // Stand-in for MvvmCross (MvvmCross.Binding.BindingContext): a view's bindings and their shared data context;
 // setting DataContext rebinds every binding to it.
-using System;
 using System.Collections.Generic;
 using MvvmCross.Binding.Bindings;
 
@@ -14,19 +13,16 @@ namespace MvvmCross.Binding.BindingContext
     public interface IMvxBindingContext
     {
         object DataContext { get; set; }
-        event EventHandler DataContextChanged;
-        void RegisterBinding(object target, IMvxUpdateableBinding binding);
+        void RegisterBinding(IMvxUpdateableBinding binding);
         void ClearAllBindings();
     }
 
     public class MvxBindingContext : IMvxBindingContext
     {
-        private readonly List<(object Target, IMvxUpdateableBinding Binding)> bindings = new();
+        private readonly List<IMvxUpdateableBinding> bindings = new();
         private object dataContext;
 
         public MvxBindingContext(object dataContext = null) => this.dataContext = dataContext;
-
-        public event EventHandler DataContextChanged;
 
         public object DataContext
         {
@@ -34,20 +30,19 @@ namespace MvvmCross.Binding.BindingContext
             set
             {
                 dataContext = value;
-                bindings.ForEach(b => b.Binding.DataContext = value);
-                DataContextChanged?.Invoke(this, EventArgs.Empty);
+                bindings.ForEach(b => b.DataContext = value);
             }
         }
 
-        public void RegisterBinding(object target, IMvxUpdateableBinding binding)
+        public void RegisterBinding(IMvxUpdateableBinding binding)
         {
-            bindings.Add((target, binding));
+            bindings.Add(binding);
             binding.DataContext = dataContext;
         }
 
         public void ClearAllBindings()
         {
-            bindings.ForEach(b => b.Binding.Dispose());
+            bindings.ForEach(b => b.Dispose());
             bindings.Clear();
         }
     }
