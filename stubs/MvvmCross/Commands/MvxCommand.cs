@@ -34,29 +34,4 @@ namespace MvvmCross.Commands
 
         public void Execute(object parameter) => Execute();
     }
-
-    public class MvxCommand<T> : MvxCommandBase, IMvxCommand<T>
-    {
-        private readonly Action<T> execute;
-        private readonly Func<T, bool> canExecute;
-
-        public MvxCommand(Action<T> execute, Func<T, bool> canExecute = null)
-        {
-            this.execute = execute;
-            this.canExecute = canExecute;
-        }
-
-        public bool CanExecute(T parameter) => canExecute?.Invoke(parameter) ?? true;
-        public bool CanExecute(object parameter) => CanExecute(Cast<T>(parameter));
-        public bool CanExecute() => CanExecute(default(T));
-
-        public void Execute(T parameter)
-        {
-            if (CanExecute(parameter))
-                execute(parameter);
-        }
-
-        public void Execute(object parameter) => Execute(Cast<T>(parameter));
-        public void Execute() => Execute(default(T));
-    }
 }

@@ -18,13 +18,7 @@ using MvvmCross.Views;
 
 namespace MvvmCross.Core
 {
-    public interface IMvxSetup
-    {
-        void InitializePrimary();
-        void InitializeSecondary();
-    }
-
-    public abstract class MvxSetup : IMvxSetup
+    public abstract class MvxSetup
     {
         private IMvxIoCProvider iocProvider;
 
@@ -90,10 +84,5 @@ namespace MvvmCross.Core
 
         protected virtual void FillValueCombiners(IMvxValueCombinerRegistry registry) { }
         protected virtual void FillTargetFactories(IMvxTargetBindingFactoryRegistry registry) { }
-    }
-
-    public abstract class MvxSetup<TApplication> : MvxSetup where TApplication : class, IMvxApplication, new()
-    {
-        protected override IMvxApplication CreateApp(IMvxIoCProvider iocProvider) => iocProvider.IoCConstruct<TApplication>();
     }
 }

@@ -7,10 +7,8 @@ namespace MvvmCross.ViewModels
 {
     public interface IMvxAppStart
     {
-        bool IsStarted { get; }
         void Start(object hint = null);
         Task StartAsync(object hint = null);
-        void ResetStart();
     }
 
     public abstract class MvxAppStart : IMvxAppStart
@@ -26,8 +24,6 @@ namespace MvvmCross.ViewModels
         protected IMvxApplication Application { get; }
         protected IMvxNavigationService NavigationService { get; }
 
-        public bool IsStarted => started != 0;
-
         public void Start(object hint = null) => _ = StartAsync(hint);
 
         public async Task StartAsync(object hint = null)
@@ -36,12 +32,6 @@ namespace MvvmCross.ViewModels
                 return;
             await Application.Startup();
             await NavigateToFirstViewModel(hint);
-        }
-
-        public virtual void ResetStart()
-        {
-            Application.Reset();
-            started = 0;
         }
 
         protected abstract Task NavigateToFirstViewModel(object hint);
