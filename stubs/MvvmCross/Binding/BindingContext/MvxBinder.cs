@@ -61,7 +61,7 @@ namespace MvvmCross.Binding.BindingContext
                         Expect('=');
                         switch (key)
                         {
-                            case "Converter": description.Source = Converter(description.Source, FindConverter(Name()), null); break;
+                            case "Converter": description.Source = new MvxConverterSourceStep(description.Source, FindConverter(Name()), null); break;
                             case "ConverterParameter": ((MvxConverterSourceStep)description.Source).Parameter = Value(); break;
                             case "FallbackValue": description.FallbackValue = Value(); break;
                             case "Mode": description.Mode = Enum.Parse<MvxBindingMode>(Name()); break;
@@ -93,14 +93,11 @@ namespace MvvmCross.Binding.BindingContext
                 }
                 var converter = Mvx.IoCProvider?.Resolve<IMvxValueConverterRegistry>().Find(name);
                 if (converter != null)
-                    return Converter(args[0], converter, args.Count > 1 ? args[1].GetValue() : null);
+                    return new MvxConverterSourceStep(args[0], converter, args.Count > 1 ? args[1].GetValue() : null);
                 var combiner = Mvx.IoCProvider?.Resolve<IMvxValueCombinerRegistry>().Find(name)
                                ?? throw new FormatException($"No converter or combiner named {name}");
                 return new MvxCombinerSourceStep(combiner, args);
             }
-
-            private static IMvxSourceStep Converter(IMvxSourceStep inner, IMvxValueConverter converter, object parameter)
-                => new MvxConverterSourceStep(inner, converter, parameter);
 
             private object Value()
             {
