@@ -30,8 +30,6 @@ namespace MvvmCross.Platforms.Android.Core
 
         protected virtual IEnumerable<Assembly> AndroidViewAssemblies => new[] { typeof(View).Assembly, GetType().Assembly };
 
-        protected override IEnumerable<Assembly> GetViewAssemblies() => new[] { GetType().Assembly };
-
         protected override IMvxMainThreadAsyncDispatcher CreateMainThreadDispatcher() => new MvxAndroidMainThreadDispatcher();
 
         protected override void InitializePlatformServices(IMvxIoCProvider iocProvider)
@@ -40,9 +38,7 @@ namespace MvvmCross.Platforms.Android.Core
             iocProvider.RegisterSingleton<IMvxLifetime>(lifetimeMonitor);
             ((global::Android.App.Application)ApplicationContext).RegisterActivityLifecycleCallbacks(lifetimeMonitor);
             InitializeAndroidCurrentTopActivity(iocProvider);
-            var presenter = CreateViewPresenter();
-            iocProvider.RegisterSingleton(presenter);
-            iocProvider.RegisterSingleton<IMvxViewPresenter>(presenter);
+            iocProvider.RegisterSingleton<IMvxViewPresenter>(CreateViewPresenter());
         }
 
         protected virtual void InitializeAndroidCurrentTopActivity(IMvxIoCProvider iocProvider) =>
@@ -53,16 +49,7 @@ namespace MvvmCross.Platforms.Android.Core
         protected override void FillTargetFactories(IMvxTargetBindingFactoryRegistry registry)
         {
             base.FillTargetFactories(registry);
-            registry.RegisterCustomBindingFactory<View>("Visible", view => new Binding(view, (v, value) => v.Visibility = value ? ViewStates.Visible : ViewStates.Gone));
-            registry.RegisterCustomBindingFactory<View>("Hidden", view => new Binding(view, (v, value) => v.Visibility = value ? ViewStates.Gone : ViewStates.Visible));
             registry.RegisterCustomBindingFactory<ImageView>("DrawableId", view => new DrawableIdBinding(view));
-        }
-
-        private sealed class Binding : MvxTargetBinding<View, bool>
-        {
-            private readonly Action<View, bool> apply;
-            public Binding(View view, Action<View, bool> apply) : base(view) { this.apply = apply; }
-            protected override void SetValue(bool value) => apply(Target, value);
         }
 
         private sealed class DrawableIdBinding : MvxTargetBinding<ImageView, int>

@@ -25,9 +25,7 @@ namespace MvvmCross.Platforms.Android.Presenters
     {
         private static readonly Dictionary<Intent, MvxViewModelRequest> Pending = new();
 
-        public MvxAndroidViewPresenter(IEnumerable<Assembly> androidViewAssemblies) { AndroidViewAssemblies = androidViewAssemblies; }
-
-        protected IEnumerable<Assembly> AndroidViewAssemblies { get; }
+        public MvxAndroidViewPresenter(IEnumerable<Assembly> androidViewAssemblies) { }
 
         public virtual Task<bool> Show(MvxViewModelRequest request)
         {
@@ -37,24 +35,6 @@ namespace MvvmCross.Platforms.Android.Presenters
             lock (Pending) Pending[intent] = request;
             AndroidHostRuntime.Post(() => global::Android.App.Activity.Launch(intent));
             return Task.FromResult(true);
-        }
-
-        public virtual Task<bool> Close(IMvxViewModel viewModel)
-        {
-            var activity = AndroidHostRuntime.Activities.OfType<IMvxAndroidView>().FirstOrDefault(a => a.ViewModel == viewModel);
-            if (activity is global::Android.App.Activity found)
-            {
-                found.Finish();
-                return Task.FromResult(true);
-            }
-            foreach (var host in AndroidHostRuntime.Activities.OfType<AndroidX.Fragment.App.FragmentActivity>())
-            {
-                var fragment = host.SupportFragmentManager.Fragments.OfType<MvxFragment>().FirstOrDefault(f => f.ViewModel == viewModel);
-                if (fragment == null) continue;
-                host.SupportFragmentManager.BeginTransaction().Remove(fragment).Commit();
-                return Task.FromResult(true);
-            }
-            return Task.FromResult(false);
         }
 
         /// <summary>The request navigation made for the activity started with this intent, if any.</summary>
@@ -82,7 +62,7 @@ namespace MvvmCross.Platforms.Android.Presenters
             if (host == null) return false;
 
             var fragment = (MvxFragment)Activator.CreateInstance(viewType);
-            fragment.ViewModel = request.ViewModelInstance ?? Mvx.IoCProvider.Resolve<IMvxViewModelLoader>().LoadViewModel(request);
+            fragment.ViewModel = Mvx.IoCProvider.Resolve<IMvxViewModelLoader>().LoadViewModel(request);
             var transaction = host.SupportFragmentManager.BeginTransaction().Replace(attribute.FragmentContentId, fragment, viewType.Name);
             if (attribute.AddToBackStack) transaction.AddToBackStack(viewType.Name);
             transaction.Commit();

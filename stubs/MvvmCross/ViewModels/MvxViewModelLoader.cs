@@ -28,8 +28,8 @@ namespace MvvmCross.ViewModels
             var viewModel = (IMvxViewModel)iocProvider.IoCConstruct(request.ViewModelType);
             viewModel.Prepare();
             prepareWithParameter(viewModel);
-            viewModel.InitializeTask = viewModel.Initialize();
-            return request.ViewModelInstance = viewModel;
+            _ = viewModel.Initialize();
+            return viewModel;
         }
     }
 }

@@ -1,5 +1,5 @@
 // Stand-in for MvvmCross (MvvmCross.Binding.BindingContext): creates bindings on a context, from a description or
-// from binding text as layouts write it: "Text Depth, Converter=DepthValue; Visible DepthValue(Depth, 'm')".
+// from binding text as layouts write it: "DrawableId DepthMode, Converter=DepthModeToDrawable; Text DepthValue(Depth, 'm')".
 // A Name(...) source is a converter (value, parameter) if one is registered under Name, else a combiner.
 using System;
 using System.Collections.Generic;
@@ -28,7 +28,7 @@ namespace MvvmCross.Binding.BindingContext
                 targets = defaultTargets;
             if (!targets.TryCreateBinding(target, description.TargetName, out IMvxTargetBinding targetBinding))
                 throw new InvalidOperationException($"No target binding for {description.TargetName} on {target?.GetType().Name}");
-            context.RegisterBinding(target, new MvxFullBinding(targetBinding, description));
+            context.RegisterBinding(new MvxFullBinding(targetBinding, description));
         }
 
         public static void BindFromText(this IMvxBindingContext context, object target, string bindingText)
@@ -61,7 +61,7 @@ namespace MvvmCross.Binding.BindingContext
                         Expect('=');
                         switch (key)
                         {
-                            case "Converter": description.Source = Converter(description.Source, FindConverter(Name()), null); break;
+                            case "Converter": description.Source = new MvxConverterSourceStep(description.Source, FindConverter(Name()), null); break;
                             case "ConverterParameter": ((MvxConverterSourceStep)description.Source).Parameter = Value(); break;
                             case "FallbackValue": description.FallbackValue = Value(); break;
                             case "Mode": description.Mode = Enum.Parse<MvxBindingMode>(Name()); break;
@@ -93,14 +93,11 @@ namespace MvvmCross.Binding.BindingContext
                 }
                 var converter = Mvx.IoCProvider?.Resolve<IMvxValueConverterRegistry>().Find(name);
                 if (converter != null)
-                    return Converter(args[0], converter, args.Count > 1 ? args[1].GetValue() : null);
+                    return new MvxConverterSourceStep(args[0], converter, args.Count > 1 ? args[1].GetValue() : null);
                 var combiner = Mvx.IoCProvider?.Resolve<IMvxValueCombinerRegistry>().Find(name)
                                ?? throw new FormatException($"No converter or combiner named {name}");
                 return new MvxCombinerSourceStep(combiner, args);
             }
-
-            private static IMvxSourceStep Converter(IMvxSourceStep inner, IMvxValueConverter converter, object parameter)
-                => new MvxConverterSourceStep(inner, converter, parameter);
 
             private object Value()
             {
