@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Text.RegularExpressions;
 using CommunityToolkit.Mvvm.Messaging;
 using MvvmCross;
@@ -56,7 +55,6 @@ namespace Velvivik.App.ViewModels
             SensorReadingsViewModel = Mvx.IoCProvider.IoCConstruct<SensorReadingViewModel>();
             ToggleOpenStatusCommand = new MvxCommand(ToggleOpenStatus);
             OpenMenuCommand = new MvxAsyncCommand<Type>(viewModelType => navigationService.Navigate(viewModelType));
-            telemetry.PropertyChanged += OnTelemetryPropertyChanged;
             messenger.RegisterAll(this);
         }
 
@@ -172,7 +170,6 @@ namespace Velvivik.App.ViewModels
 
         public override void ViewDestroy(bool viewFinishing = true)
         {
-            telemetry.PropertyChanged -= OnTelemetryPropertyChanged;
             messenger.UnregisterAll(this);
         }
 
@@ -180,12 +177,6 @@ namespace Velvivik.App.ViewModels
         {
             toggleStatusViewInteraction.Raise(StatusViewVisible);
             StatusViewVisible = !StatusViewVisible;
-        }
-
-        private void OnTelemetryPropertyChanged(object sender, PropertyChangedEventArgs e)
-        {
-            if (e.PropertyName == nameof(IDroneTelemetry.IsMultibeamDriverActive))
-                RaisePropertyChanged(nameof(ShowSonarView));
         }
 
         private static T Next<T>(T value) where T : struct, Enum
