@@ -45,7 +45,8 @@ namespace Velvivik.App.ViewModels
             {
                 if (!SetProperty(ref currentFrame, value))
                     return;
-                RaiseAllPropertiesChanged();
+                RaisePropertyChanged(nameof(FrameTime));
+                RaisePropertyChanged(nameof(Frame));
                 NextFrameCommand.RaiseCanExecuteChanged();
                 PreviousFrameCommand.RaiseCanExecuteChanged();
             }

@@ -48,7 +48,7 @@ namespace Velvivik.App.Views
             if (BindingContext is INotifyPropertyChanged viewModel)
                 viewModel.PropertyChanged += (_, e) =>
                 {
-                    if (string.IsNullOrEmpty(e.PropertyName) || e.PropertyName == nameof(MultibeamPlayerViewModel.Frame))
+                    if (e.PropertyName == nameof(MultibeamPlayerViewModel.Frame))
                         frameView.InvalidateSurface();
                 };
         }
