@@ -23,8 +23,6 @@ BatteryAvgCurrent INTEGER, BatteryStateOfChargeRelative INTEGER, UserLat REAL, U
 DiveLogId INTEGER NOT NULL REFERENCES DiveLog(Id), DataName TEXT NOT NULL, X REAL, Y REAL)",
             @"CREATE TABLE IF NOT EXISTS ExcludedMediaFile (Id INTEGER PRIMARY KEY AUTOINCREMENT,
 DiveLogId INTEGER NOT NULL REFERENCES DiveLog(Id), OriginalFileName TEXT NOT NULL)",
-            @"CREATE VIEW IF NOT EXISTS TelemetryDataDetailView AS SELECT Id, DiveLogId, RealTimeClock, TempWater, Depth,
-BatteryAvgCurrent, BatteryStateOfChargeRelative FROM TelemetryDataSample",
         };
 
         public static SQLiteAsyncConnection Open(IPlatformPath platformPath)
