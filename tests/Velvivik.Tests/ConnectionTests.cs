@@ -87,7 +87,6 @@ namespace Velvivik.Tests
         {
             public int Restarts;
             public event EventHandler ConnectionOpened { add { } remove { } }
-            public DroneHost DroneHost => null;
             public Task RestartGuestPorts() { Restarts++; return Task.CompletedTask; }
             public Task SetCygnusSoundVelocityAsync(short soundVelocity) => Task.CompletedTask;
         }

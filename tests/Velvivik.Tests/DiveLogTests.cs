@@ -66,7 +66,6 @@ namespace Velvivik.Tests
         }
 
         public event EventHandler ConnectionOpened { add { } remove { } }
-        public DroneHost DroneHost => drone;
         public Task RestartGuestPorts() => Task.CompletedTask;
         public Task SetCygnusSoundVelocityAsync(short soundVelocity)
         {

@@ -30,7 +30,6 @@ namespace Velvivik.App.Protocol
         readonly IDroneTelemetry droneTelemetry;
         readonly ICurrentDroneService currentDrone;
         readonly ILogger<DroneClient> log;
-        readonly IOculusRestartService oculusRestartService;
         CancellationTokenSource publishing;
 
         public DroneClient(ITcpClient tcpClient, MotionDataPublisher motionDataPublisher, WatchdogPublisher watchdogPublisher,
@@ -42,7 +41,7 @@ namespace Velvivik.App.Protocol
             this.droneTelemetry = droneTelemetry;
             this.currentDrone = currentDrone;
             log = loggerFactory.CreateLogger<DroneClient>();
-            oculusRestartService = new OculusRestartService(droneTelemetry, this, currentDrone, loggerFactory.CreateLogger<OculusRestartService>());
+            _ = new OculusRestartService(droneTelemetry, this, currentDrone, loggerFactory.CreateLogger<OculusRestartService>());
 
             tcpClient.ConnectionOpened += OnConnectionOpened;
             tcpClient.ConnectionClosed += OnConnectionClosed;
@@ -50,8 +49,6 @@ namespace Velvivik.App.Protocol
         }
 
         public event EventHandler ConnectionOpened;
-
-        public DroneHost DroneHost { get; private set; }
 
         public Task RestartGuestPorts() => tcpClient.SendAsync(RestartGuestPortsCommand, checkAck: true);
 
@@ -84,7 +81,7 @@ namespace Velvivik.App.Protocol
             info.LoadExtensionData();
             FeatureToggle.UpdateEnabledFeatures(info.ModelType, info.SoftwareVersion, info.Features, info.GuestPortInfo, info.StorageSettings);
 
-            DroneHost = new DroneHost
+            var droneHost = new DroneHost
             {
                 OperatingSystem = info.OperatingSystem,
                 HardwareId = info.HardwareId,
@@ -94,7 +91,7 @@ namespace Velvivik.App.Protocol
             };
             currentDrone.SelectedDrone = new CurrentDrone { GuestPorts = info.GuestPortInfo };
             log.Info($"Drone {info}");
-            await tcpClient.ConnectAsync(DroneHost, CancellationToken.None).ConfigureAwait(false);
+            await tcpClient.ConnectAsync(droneHost, CancellationToken.None).ConfigureAwait(false);
         }
 
         void OnConnectionOpened(object sender, EventArgs e)
