@@ -18,8 +18,7 @@ namespace Velvivik.App
             Mvx.IoCProvider.LazyConstructAndRegisterSingleton<IDroneTelemetry, DroneTelemetry>();
             Mvx.IoCProvider.LazyConstructAndRegisterSingleton<IMissionStatusTelemetry, MissionStatusTelemetry>();
             Mvx.IoCProvider.LazyConstructAndRegisterSingleton<ICurrentDroneService, CurrentDroneService>();
-            Mvx.IoCProvider.LazyConstructAndRegisterSingleton<TouchGameController, TouchGameController>();
-            Mvx.IoCProvider.RegisterSingleton<ITouchGameController>(() => Mvx.IoCProvider.Resolve<TouchGameController>());
+            Mvx.IoCProvider.LazyConstructAndRegisterSingleton<ITouchGameController, TouchGameController>();
             Mvx.IoCProvider.LazyConstructAndRegisterSingleton<IInputController, UnifiedGameController>();
             Mvx.IoCProvider.LazyConstructAndRegisterSingleton<IAdaptiveBitrateService, AdaptiveBitrateService>();
             Mvx.IoCProvider.LazyConstructAndRegisterSingleton<MotionDataPublisher, MotionDataPublisher>();

@@ -1,6 +1,7 @@
 using System;
 using System.Threading.Tasks;
 using Velvivik.App.Models;
+using Velvivik.Protocol;
 
 namespace Velvivik.App.Services
 {
@@ -43,6 +44,10 @@ namespace Velvivik.App.Services
     /// </summary>
     public interface ITouchGameController
     {
+        MotionDataTilt GetMotionDataSnapshot();
+
+        GripperData GetGripperDataSnapshot();
+
         void UpdateThumbstickPosition(ThumbstickType thumbstick, float x, float y);
 
         void UpdateTiltPosition(float y);

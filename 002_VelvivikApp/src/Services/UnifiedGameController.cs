@@ -9,9 +9,9 @@ namespace Velvivik.App.Services
     public class UnifiedGameController : IInputController
     {
         private readonly IPhysicalGameController gamepad;
-        private readonly TouchGameController touch;
+        private readonly ITouchGameController touch;
 
-        public UnifiedGameController(IPhysicalGameController gamepad, TouchGameController touch)
+        public UnifiedGameController(IPhysicalGameController gamepad, ITouchGameController touch)
         {
             this.gamepad = gamepad;
             this.touch = touch;
