@@ -68,19 +68,8 @@ namespace Velvivik.App.Protocol
             ConnectionClosed?.Invoke(this, reason);
         }
 
-        public async Task<TResponse> SendAsync<TRequest, TResponse>(char command, TRequest data) where TRequest : struct where TResponse : struct
-        {
-            await channel.WaitAsync().ConfigureAwait(false);
-            try
-            {
-                await WriteAsync(Frame(command, data)).ConfigureAwait(false);
-                return MemoryMarshal.Read<TResponse>(await ReadAsync(Unsafe.SizeOf<TResponse>()).ConfigureAwait(false));
-            }
-            finally
-            {
-                channel.Release();
-            }
-        }
+        public async Task<TResponse> SendAsync<TRequest, TResponse>(char command, TRequest data) where TRequest : struct where TResponse : struct =>
+            MemoryMarshal.Read<TResponse>(await ExchangeAsync(Frame(command, data), Unsafe.SizeOf<TResponse>()).ConfigureAwait(false));
 
         public Task<bool> SendAsync<T>(char command, T data, bool checkAck = false, char ackChar = 'a') where T : struct =>
             SendAsyncRaw(Frame(command, data), checkAck, ackChar);
@@ -90,16 +79,8 @@ namespace Velvivik.App.Protocol
 
         public async Task<bool> SendAsyncRaw(byte[] data, bool checkAck = false, char ackChar = 'a')
         {
-            await channel.WaitAsync().ConfigureAwait(false);
-            try
-            {
-                await WriteAsync(data).ConfigureAwait(false);
-                return !checkAck || (await ReadAsync(1).ConfigureAwait(false))[0] == (byte)ackChar;
-            }
-            finally
-            {
-                channel.Release();
-            }
+            var reply = await ExchangeAsync(data, checkAck ? 1 : 0).ConfigureAwait(false);
+            return !checkAck || reply[0] == (byte)ackChar;
         }
 
         static byte[] Frame<T>(char command, T data) where T : struct
@@ -110,34 +91,32 @@ namespace Velvivik.App.Protocol
             return bytes;
         }
 
-        async Task WriteAsync(byte[] data)
+        /// <summary>
+        /// Writes the data, then reads a reply of the length given unless it is 0. A broken stream
+        /// closes the connection.
+        /// </summary>
+        async Task<byte[]> ExchangeAsync(byte[] data, int replyLength)
         {
-            var current = stream ?? throw new InvalidOperationException("Not connected to the drone");
+            await channel.WaitAsync().ConfigureAwait(false);
             try
             {
-                await current.WriteAsync(data).ConfigureAwait(false);
+                await Connected().WriteAsync(data).ConfigureAwait(false);
+                var reply = new byte[replyLength];
+                if (replyLength > 0)
+                    await Connected().ReadExactlyAsync(reply).ConfigureAwait(false);
+                return reply;
             }
             catch (Exception e) when (e is IOException || e is ObjectDisposedException)
             {
                 Disconnect(ConnectionClosedReason.ConnectionLost);
                 throw;
+            }
+            finally
+            {
+                channel.Release();
             }
         }
 
-        async Task<byte[]> ReadAsync(int count)
-        {
-            var current = stream ?? throw new InvalidOperationException("Not connected to the drone");
-            var buffer = new byte[count];
-            try
-            {
-                await current.ReadExactlyAsync(buffer).ConfigureAwait(false);
-            }
-            catch (Exception e) when (e is IOException || e is ObjectDisposedException)
-            {
-                Disconnect(ConnectionClosedReason.ConnectionLost);
-                throw;
-            }
-            return buffer;
-        }
+        NetworkStream Connected() => stream ?? throw new InvalidOperationException("Not connected to the drone");
     }
 }
