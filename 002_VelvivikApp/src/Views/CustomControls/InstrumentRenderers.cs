@@ -1,5 +1,6 @@
 using SkiaSharp;
 using Velvivik.App.Models;
+using Velvivik.UI;
 
 namespace Velvivik.App.Views.CustomControls
 {
@@ -103,7 +104,7 @@ namespace Velvivik.App.Views.CustomControls
             using var arc = new SKPath();
             arc.AddArc(rect, -TiltRange, 2 * TiltRange);
             canvas.DrawPath(arc, GaugePaint.Stroke);
-            var radians = -TiltAngle * System.Math.PI / 180;
+            var radians = MathUtil.DegreesToRadians((double)-TiltAngle);
             canvas.DrawLine(0, size.Height / 2, (float)(radius * System.Math.Cos(radians)),
                 (float)(size.Height / 2 + radius * System.Math.Sin(radians)),
                 TiltStabilizationEnabled ? GaugePaint.Marker : GaugePaint.Line);

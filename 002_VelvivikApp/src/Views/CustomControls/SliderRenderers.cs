@@ -1,5 +1,6 @@
 using System;
 using SkiaSharp;
+using Velvivik.UI;
 
 namespace Velvivik.App.Views.CustomControls
 {
@@ -58,7 +59,7 @@ namespace Velvivik.App.Views.CustomControls
             canvas.DrawPath(arc, bar);
 
             var fraction = Maximum > Minimum ? (Value - Minimum) / (Maximum - Minimum) : 0;
-            var radians = (StartAngle + SweepAngle * fraction) * Math.PI / 180;
+            var radians = MathUtil.DegreesToRadians(StartAngle + SweepAngle * fraction);
             var knob = new SKPoint(center.X + (float)(SliderRadius * Math.Cos(radians)), center.Y + (float)(SliderRadius * Math.Sin(radians)));
             using var knobPaint = new SKPaint { Color = KnobColor, IsAntialias = true };
             canvas.DrawCircle(knob, KnobRadius, knobPaint);
@@ -71,7 +72,7 @@ namespace Velvivik.App.Views.CustomControls
         /// </summary>
         public void UpdateTouch(float x, float y)
         {
-            var angle = Math.Atan2(y - center.Y, x - center.X) * 180 / Math.PI;
+            var angle = MathUtil.RadiansToDegrees(Math.Atan2(y - center.Y, x - center.X));
             var fromStart = ((angle - StartAngle) % 360 + 360) % 360;
             if (fromStart > SweepAngle)
                 fromStart = fromStart > SweepAngle + (360 - SweepAngle) / 2 ? 0 : SweepAngle;
