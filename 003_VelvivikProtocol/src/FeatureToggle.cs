@@ -238,10 +238,10 @@ namespace Velvivik.Protocol
             EnabledFeatures[Feature.Camera] = guestPortInfo.IsCameraConnected();
             EnabledFeatures[Feature.LightControl] = guestPortInfo.IsLightConnected();
             EnabledFeatures[Feature.Gripper] = guestPortInfo.IsGripperConnected();
-            EnabledFeatures[Feature.EnableDroneDashboardGripState] = guestPortInfo.IsGripperConnected();
+            EnabledFeatures[Feature.EnableDroneDashboardGripState] = EnabledFeatures[Feature.Gripper];
             EnabledFeatures[Feature.SENSOR_CYGNUS] = guestPortInfo.IsConnected(GuestPortDeviceID.CygnusMiniRovThicknessGauge);
-            EnabledFeatures[Feature.EnableCygnusSoundVelocity] = guestPortInfo.IsConnected(GuestPortDeviceID.CygnusMiniRovThicknessGauge);
-            EnabledFeatures[Feature.STREAMING_BACK] = guestPortInfo.IsCameraConnected();
+            EnabledFeatures[Feature.EnableCygnusSoundVelocity] = EnabledFeatures[Feature.SENSOR_CYGNUS];
+            EnabledFeatures[Feature.STREAMING_BACK] = EnabledFeatures[Feature.Camera];
             EnabledFeatures[Feature.LaserPlusPlus] = guestPortInfo.IsConnected(GuestPortDeviceID.LaserPlusPlus);
             EnabledFeatures[Feature.ObservationModule] = guestPortInfo.IsConnected(GuestPortDeviceID.ObservationModule);
             EnabledFeatures[Feature.Dvl] = guestPortInfo.IsConnected(GuestPortDeviceID.Dvl1000)
