@@ -59,7 +59,6 @@ namespace Velvivik.Tests
         }
 
         public event EventHandler ConnectionOpened { add { } remove { } }
-        public DroneHost DroneHost => drone;
         public Task RestartGuestPorts() => Task.CompletedTask;
         public Task SetCygnusSoundVelocityAsync(short soundVelocity)
         {
