@@ -19,8 +19,6 @@ namespace MvvmCross.ViewModels
         public Task RaisePropertyChanged([CallerMemberName] string whichProperty = "")
             => RaisePropertyChanged(new PropertyChangedEventArgs(whichProperty));
 
-        public Task RaiseAllPropertiesChanged() => RaisePropertyChanged(new PropertyChangedEventArgs(string.Empty));
-
         public virtual Task RaisePropertyChanged(PropertyChangedEventArgs changedArgs)
         {
             IMvxMainThreadAsyncDispatcher dispatcher = null;
