@@ -15,8 +15,6 @@ namespace JavaSide
         private static readonly Dictionary<IntPtr, object> objects = new();
         private static readonly Dictionary<object, IntPtr> handles = new(ReferenceEqualityComparer.Instance);
         private static readonly Dictionary<string, JavaClass> classes = new();
-        private static readonly Dictionary<string, List<Type>> peerTypes = new();
-        private static readonly HashSet<Assembly> scanned = new();
         private static long last;
 
         /// <summary>The handle of a Java object (a JavaObject, a string, a list or an array); zero for null.</summary>
@@ -108,7 +106,7 @@ namespace JavaSide
 
         private static Type PeerTypeFor(string className, Type wanted)
         {
-            var bound = PeerTypes(className).FirstOrDefault(t => wanted.IsAssignableFrom(t) && !t.IsAbstract);
+            var bound = LoadedTypes.Peers(className).FirstOrDefault(t => wanted.IsAssignableFrom(t) && !t.IsAbstract);
             if (bound != null)
                 return bound;
             if (wanted.IsInterface && wanted.GetCustomAttribute<RegisterAttribute>()?.Connector is { Length: > 0 } invoker)
@@ -116,31 +114,6 @@ namespace JavaSide
             if (wanted.IsAbstract)
                 return wanted.Assembly.GetType(wanted.FullName + "Invoker", true);
             return wanted;
-        }
-
-        private static List<Type> PeerTypes(string className)
-        {
-            lock (gate)
-            {
-                var bridge = typeof(RegisterAttribute).Assembly;
-                foreach (var assembly in AppDomain.CurrentDomain.GetAssemblies())
-                {
-                    if (!scanned.Add(assembly) || assembly.IsDynamic
-                        || assembly != bridge && assembly.GetReferencedAssemblies().All(a => a.Name != bridge.GetName().Name))
-                        continue;
-                    Type[] types;
-                    try { types = assembly.GetTypes(); }
-                    catch (ReflectionTypeLoadException e) { types = e.Types.Where(t => t != null).ToArray(); }
-                    foreach (var t in types.Where(t => t.IsClass))
-                        if (t.GetCustomAttribute<RegisterAttribute>(false)?.Name is { } name)
-                        {
-                            if (!peerTypes.TryGetValue(name, out var list))
-                                peerTypes[name] = list = new List<Type>();
-                            list.Add(t);
-                        }
-                }
-                return peerTypes.TryGetValue(className, out var found) ? found : new List<Type>();
-            }
         }
 
         /// <summary>The Java class name a managed type binds, from its own or its nearest bound base's [Register].</summary>

@@ -95,10 +95,7 @@ namespace Android.Views
 
         private static Type FindType(string name)
         {
-            var types = AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic)
-                .SelectMany(a => { try { return a.GetTypes(); } catch (ReflectionTypeLoadException e) { return e.Types.Where(t => t != null); } })
-                .Where(t => typeof(View).IsAssignableFrom(t) && !t.IsAbstract && !t.IsGenericTypeDefinition)
-                .ToList();
+            var types = LoadedTypes.Views();
             if (!name.Contains('.'))
                 return FrameworkNamespaces.Select(ns => types.FirstOrDefault(t => t.FullName == ns + name)).FirstOrDefault(t => t != null)
                        ?? types.FirstOrDefault(t => t.Name == name);
