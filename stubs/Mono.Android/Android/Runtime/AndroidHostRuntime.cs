@@ -107,12 +107,13 @@ namespace Android.Runtime
 
         public static string ResourceName(int id) => Names.TryGetValue(id, out var name) ? name : null;
 
-        /// <summary>The int of a resource by kind ("id", "layout", "drawable", ...) and name; 0 if unknown.</summary>
-        public static int ResourceId(string kind, string name) => Ids.TryGetValue(kind + "/" + name, out var id) ? id : 0;
+        /// <summary>The int of a resource by kind ("id", "layout", "drawable", ...) and name or "@kind/name"; 0 if unknown.</summary>
+        public static int ResourceId(string kind, string name) => Ids.TryGetValue(kind + "/" + NameOf(name), out var id) ? id : 0;
 
-        /// <summary>The id int for an android:id value, adding one for an id the table lacks.</summary>
+        /// <summary>The id int for an android:id value (a name or "@+id/name"), adding one for an id the table lacks.</summary>
         public static int IdFor(string name)
         {
+            name = NameOf(name);
             lock (Ids)
             {
                 if (Ids.TryGetValue("id/" + name, out var id)) return id;
@@ -122,6 +123,9 @@ namespace Android.Runtime
                 return id;
             }
         }
+
+        /// <summary>The name in a resource reference ("@+id/name", "@layout/name"), or the name given.</summary>
+        private static string NameOf(string reference) => reference?.Split('/')[^1];
 
         public static string ResourceFile(int id) =>
             Layouts.TryGetValue(id, out var path) && path != null ? path : throw new Android.Content.Res.Resources.NotFoundException($"Resource ID #0x{id:x}");

@@ -47,15 +47,14 @@ namespace Android.Views
             var attrs = new XmlAttributeSet(element);
             if (element.Name.LocalName == "include")
             {
-                var layout = attrs.GetAttributeValue(null, "layout")?.Split('/').Last();
-                var included = Inflate(AndroidHostRuntime.ResourceId("layout", layout), parent, false);
+                var included = Inflate(AndroidHostRuntime.ResourceId("layout", attrs.GetAttributeValue(null, "layout")), parent, false);
                 if (parent != null) parent.AddView(included);
                 return included;
             }
 
             var view = Create(element.Name.LocalName == "view" ? attrs.GetAttributeValue(null, "class") : element.Name.LocalName, attrs);
             var id = attrs.GetAttributeValue(AndroidNamespace, "id");
-            if (id != null) view.Id = AndroidHostRuntime.IdFor(id.Split('/').Last());
+            if (id != null) view.Id = AndroidHostRuntime.IdFor(id);
             view.Visibility = attrs.GetAttributeValue(AndroidNamespace, "visibility") switch
             {
                 "gone" => ViewStates.Gone,
