@@ -1,5 +1,5 @@
 // Stands in for Android.Views.LayoutInflater: builds views from the app's Resources/layout XML, each element by
-// its class name (a framework widget's short name or a full, any-case type name) and android:id.
+// its class name (a framework widget's short name or a full type name) and android:id.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -38,21 +38,13 @@ namespace Android.Views
                 return root;
             }
             var view = Build(element, attachToRoot ? root : null);
-            if (root != null && !attachToRoot) view.LayoutParameters = root.GenerateLayoutParams(new XmlAttributeSet(element));
             return attachToRoot && root != null ? root : view;
         }
 
         private View Build(XElement element, ViewGroup parent)
         {
             var attrs = new XmlAttributeSet(element);
-            if (element.Name.LocalName == "include")
-            {
-                var included = Inflate(AndroidHostRuntime.ResourceId("layout", attrs.GetAttributeValue(null, "layout")), parent, false);
-                if (parent != null) parent.AddView(included);
-                return included;
-            }
-
-            var view = Create(element.Name.LocalName == "view" ? attrs.GetAttributeValue(null, "class") : element.Name.LocalName, attrs);
+            var view = Create(element.Name.LocalName, attrs);
             var id = attrs.GetAttributeValue(AndroidNamespace, "id");
             if (id != null) view.Id = AndroidHostRuntime.IdFor(id);
             view.Visibility = attrs.GetAttributeValue(AndroidNamespace, "visibility") switch
@@ -96,11 +88,8 @@ namespace Android.Views
         {
             var types = LoadedTypes.Views();
             if (!name.Contains('.'))
-                return FrameworkNamespaces.Select(ns => types.FirstOrDefault(t => t.FullName == ns + name)).FirstOrDefault(t => t != null)
-                       ?? types.FirstOrDefault(t => t.Name == name);
-            return types.FirstOrDefault(t => t.FullName == name)
-                   ?? types.FirstOrDefault(t => string.Equals(t.FullName, name, StringComparison.OrdinalIgnoreCase))
-                   ?? types.FirstOrDefault(t => t.Name == name.Split('.').Last());
+                return FrameworkNamespaces.Select(ns => types.FirstOrDefault(t => t.FullName == ns + name)).FirstOrDefault(t => t != null);
+            return types.FirstOrDefault(t => t.FullName == name);
         }
     }
 
