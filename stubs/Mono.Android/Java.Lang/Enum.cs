@@ -5,7 +5,7 @@ using Android.Runtime;
 namespace Java.Lang
 {
     [Register("java/lang/Enum", DoNotGenerateAcw = true)]
-    public abstract partial class Enum : Object
+    public abstract class Enum : Object
     {
         protected Enum(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }

@@ -10,7 +10,7 @@ using JavaSide;
 namespace Java.Lang
 {
     [Register("java/lang/Object", DoNotGenerateAcw = true)]
-    public partial class Object : IJavaObject, IJavaPeerable, IDisposable
+    public class Object : IJavaObject, IJavaPeerable, IDisposable
     {
         private static readonly JniPeerMembers _members = new XAPeerMembers("java/lang/Object", typeof(Object));
         private IntPtr handle;

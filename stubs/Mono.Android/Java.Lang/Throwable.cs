@@ -7,7 +7,7 @@ using JavaSide;
 namespace Java.Lang
 {
     [Register("java/lang/Throwable", DoNotGenerateAcw = true)]
-    public partial class Throwable : System.Exception, IJavaObject, IJavaPeerable
+    public class Throwable : System.Exception, IJavaObject, IJavaPeerable
     {
         private IntPtr handle;
 
@@ -30,7 +30,7 @@ namespace Java.Lang
     }
 
     [Register("java/lang/Exception", DoNotGenerateAcw = true)]
-    public partial class Exception : Throwable
+    public class Exception : Throwable
     {
         public Exception() { }
         public Exception(string message) : base(message) { }

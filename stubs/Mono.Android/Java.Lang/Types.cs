@@ -5,19 +5,19 @@ using Android.Runtime;
 namespace Java.Lang
 {
     [Register("java/lang/Class", DoNotGenerateAcw = true)]
-    public sealed partial class Class : Object
+    public sealed class Class : Object
     {
         internal Class(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
 
     [Register("java/lang/Integer", DoNotGenerateAcw = true)]
-    public sealed partial class Integer : Object
+    public sealed class Integer : Object
     {
         internal Integer(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
 
     [Register("java/lang/AutoCloseable")]
-    public partial interface IAutoCloseable : IJavaObject
+    public interface IAutoCloseable : IJavaObject
     {
         void Close();
     }

@@ -72,10 +72,7 @@ namespace JavaSide
 
         public override string ToString() => Name;
     }
-}
 
-namespace JavaSide
-{
     /// <summary>A Java enum class: its constants are its static fields.</summary>
     public class JavaEnumClass : JavaClass
     {

@@ -35,7 +35,7 @@ namespace Plugin.CurrentActivity
 
 namespace Xamarin.Essentials
 {
-    public static partial class Platform
+    public static class Platform
     {
         public static Activity CurrentActivity => AndroidHostRuntime.TopActivity;
         public static Context AppContext => AndroidHostRuntime.Application;

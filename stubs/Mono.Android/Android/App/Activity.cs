@@ -1,6 +1,8 @@
 // Stands in for Android.App.Activity: the host starts it (OnCreate, OnStart, OnResume, window focus), its
 // content view is built from the app's layout XML, and Finish/Back run the lifecycle down to OnDestroy. A system
-// settings intent opens the system's Settings, which the host only writes to its output.
+// settings intent opens the system's Settings, which the host only writes to its output. The host has no other
+// apps for StartActivityForResult: a create-document request is answered with a content: URI named after its
+// suggested title, any other request that names no activity of the app is cancelled.
 using System;
 using System.Linq;
 using Android.Content;
@@ -10,7 +12,9 @@ using Android.Views;
 
 namespace Android.App
 {
-    public partial class Activity : ContextWrapper
+    public enum Result { Canceled = 0, Ok = -1, FirstUser = 1 }
+
+    public class Activity : ContextWrapper
     {
         private Window window;
 
@@ -108,6 +112,24 @@ namespace Android.App
         {
             Window.DecorView.RemoveAllViews();
             Window.DecorView.AddView(view);
+        }
+
+        public virtual void StartActivityForResult(Intent intent, int requestCode)
+        {
+            if (intent.Component != null)
+            {
+                StartActivity(intent);
+                return;
+            }
+
+            var picked = intent.Action == Intent.ActionCreateDocument
+                ? new Intent(intent.Action, Android.Net.Uri.Parse("content://documents/" + intent.GetStringExtra(Intent.ExtraTitle)))
+                : null;
+            AndroidHostRuntime.Post(() => OnActivityResult(requestCode, picked != null ? Result.Ok : Result.Canceled, picked));
+        }
+
+        protected virtual void OnActivityResult(int requestCode, Result resultCode, Intent data)
+        {
         }
 
         public View FindViewById(int id) => Window.DecorView.FindViewById(id);

@@ -8,7 +8,7 @@ using Android.Runtime;
 
 namespace Android.App
 {
-    public partial class Application : ContextWrapper
+    public class Application : ContextWrapper
     {
         private readonly List<IActivityLifecycleCallbacks> callbacks = new();
 

@@ -1,4 +1,5 @@
-// Stands in for Android.Content.Context, ContextWrapper and the system-service names the apps look up.
+// Stands in for Android.Content.Context (which the video bindings also take for a raw resource), ContextWrapper and
+// the system-service names the apps look up.
 using System;
 using System.IO;
 using System.Linq;
@@ -7,7 +8,7 @@ using Android.Runtime;
 
 namespace Android.Content
 {
-    public abstract partial class Context : Java.Lang.Object
+    public abstract class Context : Java.Lang.Object
     {
         public const string WifiService = "wifi";
         public const string ConnectivityService = "connectivity";

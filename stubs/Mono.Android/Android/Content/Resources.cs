@@ -1,4 +1,5 @@
-// Stands in for Android.Content.Res.Resources and Android.Util.DisplayMetrics/TypedValue: one display the host sets.
+// Stands in for Android.Content.Res.Resources and Android.Util.DisplayMetrics/TypedValue: one display the host sets;
+// and Android.Util.Size, which the video bindings report a media size in.
 using System;
 using Android.Runtime;
 
@@ -53,6 +54,8 @@ namespace Android.Util
             _ => value
         };
     }
+
+    public sealed class Size : Java.Lang.Object { }
 
     public interface IAttributeSet
     {

@@ -1,4 +1,5 @@
-// Stands in for the java.* classes the apps call: Runnable, Locale, UUID, File and ByteBuffer.
+// Stands in for the java.* classes the apps call: Runnable, Locale, UUID, File and ByteBuffer (which the video
+// bindings pass frames in), and Date, which the video bindings take as a playback start and end time.
 using System;
 using System.IO;
 
@@ -31,6 +32,8 @@ namespace Java.Util
         public static UUID FromString(string name) => new(Guid.Parse(name));
         public override string ToString() => value.ToString();
     }
+
+    public class Date : Java.Lang.Object { }
 }
 
 namespace Java.IO
@@ -51,7 +54,7 @@ namespace Java.IO
 
 namespace Java.Nio
 {
-    public partial class ByteBuffer : Java.Lang.Object
+    public class ByteBuffer : Java.Lang.Object
     {
         public ByteBuffer(byte[] array) { Array = array; LimitValue = array.Length; }
 

@@ -1,10 +1,13 @@
 // Stands in for the device's video encoder and muxer (Android.Media): the encoder's input surface hands out a
 // canvas over a bitmap of the configured size, each posted frame comes out as one PNG-coded buffer, and the
-// muxer writes each sample to its file as [track:int32][time us:int64][length:int32][bytes].
+// muxer writes each sample to its file as [track:int32][time us:int64][length:int32][bytes]. MediaCodec.Callback
+// (the base class of one bound decoder), CodecException, AudioFormat, AudioTrack and Surface as far as the video
+// bindings name them.
 using System;
 using System.Collections.Generic;
 using System.IO;
 using Android.Graphics;
+using Android.Runtime;
 using Java.Nio;
 using SkiaSharp;
 
@@ -17,7 +20,7 @@ namespace Android.Media
 
     public enum MediaCodecCapabilities { Formatsurface = 0x7f000789 }
 
-    public partial class MediaFormat : Java.Lang.Object
+    public class MediaFormat : Java.Lang.Object
     {
         public const string KeyColorFormat = "color-format";
         public const string KeyBitRate = "bitrate";
@@ -42,7 +45,7 @@ namespace Android.Media
         public int GetInteger(string name) => integers[name];
     }
 
-    public partial class MediaCodec : Java.Lang.Object
+    public class MediaCodec : Java.Lang.Object
     {
         private readonly Queue<(byte[] Data, long TimeUs)> output = new();
         private readonly Dictionary<int, byte[]> dequeued = new();
@@ -86,13 +89,30 @@ namespace Android.Media
             lock (output) output.Enqueue((data.ToArray(), frames++ * 1_000_000 / Math.Max(frameRate, 1)));
         }
 
-        public partial class BufferInfo : Java.Lang.Object
+        public class BufferInfo : Java.Lang.Object
         {
             public int Offset { get; set; }
             public int Size { get; set; }
             public long PresentationTimeUs { get; set; }
         }
+
+        public sealed class CodecException : Java.Lang.Exception { }
+
+        [Register("android/media/MediaCodec$Callback", DoNotGenerateAcw = true)]
+        public abstract class Callback : Java.Lang.Object
+        {
+            protected Callback(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+
+            public abstract void OnError(MediaCodec codec, CodecException e);
+            public abstract void OnInputBufferAvailable(MediaCodec codec, int index);
+            public abstract void OnOutputBufferAvailable(MediaCodec codec, int index, BufferInfo info);
+            public abstract void OnOutputFormatChanged(MediaCodec codec, MediaFormat format);
+        }
     }
+
+    public class AudioFormat : Java.Lang.Object { }
+
+    public class AudioTrack : Java.Lang.Object { }
 
     public class MediaMuxer : Java.Lang.Object
     {
@@ -119,7 +139,7 @@ namespace Android.Media
 
 namespace Android.Views
 {
-    public partial class Surface : Java.Lang.Object
+    public class Surface : Java.Lang.Object
     {
         private readonly int width;
         private readonly int height;

@@ -7,7 +7,7 @@ using Android.Util;
 
 namespace Android.Views
 {
-    public partial class TextureView : View
+    public class TextureView : View
     {
         private ISurfaceTextureListener surfaceTextureListener;
 

@@ -1,6 +1,8 @@
 // Stands in for Android.Views.View: a view keeps the values set on it, takes touches the host sends and
 // runs its Click/LongClick handlers; Invalidate asks the main loop to redraw it (not once its activity is destroyed).
+// GenerateViewId gives a fresh id for a view made in code.
 using System;
+using System.Threading;
 using Android.Content;
 using Android.Graphics.Drawables;
 using Android.Runtime;
@@ -10,8 +12,9 @@ namespace Android.Views
 {
     public enum ViewStates { Visible = 0, Invisible = 4, Gone = 8 }
 
-    public partial class View : Java.Lang.Object
+    public class View : Java.Lang.Object
     {
+        private static int nextGeneratedId;
         private bool redrawPosted;
 
         public View(Context context) { Context = context; }
@@ -51,6 +54,8 @@ namespace Android.Views
         public event EventHandler Click;
         public event EventHandler<LongClickEventArgs> LongClick;
         public event EventHandler<TouchEventArgs> Touch;
+
+        public static int GenerateViewId() => Interlocked.Increment(ref nextGeneratedId);
 
         public ViewPropertyAnimator Animate() => CurrentAnimator ??= new ViewPropertyAnimator(this);
 

@@ -9,7 +9,7 @@ using Android.Util;
 
 namespace Android.Views
 {
-    public partial class ViewGroup : View
+    public class ViewGroup : View
     {
         public ViewGroup(Context context) : base(context) { }
         public ViewGroup(Context context, IAttributeSet attrs) : base(context, attrs) { }
