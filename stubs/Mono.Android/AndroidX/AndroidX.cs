@@ -14,8 +14,6 @@ namespace AndroidX.AppCompat.App
     {
         public AppCompatActivity() { }
         protected AppCompatActivity(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
-        public AndroidX.AppCompat.Widget.Toolbar SupportActionBar { get; private set; }
-        public void SetSupportActionBar(AndroidX.AppCompat.Widget.Toolbar toolbar) => SupportActionBar = toolbar;
     }
 
     public class AlertDialog : Java.Lang.Object { }
@@ -150,14 +148,5 @@ namespace Google.Android.Material.FloatingActionButton
     {
         public FloatingActionButton(Context context) : base(context) { }
         public FloatingActionButton(Context context, IAttributeSet attrs) : base(context, attrs) { }
-    }
-}
-
-namespace AndroidX.ConstraintLayout.Widget
-{
-    public class ConstraintLayout : ViewGroup
-    {
-        public ConstraintLayout(Context context) : base(context) { }
-        public ConstraintLayout(Context context, IAttributeSet attrs) : base(context, attrs) { }
     }
 }

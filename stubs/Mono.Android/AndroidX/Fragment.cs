@@ -18,15 +18,10 @@ namespace AndroidX.Fragment.App
         public FragmentActivity Activity { get; internal set; }
         public Context Context => Activity;
         public View View { get; internal set; }
-        public Bundle Arguments { get; set; }
         public int ContainerId { get; internal set; }
         public string Tag { get; internal set; }
-        public bool IsAdded => Activity != null;
         public FragmentManager ChildFragmentManager => childFragmentManager ??= new FragmentManager(Activity);
-        public FragmentManager ParentFragmentManager => Activity?.SupportFragmentManager;
         private FragmentManager childFragmentManager;
-
-        public FragmentActivity RequireActivity() => Activity ?? throw new InvalidOperationException($"Fragment {this} not attached to an activity.");
 
         public virtual void OnAttach(Context context) { }
         public virtual void OnCreate(Bundle savedInstanceState) { }
@@ -58,17 +53,8 @@ namespace AndroidX.Fragment.App
         internal FragmentManager(FragmentActivity activity) { this.activity = activity; }
 
         public IList<Fragment> Fragments => fragments.ToList();
-        public int BackStackEntryCount => backStack.Count;
 
         public FragmentTransaction BeginTransaction() => new(this);
-        public Fragment FindFragmentById(int id) => fragments.LastOrDefault(f => f.ContainerId == id);
-        public Fragment FindFragmentByTag(string tag) => fragments.LastOrDefault(f => f.Tag == tag);
-
-        public bool ExecutePendingTransactions()
-        {
-            Android.Runtime.AndroidHostRuntime.Pump(TimeSpan.Zero);
-            return true;
-        }
 
         public void PopBackStack() => Android.Runtime.AndroidHostRuntime.Post(() => PopBackStackImmediate());
 
@@ -154,7 +140,6 @@ namespace AndroidX.Fragment.App
         public FragmentTransaction Remove(Fragment fragment) => Op(0, fragment, null, false);
         public FragmentTransaction AddToBackStack(string name) { addToBackStack = true; return this; }
         public FragmentTransaction DisallowAddToBackStack() { addToBackStack = false; return this; }
-        public FragmentTransaction SetReorderingAllowed(bool reorderingAllowed) => this;
 
         public int Commit()
         {

@@ -1,7 +1,6 @@
 // Stands in for Xamarin.Essentials' FileSystem, AppInfo and VersionTracking on Android: the app's data folder is the
-// host's, its version is the version of the application's assembly, and tracking keeps the versions seen this run.
+// host's, its version is the version of the application's assembly, and tracking records nothing.
 using System;
-using System.Collections.Generic;
 using System.IO;
 using Android.Runtime;
 
@@ -21,14 +20,6 @@ namespace Xamarin.Essentials
 
     public static class VersionTracking
     {
-        private static readonly List<string> Versions = new();
-
-        public static IReadOnlyList<string> VersionHistory => Versions;
-
-        public static void Track()
-        {
-            if (!Versions.Contains(AppInfo.VersionString))
-                Versions.Add(AppInfo.VersionString);
-        }
+        public static void Track() { }
     }
 }

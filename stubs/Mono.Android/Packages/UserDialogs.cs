@@ -14,7 +14,6 @@ namespace Acr.UserDialogs
 
         public string Message { get; set; }
         public Color? BackgroundColor { get; set; } = DefaultBackgroundColor;
-        public Color? MessageTextColor { get; set; } = DefaultMessageTextColor;
         public TimeSpan Duration { get; set; } = TimeSpan.FromSeconds(2.5);
     }
 

@@ -25,7 +25,6 @@ namespace SkiaSharp.Views.Android
         protected SKCanvasView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
         public SKSize CanvasSize => new(Width, Height);
-        public bool IgnorePixelScaling { get; set; }
         public int PaintCount { get; private set; }
 
         /// <summary>The surface the last paint drew into.</summary>

@@ -135,8 +135,6 @@ namespace Android.App
         public View FindViewById(int id) => Window.DecorView.FindViewById(id);
         public T FindViewById<T>(int id) where T : View => FindViewById(id) as T;
 
-        public void RunOnUiThread(Action action) => AndroidHostRuntime.RunOnMainThread(action);
-
         protected virtual void OnCreate(Bundle savedInstanceState) { }
         protected virtual void OnStart() { }
         protected virtual void OnResume() { }

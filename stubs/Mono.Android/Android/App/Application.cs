@@ -20,7 +20,6 @@ namespace Android.App
         public virtual void OnCreate() { }
 
         public void RegisterActivityLifecycleCallbacks(IActivityLifecycleCallbacks callback) => callbacks.Add(callback);
-        public void UnregisterActivityLifecycleCallbacks(IActivityLifecycleCallbacks callback) => callbacks.Remove(callback);
 
         internal void Dispatch(Action<IActivityLifecycleCallbacks> action)
         {

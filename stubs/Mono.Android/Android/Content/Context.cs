@@ -18,7 +18,6 @@ namespace Android.Content
         public const string InputService = "input";
         public const string StorageService = "storage";
         public const string StorageStatsService = "storagestats";
-        public const string WindowService = "window";
 
         private static readonly Resources SharedResources = new();
         private static readonly ContentResolver SharedResolver = new();

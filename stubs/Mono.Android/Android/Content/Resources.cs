@@ -37,7 +37,6 @@ namespace Android.Util
         public int WidthPixels { get; set; }
         public int HeightPixels { get; set; }
         public float Density { get; set; }
-        public float ScaledDensity => Density;
         public int DensityDpi => (int)(Density * 160);
     }
 

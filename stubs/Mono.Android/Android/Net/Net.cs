@@ -11,7 +11,6 @@ namespace Android.Net
         private Uri(string text) { this.text = text; }
 
         public static Uri Parse(string uriString) => new(uriString);
-        public static Uri FromFile(Java.IO.File file) => new("file://" + file.AbsolutePath);
 
         public string Scheme => text.Contains(':') ? text[..text.IndexOf(':')] : null;
         public string Path => System.Uri.TryCreate(text, UriKind.Absolute, out var uri) ? System.Uri.UnescapeDataString(uri.AbsolutePath) : text;
@@ -48,9 +47,8 @@ namespace Android.Net.Wifi
         {
             internal WifiLock(string tag) { Tag = tag; }
             public string Tag { get; }
-            public bool IsHeld { get; private set; }
-            public void Acquire() => IsHeld = true;
-            public void Release() => IsHeld = false;
+            public void Acquire() { }
+            public void Release() { }
         }
     }
 }

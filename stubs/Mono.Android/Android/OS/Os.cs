@@ -1,16 +1,10 @@
-// Stands in for Android.OS: Bundle, Build, Handler and Looper over the host's main-thread queue.
+// Stands in for Android.OS: Bundle, Build and Handler over the host's main-thread queue.
 using System;
-using System.Collections.Generic;
 using Android.Runtime;
 
 namespace Android.OS
 {
-    public class Bundle : Java.Lang.Object
-    {
-        private readonly Dictionary<string, object> values = new();
-        public void PutString(string key, string value) => values[key] = value;
-        public string GetString(string key) => values.TryGetValue(key, out var v) ? v as string : null;
-    }
+    public class Bundle : Java.Lang.Object { }
 
     public enum BuildVersionCodes { M = 23, N = 24, O = 26, P = 28, Q = 29, R = 30, S = 31, Tiramisu = 33 }
 
@@ -25,16 +19,9 @@ namespace Android.OS
         }
     }
 
-    public class Looper : Java.Lang.Object
-    {
-        public static Looper MainLooper { get; } = new();
-        public static Looper MyLooper() => AndroidHostRuntime.IsMainThread ? MainLooper : null;
-    }
-
     public class Handler : Java.Lang.Object
     {
         public Handler() { }
-        public Handler(Looper looper) { }
         public bool Post(Action action) { AndroidHostRuntime.Post(action); return true; }
         public bool PostDelayed(Action action, long delayMillis) { AndroidHostRuntime.PostDelayed(action, delayMillis); return true; }
     }

@@ -93,7 +93,6 @@ namespace Android.Views
         public float CurrentSpan { get; private set; }
         public float PreviousSpan { get; private set; }
         public float ScaleFactor => PreviousSpan > 0 ? CurrentSpan / PreviousSpan : 1f;
-        public bool IsInProgress => inProgress;
 
         public bool OnTouchEvent(MotionEvent e)
         {
@@ -123,13 +122,6 @@ namespace Android.Views
             bool OnScale(ScaleGestureDetector detector);
             bool OnScaleBegin(ScaleGestureDetector detector);
             void OnScaleEnd(ScaleGestureDetector detector);
-        }
-
-        public class SimpleOnScaleGestureListener : Java.Lang.Object, IOnScaleGestureListener
-        {
-            public virtual bool OnScale(ScaleGestureDetector detector) => false;
-            public virtual bool OnScaleBegin(ScaleGestureDetector detector) => true;
-            public virtual void OnScaleEnd(ScaleGestureDetector detector) { }
         }
     }
 }

@@ -40,9 +40,6 @@ namespace Android.Views
             this.axes = axes ?? new Dictionary<Axis, float>();
         }
 
-        public static MotionEvent Obtain(long downTime, long eventTime, MotionEventActions action, float x, float y, int metaState) =>
-            new(action, downTime, eventTime, new[] { (x, y) });
-
         /// <summary>The view the host touched (the event's coordinates are in its own space); null for the window.</summary>
         public View Target { get; init; }
         public MotionEventActions Action { get; }
@@ -52,8 +49,6 @@ namespace Android.Views
         public int DeviceId { get; }
         public InputSourceType Source { get; }
         public int PointerCount => pointers.Length;
-        public float RawX => GetX();
-        public float RawY => GetY();
 
         public float GetX() => GetX(0);
         public float GetY() => GetY(0);
@@ -61,7 +56,6 @@ namespace Android.Views
         public float GetY(int pointerIndex) => pointers[pointerIndex].Y;
         public float GetAxisValue(Axis axis) => axes.TryGetValue(axis, out var value) ? value : 0f;
         public bool IsFromSource(InputSourceType source) => (Source & source) == source;
-        public void Recycle() { }
     }
 
     public class KeyEvent : Java.Lang.Object
@@ -78,7 +72,6 @@ namespace Android.Views
         public Keycode KeyCode { get; }
         public int DeviceId { get; }
         public InputSourceType Source { get; }
-        public int RepeatCount => 0;
     }
 
     public class InputDevice : Java.Lang.Object

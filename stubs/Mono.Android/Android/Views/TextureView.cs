@@ -15,7 +15,6 @@ namespace Android.Views
         public TextureView(Context context, IAttributeSet attrs) : base(context, attrs) { }
 
         public SurfaceTexture SurfaceTexture { get; private set; }
-        public bool IsAvailable => SurfaceTexture != null;
 
         public ISurfaceTextureListener SurfaceTextureListener
         {

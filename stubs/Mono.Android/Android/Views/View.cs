@@ -36,7 +36,6 @@ namespace Android.Views
         public float Rotation { get; set; }
         public bool Enabled { get; set; } = true;
         public bool Clickable { get; set; }
-        public bool Focusable { get; set; }
         public int PaddingLeft { get; private set; }
         public int PaddingTop { get; private set; }
         public int PaddingRight { get; private set; }
@@ -96,12 +95,10 @@ namespace Android.Views
             }
         }
 
-        public void PostInvalidate() => Invalidate();
         public void RequestLayout() { }
         public bool Post(Action action) { AndroidHostRuntime.Post(action); return true; }
         public bool PostDelayed(Action action, long delayMillis) { AndroidHostRuntime.PostDelayed(action, delayMillis); return true; }
         public void ClearFocus() { }
-        public bool RequestFocus() => true;
 
         /// <summary>Called on the main loop after Invalidate.</summary>
         protected virtual void OnDraw() { }

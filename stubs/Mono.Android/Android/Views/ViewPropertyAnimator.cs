@@ -20,7 +20,6 @@ namespace Android.Views
         public ViewPropertyAnimator ScaleY(float value) { view.ScaleY = value; return this; }
         public ViewPropertyAnimator Rotation(float value) { view.Rotation = value; return this; }
         public ViewPropertyAnimator SetDuration(long value) { duration = value; return this; }
-        public ViewPropertyAnimator SetStartDelay(long value) { return this; }
 
         public ViewPropertyAnimator WithEndAction(Java.Lang.IRunnable runnable)
         {

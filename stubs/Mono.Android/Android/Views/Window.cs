@@ -26,7 +26,6 @@ namespace Android.Views
         {
             public static int StatusBars() => 1;
             public static int NavigationBars() => 2;
-            public static int SystemBars() => 7;
         }
     }
 
@@ -62,7 +61,5 @@ namespace Android.Views
 
         public void SetDecorFitsSystemWindows(bool decorFitsSystemWindows) => DecorFitsSystemWindows = decorFitsSystemWindows;
         public void AddFlags(WindowManagerFlags flags) => Attributes.Flags |= flags;
-        public void ClearFlags(WindowManagerFlags flags) => Attributes.Flags &= ~flags;
-        public void SetFlags(WindowManagerFlags flags, WindowManagerFlags mask) => Attributes.Flags = (Attributes.Flags & ~mask) | (flags & mask);
     }
 }

@@ -58,7 +58,6 @@ namespace Android.Widget
         public Drawable Drawable { get; private set; }
         public void SetImageDrawable(Drawable drawable) => Drawable = drawable;
         public void SetImageResource(int resId) => Drawable = new Drawable(resId);
-        public void SetImageBitmap(Bitmap bitmap) => Drawable = new Drawable();
     }
 
     public class ImageButton : ImageView
@@ -75,7 +74,6 @@ namespace Android.Widget
         public int Min { get; set; }
         public int Max { get; set; } = 100;
         public virtual int Progress { get; set; }
-        public bool Indeterminate { get; set; }
     }
 
     public class SeekBar : ProgressBar
@@ -127,7 +125,6 @@ namespace Android.Widget
         {
             public LayoutParams(int width, int height) : base(width, height) { }
             public LayoutParams(IAttributeSet attrs) : base(attrs) { }
-            public float Weight { get; set; }
         }
     }
 
