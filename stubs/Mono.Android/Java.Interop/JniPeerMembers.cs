@@ -1,6 +1,7 @@
 // Stands in for Java.Interop.JniPeerMembers and its method and field accessors: a bound call is passed by Java
 // class name and "name.(signature)" to the Java-side object or class (JavaSide.JavaVM).
 using System;
+using System.Collections.Generic;
 using JavaSide;
 
 namespace Java.Interop
@@ -91,34 +92,31 @@ namespace Java.Interop
         internal JniStaticFields(JniPeerMembers members) { this.members = members; }
 
         /// <summary>Reads a static field given as "NAME.Ltype;".</summary>
-        public JniObjectReference GetObjectValue(string encodedMember)
-        {
-            var name = encodedMember.Substring(0, encodedMember.IndexOf('.'));
-            var fields = members.Class.Fields;
-            lock (fields)
-                return new(JavaVM.HandleOf(fields.TryGetValue(name, out var value) ? value
-                    : throw new MissingFieldException(members.JniPeerTypeName.Replace('/', '.'), name)));
-        }
+        public JniObjectReference GetObjectValue(string encodedMember) =>
+            JniInstanceFields.Read(members.Class.Fields, encodedMember,
+                name => throw new MissingFieldException(members.JniPeerTypeName.Replace('/', '.'), name));
     }
 
     public sealed class JniInstanceFields
     {
-        private static string Name(string encodedMember) => encodedMember.Substring(0, encodedMember.IndexOf('.'));
-
         private static JavaObject Target(IJavaPeerable self) => (JavaObject)JavaVM.ObjectAt(self.PeerReference.Handle);
 
-        public JniObjectReference GetObjectValue(string encodedMember, IJavaPeerable self)
-        {
-            var fields = Target(self).Fields;
-            lock (fields)
-                return new(JavaVM.HandleOf(fields.TryGetValue(Name(encodedMember), out var value) ? value : null));
-        }
+        public JniObjectReference GetObjectValue(string encodedMember, IJavaPeerable self) =>
+            Read(Target(self).Fields, encodedMember, name => null);
 
         public void SetValue(string encodedMember, IJavaPeerable self, JniObjectReference value)
         {
             var fields = Target(self).Fields;
             lock (fields)
-                fields[Name(encodedMember)] = JavaVM.ObjectAt(value.Handle);
+                fields[JavaVM.Member(encodedMember).Name] = JavaVM.ObjectAt(value.Handle);
+        }
+
+        /// <summary>The field "name.type" of the given fields; one that is missing reads as <paramref name="missing"/> gives for its name.</summary>
+        internal static JniObjectReference Read(Dictionary<string, object> fields, string encodedMember, Func<string, object> missing)
+        {
+            var name = JavaVM.Member(encodedMember).Name;
+            lock (fields)
+                return new(JavaVM.HandleOf(fields.TryGetValue(name, out var value) ? value : missing(name)));
         }
     }
 }

@@ -28,7 +28,7 @@ namespace JavaSide.Surge
 
         public override object Call(string member, object[] args)
         {
-            var name = member.Substring(0, member.IndexOf('.'));
+            var name = JavaVM.Member(member).Name;
             switch (name)
             {
                 case "initiatePlaybackOf":

@@ -155,6 +155,13 @@ namespace JavaSide
             return Convert.ChangeType(value, type);
         }
 
+        /// <summary>The name and the signature of a "name.(signature)" method or a "name.type" field.</summary>
+        internal static (string Name, string Signature) Member(string member)
+        {
+            var dot = member.IndexOf('.');
+            return (member.Substring(0, dot), member.Substring(dot + 1));
+        }
+
         /// <summary>Reads JNI arguments as Java values, by the parameter types of a "name.(signature)" member.</summary>
         public static unsafe object[] Arguments(string member, JniArgumentValue* args)
         {

@@ -18,8 +18,7 @@ namespace JavaSide
         public override object Call(string member, object[] args)
         {
             var peer = Peer ?? throw new ObjectDisposedException(ClassName);
-            var dot = member.IndexOf('.');
-            var (name, signature) = (member.Substring(0, dot), member.Substring(dot + 1));
+            var (name, signature) = JavaVM.Member(member);
             var type = peer.GetType();
             var method = type.GetInterfaces().Concat(Ancestors(type))
                 .SelectMany(t => t.GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
