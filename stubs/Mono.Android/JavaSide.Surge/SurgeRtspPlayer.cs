@@ -1,8 +1,8 @@
 // Stands in for the Java class co.garrotec.surge.player.SurgeRtspPlayer of the video player library (the player
 // and decoder; nothing is decoded here). It keeps what is set on it. initiatePlaybackOf opens a TCP connection to
 // the URL's host and port: when it connects, the delegate hears streamInitiated and streamStarted and the
-// diagnostics delegate the frame rate it was last told; when it cannot, the delegate hears streamFailedToInitiate
-// with DESTINATION_UNREACHABLE. stop closes the connection.
+// diagnostics delegate a frame rate of 0 (nothing is played); when it cannot, the delegate hears
+// streamFailedToInitiate with DESTINATION_UNREACHABLE. stop closes the connection.
 using System;
 using System.Net.Sockets;
 using System.Threading.Tasks;
@@ -23,9 +23,6 @@ namespace JavaSide.Surge
 
         public SurgeRtspPlayer() : base(SurgeRtspPlayerClass.JavaName) { }
 
-        /// <summary>The frame rate the stream runs at, as the host tells it; the diagnostics delegate hears it on start.</summary>
-        public static int FrameRate { get; set; }
-
         public override object Call(string member, object[] args)
         {
             var name = JavaVM.Member(member).Name;
@@ -37,8 +34,6 @@ namespace JavaSide.Surge
                 case "stop":
                     Close(null);
                     return null;
-                case "getFramesPerSecond":
-                    return FrameRate;
             }
             if (name.StartsWith("set") && args.Length == 1)
             {
@@ -77,7 +72,7 @@ namespace JavaSide.Surge
                     return;
                 Tell("delegate", "streamInitiated.()V");
                 Tell("delegate", "streamStarted.()V");
-                Tell("diagnosticsDelegate", "rtspPlayerDidObservePlaybackFrameRate.(I)V", FrameRate);
+                Tell("diagnosticsDelegate", "rtspPlayerDidObservePlaybackFrameRate.(I)V", 0);
             });
         }
 
