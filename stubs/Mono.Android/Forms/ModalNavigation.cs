@@ -24,11 +24,9 @@ namespace Xamarin.Forms.Platform.Android
         public Task PushModalAsync(Page page, bool animated)
         {
             var under = (FormsPageView)activity.Window.DecorView.GetChildAt(0);
-            under.Page.SendDisappearing();
             covered.Push(under);
             modals.Add(page);
-            activity.SetContentView(new FormsPageView(activity, page));
-            page.SendAppearing();
+            FormsPageView.Swap(activity, under.Page, () => new FormsPageView(activity, page));
             return Task.CompletedTask;
         }
 
@@ -38,10 +36,7 @@ namespace Xamarin.Forms.Platform.Android
         {
             var page = modals[^1];
             modals.RemoveAt(modals.Count - 1);
-            page.SendDisappearing();
-            var under = covered.Pop();
-            activity.SetContentView(under);
-            under.Page.SendAppearing();
+            FormsPageView.Swap(activity, page, covered.Pop);
             return Task.FromResult(page);
         }
 

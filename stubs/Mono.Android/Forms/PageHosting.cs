@@ -31,6 +31,16 @@ namespace Xamarin.Forms.Platform.Android
         public Page Page { get; }
         public List<IVisualElementRenderer> Renderers { get; }
 
+        /// <summary>Swaps the page an activity shows: the leaving page disappears, the view made next becomes the
+        /// activity's content view, and its page appears.</summary>
+        internal static void Swap(global::Android.App.Activity activity, Page leaving, Func<FormsPageView> next)
+        {
+            leaving?.SendDisappearing();
+            var view = next();
+            activity.SetContentView(view);
+            view.Page.SendAppearing();
+        }
+
         private static IEnumerable<Element> Walk(Element element) =>
             new[] { element }.Concat(((IElementController)element).LogicalChildren.SelectMany(Walk));
     }
@@ -70,9 +80,7 @@ namespace Xamarin.Forms.Platform.Android
         private void ShowMainPage()
         {
             if (application.MainPage == null) return;
-            (Window.DecorView.GetChildAt(0) as FormsPageView)?.Page.SendDisappearing();
-            SetContentView(new FormsPageView(this, application.MainPage));
-            application.MainPage.SendAppearing();
+            FormsPageView.Swap(this, (Window.DecorView.GetChildAt(0) as FormsPageView)?.Page, () => new FormsPageView(this, application.MainPage));
         }
 
         protected override void OnStart()
