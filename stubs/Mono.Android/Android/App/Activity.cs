@@ -68,7 +68,7 @@ namespace Android.App
             Application?.Dispatch(c => c.OnActivityStarted(this));
             OnResume();
             Application?.Dispatch(c => c.OnActivityResumed(this));
-            OnCreateOptionsMenu(OptionsMenu = new Menu());
+            if (OptionsMenu == null) OnCreateOptionsMenu(OptionsMenu = new Menu());
             HasWindowFocus = true;
             OnWindowFocusChanged(true);
         }
