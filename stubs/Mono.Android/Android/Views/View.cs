@@ -135,14 +135,6 @@ namespace Android.Views
         public virtual bool DispatchKeyEvent(KeyEvent e) => false;
         public virtual bool DispatchGenericMotionEvent(MotionEvent e) => false;
 
-        /// <summary>Whether the view is this one or one of its descendants.</summary>
-        public bool Contains(View view)
-        {
-            for (var v = view; v != null; v = v.Parent)
-                if (v == this) return true;
-            return false;
-        }
-
         public bool PerformClick()
         {
             Click?.Invoke(this, EventArgs.Empty);

@@ -62,7 +62,8 @@ namespace Android.Views
         public override bool DispatchTouchEvent(MotionEvent e)
         {
             if (Visibility != ViewStates.Visible) return false;
-            var child = Children.LastOrDefault(c => e.Target != null && c.Contains(e.Target));
+            var child = e.Target;
+            while (child != null && child.Parent != this) child = child.Parent;
             return child?.DispatchTouchEvent(e) == true || base.DispatchTouchEvent(e);
         }
 
