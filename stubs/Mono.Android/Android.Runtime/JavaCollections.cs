@@ -33,6 +33,7 @@ namespace Android.Runtime
             (IList<T>)JNIEnv.GetArray(handle, transfer, typeof(T));
 
         public static System.IntPtr ToLocalJniHandle(IList<T> items) =>
-            items == null ? System.IntPtr.Zero : typeof(T) == typeof(byte) ? JNIEnv.NewArray(items.Cast<byte>().ToArray()) : JavaVM.HandleOf(JavaVM.ToJava(items.ToArray()));
+            items == null ? System.IntPtr.Zero
+            : JavaVM.HandleOf(typeof(T) == typeof(byte) ? items.Cast<byte>().ToArray() : items.Select(i => JavaVM.ToJava(i)).ToArray());
     }
 }
