@@ -1,4 +1,5 @@
-// Stands in for Android.Content.Res.Resources and Android.Util.DisplayMetrics/TypedValue: one display the host sets.
+// Stands in for Android.Content.Res.Resources and Android.Util.DisplayMetrics/TypedValue: one display the host sets;
+// and Android.Util.Size, which the video bindings report a media size in.
 using System;
 using Android.Runtime;
 
@@ -36,7 +37,6 @@ namespace Android.Util
         public int WidthPixels { get; set; }
         public int HeightPixels { get; set; }
         public float Density { get; set; }
-        public float ScaledDensity => Density;
         public int DensityDpi => (int)(Density * 160);
     }
 
@@ -53,6 +53,8 @@ namespace Android.Util
             _ => value
         };
     }
+
+    public sealed class Size : Java.Lang.Object { }
 
     public interface IAttributeSet
     {

@@ -7,7 +7,7 @@ using Android.Util;
 
 namespace Android.Views
 {
-    public partial class TextureView : View
+    public class TextureView : View
     {
         private ISurfaceTextureListener surfaceTextureListener;
 
@@ -15,7 +15,6 @@ namespace Android.Views
         public TextureView(Context context, IAttributeSet attrs) : base(context, attrs) { }
 
         public SurfaceTexture SurfaceTexture { get; private set; }
-        public bool IsAvailable => SurfaceTexture != null;
 
         public ISurfaceTextureListener SurfaceTextureListener
         {

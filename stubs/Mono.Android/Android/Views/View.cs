@@ -1,6 +1,8 @@
 // Stands in for Android.Views.View: a view keeps the values set on it, takes touches the host sends and
 // runs its Click/LongClick handlers; Invalidate asks the main loop to redraw it (not once its activity is destroyed).
+// GenerateViewId gives a fresh id for a view made in code.
 using System;
+using System.Threading;
 using Android.Content;
 using Android.Graphics.Drawables;
 using Android.Runtime;
@@ -10,8 +12,9 @@ namespace Android.Views
 {
     public enum ViewStates { Visible = 0, Invisible = 4, Gone = 8 }
 
-    public partial class View : Java.Lang.Object
+    public class View : Java.Lang.Object
     {
+        private static int nextGeneratedId;
         private bool redrawPosted;
 
         public View(Context context) { Context = context; }
@@ -33,7 +36,6 @@ namespace Android.Views
         public float Rotation { get; set; }
         public bool Enabled { get; set; } = true;
         public bool Clickable { get; set; }
-        public bool Focusable { get; set; }
         public int PaddingLeft { get; private set; }
         public int PaddingTop { get; private set; }
         public int PaddingRight { get; private set; }
@@ -51,6 +53,8 @@ namespace Android.Views
         public event EventHandler Click;
         public event EventHandler<LongClickEventArgs> LongClick;
         public event EventHandler<TouchEventArgs> Touch;
+
+        public static int GenerateViewId() => Interlocked.Increment(ref nextGeneratedId);
 
         public ViewPropertyAnimator Animate() => CurrentAnimator ??= new ViewPropertyAnimator(this);
 
@@ -91,12 +95,10 @@ namespace Android.Views
             }
         }
 
-        public void PostInvalidate() => Invalidate();
         public void RequestLayout() { }
         public bool Post(Action action) { AndroidHostRuntime.Post(action); return true; }
         public bool PostDelayed(Action action, long delayMillis) { AndroidHostRuntime.PostDelayed(action, delayMillis); return true; }
         public void ClearFocus() { }
-        public bool RequestFocus() => true;
 
         /// <summary>Called on the main loop after Invalidate.</summary>
         protected virtual void OnDraw() { }
@@ -132,14 +134,6 @@ namespace Android.Views
 
         public virtual bool DispatchKeyEvent(KeyEvent e) => false;
         public virtual bool DispatchGenericMotionEvent(MotionEvent e) => false;
-
-        /// <summary>Whether the view is this one or one of its descendants.</summary>
-        public bool Contains(View view)
-        {
-            for (var v = view; v != null; v = v.Parent)
-                if (v == this) return true;
-            return false;
-        }
 
         public bool PerformClick()
         {

@@ -9,7 +9,7 @@ using Android.Util;
 
 namespace Android.Views
 {
-    public partial class ViewGroup : View
+    public class ViewGroup : View
     {
         public ViewGroup(Context context) : base(context) { }
         public ViewGroup(Context context, IAttributeSet attrs) : base(context, attrs) { }
@@ -62,7 +62,8 @@ namespace Android.Views
         public override bool DispatchTouchEvent(MotionEvent e)
         {
             if (Visibility != ViewStates.Visible) return false;
-            var child = Children.LastOrDefault(c => e.Target != null && c.Contains(e.Target));
+            var child = e.Target;
+            while (child != null && child.Parent != this) child = child.Parent;
             return child?.DispatchTouchEvent(e) == true || base.DispatchTouchEvent(e);
         }
 
