@@ -35,7 +35,7 @@ namespace Xamarin.Essentials
 
     public static partial class DeviceDisplay
     {
-        private static DisplayInfo mainDisplayInfo = new DisplayInfo(1920, 1080, 2, DisplayOrientation.Landscape);
+        private static DisplayInfo mainDisplayInfo = new DisplayInfo(2560, 1600, 2, DisplayOrientation.Landscape);
 
         public static bool KeepScreenOn { get; set; }
 
