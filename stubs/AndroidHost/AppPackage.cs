@@ -12,13 +12,11 @@ namespace AndroidHost
 {
     public class AppPackage
     {
-        private AppPackage(string folder, Assembly assembly)
+        private AppPackage(Assembly assembly)
         {
-            Folder = folder;
             Assembly = assembly;
         }
 
-        public string Folder { get; }
         public Assembly Assembly { get; }
 
         /// <summary>Loads the app in the folder (a path, or a folder of the repository) and registers its resources.</summary>
@@ -28,7 +26,7 @@ namespace AndroidHost
             var project = Directory.GetFiles(folder, "*.csproj").Single();
             var name = (string)XDocument.Load(project).Descendants("AssemblyName").FirstOrDefault() ?? Path.GetFileNameWithoutExtension(project);
             var assembly = LoadAssembly(folder, name);
-            var package = new AppPackage(folder, assembly);
+            var package = new AppPackage(assembly);
 
             var manifest = Path.Combine(folder, "Properties", "AndroidManifest.xml");
             if (File.Exists(manifest))

@@ -1,4 +1,4 @@
-// Stands in for Xamarin.Essentials' Battery: the host reports a full battery unless a run sets another level.
+// Stands in for Xamarin.Essentials' Battery: the host reports a full battery.
 using System;
 
 namespace Xamarin.Essentials
@@ -12,17 +12,7 @@ namespace Xamarin.Essentials
 
     public static class Battery
     {
-        private static double chargeLevel = 1.0;
-
-        public static double ChargeLevel
-        {
-            get => chargeLevel;
-            set
-            {
-                chargeLevel = value;
-                BatteryInfoChanged?.Invoke(null, new BatteryInfoChangedEventArgs(value));
-            }
-        }
+        public static double ChargeLevel => 1.0;
 
         public static event EventHandler<BatteryInfoChangedEventArgs> BatteryInfoChanged;
     }

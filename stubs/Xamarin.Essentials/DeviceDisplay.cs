@@ -1,4 +1,4 @@
-// Stands in for Xamarin.Essentials' DeviceDisplay, DisplayInfo and their event: the host's display (the Android stand-in's DisplayMetrics.Main), kept as set.
+// Stands in for Xamarin.Essentials' DeviceDisplay, DisplayInfo and their event: the host's display (the Android stand-in's DisplayMetrics.Main).
 using System;
 
 namespace Xamarin.Essentials
@@ -35,19 +35,9 @@ namespace Xamarin.Essentials
 
     public static partial class DeviceDisplay
     {
-        private static DisplayInfo mainDisplayInfo = new DisplayInfo(2560, 1600, 2, DisplayOrientation.Landscape);
-
         public static bool KeepScreenOn { get; set; }
 
-        public static DisplayInfo MainDisplayInfo
-        {
-            get => mainDisplayInfo;
-            set
-            {
-                mainDisplayInfo = value;
-                MainDisplayInfoChanged?.Invoke(null, new DisplayInfoChangedEventArgs(value));
-            }
-        }
+        public static DisplayInfo MainDisplayInfo { get; } = new DisplayInfo(2560, 1600, 2, DisplayOrientation.Landscape);
 
         public static event EventHandler<DisplayInfoChangedEventArgs> MainDisplayInfoChanged;
     }

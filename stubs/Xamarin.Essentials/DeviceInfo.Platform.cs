@@ -3,9 +3,9 @@ namespace Xamarin.Essentials
 {
     public static partial class DeviceInfo
     {
-        public static DevicePlatform Platform { get; set; } = DevicePlatform.Android;
+        public static DevicePlatform Platform { get; } = DevicePlatform.Android;
 
-        public static DeviceIdiom Idiom { get; set; } = DeviceIdiom.Tablet;
+        public static DeviceIdiom Idiom { get; } = DeviceIdiom.Tablet;
     }
 
     public readonly record struct DevicePlatform(string Name)
