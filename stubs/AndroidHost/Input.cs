@@ -96,7 +96,7 @@ namespace AndroidHost
         {
             var id = AndroidHostRuntime.ResourceId("id", idName);
             var menu = Top.OptionsMenu;
-            return id == 0 || menu == null ? null : Enumerable.Range(0, menu.Size()).Select(menu.GetItem).FirstOrDefault(i => i.ItemId == id);
+            return id == 0 || menu == null ? null : menu.FindItem(id);
         }
 
         private static View Find(string idName)

@@ -18,6 +18,7 @@ namespace Android.Views
         IMenuItem Add(int groupId, int itemId, int order, string title);
         int Size();
         IMenuItem GetItem(int index);
+        IMenuItem FindItem(int id);
     }
 
     public class Menu : Java.Lang.Object, IMenu
@@ -33,6 +34,7 @@ namespace Android.Views
 
         public int Size() => items.Count;
         public IMenuItem GetItem(int index) => items[index];
+        public IMenuItem FindItem(int id) => items.FirstOrDefault(item => item.ItemId == id);
 
         private sealed class MenuItem : Java.Lang.Object, IMenuItem
         {
