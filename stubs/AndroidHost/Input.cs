@@ -32,8 +32,8 @@ namespace AndroidHost
                 case "tap" when MenuItem(words[1]) is { } item:
                     Top.OnOptionsItemSelected(item);
                     break;
-                case "tap" when FindElement(Top.Window.DecorView, string.Join(' ', words.Skip(1))) is { } element:
-                    Tap(element, Top.Window.DecorView);
+                case "tap" when FindElement(Top.Window.DecorView, string.Join(' ', words.Skip(1))) is ({ } element, var segments):
+                    Tap(element, segments);
                     break;
                 case "tap":
                     Touch(Find(words[1]), (0, 0), 50);
@@ -107,36 +107,37 @@ namespace AndroidHost
 
         /// <summary>
         /// A Forms element named so (x:Name) on a hosted page, or else one shown with that text, when no Android view
-        /// has that id.
+        /// has that id; with the segmented control it is an option of, if it is one.
         /// </summary>
-        private static Xamarin.Forms.Element FindElement(View view, string name)
+        private static (Xamarin.Forms.Element Element, SegmentedControl Segments) FindElement(View view, string name)
         {
-            if (AndroidHostRuntime.ResourceId("id", name) != 0) return null;
-            return Elements(view, false).FirstOrDefault(e => e.StyleId == name)
-                   ?? Elements(view, true).FirstOrDefault(e => e.GetType().GetProperty("Text")?.GetValue(e) as string == name);
+            if (AndroidHostRuntime.ResourceId("id", name) != 0) return default;
+            var named = Elements(view, false).FirstOrDefault(e => e.Element.StyleId == name);
+            return named.Element != null
+                ? named
+                : Elements(view, true).FirstOrDefault(e => e.Element.GetType().GetProperty("Text")?.GetValue(e.Element) as string == name);
         }
 
-        private static IEnumerable<Xamarin.Forms.Element> Elements(View view, bool shownOnly) => view switch
+        private static IEnumerable<(Xamarin.Forms.Element Element, SegmentedControl Segments)> Elements(View view, bool shownOnly) => view switch
         {
-            FormsPageView pageView => Descendants(pageView.Page, shownOnly),
+            FormsPageView pageView => Descendants(pageView.Page, null, shownOnly),
             ViewGroup group => Enumerable.Range(0, group.ChildCount).SelectMany(i => Elements(group.GetChildAt(i), shownOnly)),
-            _ => Enumerable.Empty<Xamarin.Forms.Element>()
+            _ => Enumerable.Empty<(Xamarin.Forms.Element, SegmentedControl)>()
         };
 
-        private static IEnumerable<Xamarin.Forms.Element> Descendants(Xamarin.Forms.Element element, bool shownOnly) =>
+        /// <summary>The element (with the segmented control it is an option of, if any), then its descendants.</summary>
+        private static IEnumerable<(Xamarin.Forms.Element Element, SegmentedControl Segments)> Descendants(Xamarin.Forms.Element element, SegmentedControl segments, bool shownOnly) =>
             shownOnly && element is Xamarin.Forms.VisualElement { IsVisible: false }
-                ? Enumerable.Empty<Xamarin.Forms.Element>()
-                : new[] { element }.Concat((element is SegmentedControl segments
-                    ? segments.Children.Cast<Xamarin.Forms.Element>()
-                    : ((Xamarin.Forms.IElementController)element).LogicalChildren).SelectMany(e => Descendants(e, shownOnly)));
+                ? Enumerable.Empty<(Xamarin.Forms.Element, SegmentedControl)>()
+                : new[] { (element, segments) }.Concat(ScreenPrinter.Children(element).SelectMany(e => Descendants(e, element as SegmentedControl, shownOnly)));
 
         /// <summary>
         /// What a tap does to a Forms element: a button clicks, a radio button checks, a segment is selected in its
         /// control, tap gestures fire.
         /// </summary>
-        private static void Tap(Xamarin.Forms.Element element, View window)
+        private static void Tap(Xamarin.Forms.Element element, SegmentedControl segments)
         {
-            foreach (var segments in Elements(window, true).OfType<SegmentedControl>().Where(c => c.Children.Contains(element)))
+            if (segments != null)
                 segments.SelectedSegment = segments.Children.IndexOf((SegmentedControlOption)element);
             if (element is Xamarin.Forms.IButtonController button) button.SendClicked();
             if (element is Xamarin.Forms.RadioButton radio) radio.IsChecked = true;

@@ -89,9 +89,13 @@ namespace AndroidHost
             if (renderers.TryGetValue(element, out var native) && native is ViewGroup controls)
                 for (var i = 0; i < controls.ChildCount; i++)
                     View(text, depth + 1, controls.GetChildAt(i), fragments);
-            foreach (var child in element is SegmentedControl options ? options.Children.Cast<Xamarin.Forms.Element>() : ((Xamarin.Forms.IElementController)element).LogicalChildren)
+            foreach (var child in Children(element))
                 Element(text, depth + 1, child, renderers, fragments);
         }
+
+        /// <summary>A Forms element's children; a segmented control's are its options.</summary>
+        internal static IEnumerable<Xamarin.Forms.Element> Children(Xamarin.Forms.Element element) =>
+            element is SegmentedControl segments ? segments.Children.Cast<Xamarin.Forms.Element>() : ((Xamarin.Forms.IElementController)element).LogicalChildren;
 
         /// <summary>The view model's type and its plain values; view models it holds follow, indented.</summary>
         private static void ViewModel(StringBuilder text, int depth, object viewModel, string label = "view model", int level = 0)
