@@ -4,13 +4,12 @@ using System;
 using System.Net;
 using System.Threading;
 using System.Threading.Tasks;
+using Velvivik.App.ViewModels;
 
 namespace Velvivik.Stubs.Drone
 {
     public static class Program
     {
-        public const int RtspPort = 8554;
-
         public static async Task Main()
         {
             var stop = new CancellationTokenSource();
@@ -38,7 +37,7 @@ namespace Velvivik.Stubs.Drone
         /// </summary>
         static async Task RtspPortAsync(CancellationToken token)
         {
-            var listener = new System.Net.Sockets.TcpListener(IPAddress.Loopback, RtspPort);
+            var listener = new System.Net.Sockets.TcpListener(IPAddress.Loopback, CameraViewModel.RtspPort);
             listener.Start();
             token.Register(listener.Stop);
             try

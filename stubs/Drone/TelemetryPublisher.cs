@@ -16,14 +16,12 @@ using NetMQ.Sockets;
 using Velvivik.App.Protocol;
 using Velvivik.Protocol;
 using Velvivik.Protocol.Protobuf;
+using UdpDroneClient = Velvivik.DiveBuddy.Protocol.UdpDroneClient;
 
 namespace Velvivik.Stubs.Drone
 {
     public static class TelemetryPublisher
     {
-        /// <summary>The second-screen app's UdpDroneClient port.</summary>
-        public const int DroneTelemetryUdpPort = 4041;
-
         const int Beams = 121;
         const int Ranges = 256;
 
@@ -56,7 +54,7 @@ namespace Velvivik.Stubs.Drone
             using var multibeam = new PublisherSocket();
             multibeam.Bind($"tcp://127.0.0.1:{ZeroMqMultibeamSubscriber.Port}");
             using var udp = new UdpClient();
-            Program.Log("telemetry", $"NetMQ on {ZeroMqSubscriber.Port} and {ZeroMqMultibeamSubscriber.Port}, UDP to {DroneTelemetryUdpPort} and {UdpWsuClient.Port}");
+            Program.Log("telemetry", $"NetMQ on {ZeroMqSubscriber.Port} and {ZeroMqMultibeamSubscriber.Port}, UDP to {UdpDroneClient.Port} and {UdpWsuClient.Port}");
 
             var start = DateTime.UtcNow;
             for (var tick = 0; !token.IsCancellationRequested; tick++)
@@ -91,9 +89,9 @@ namespace Velvivik.Stubs.Drone
                         Discovery = new MultibeamDiscovery { Enabled = true, DeviceId = GuestPortDeviceID.BlueprintSubseaOculusM750D }
                     });
                     Send(udp, UdpWsuClient.Port, new WsuTelemetryData { BatteryLevel = 80 });
-                    Send(udp, DroneTelemetryUdpPort, new CygnusData { ThicknessMeasurement = 12.5, SoundVelocity = 5920, EchoCount = 3, ValidMeasurement = 1 });
+                    Send(udp, UdpDroneClient.Port, new CygnusData { ThicknessMeasurement = 12.5, SoundVelocity = 5920, EchoCount = 3, ValidMeasurement = 1 });
                 }
-                Send(udp, DroneTelemetryUdpPort, new TelemetryDataV2
+                Send(udp, UdpDroneClient.Port, new TelemetryDataV2
                 {
                     Time = (uint)(t * 1000),
                     Depth = (int)(depth * 1000),
