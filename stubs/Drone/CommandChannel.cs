@@ -3,8 +3,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Net;
-using System.Net.Sockets;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Threading;
@@ -32,20 +30,7 @@ namespace Velvivik.Stubs.Drone
             [DroneClient.CygnusSoundVelocityCommand] = new(sizeof(short), 'a', p => $"Cygnus sound velocity {BitConverter.ToInt16(p)} m/s, answered 'a'"),
         };
 
-        public static async Task RunAsync(CancellationToken token)
-        {
-            var listener = new TcpListener(IPAddress.Loopback, Velvivik.App.Protocol.TcpClient.Port);
-            listener.Start();
-            token.Register(listener.Stop);
-            try
-            {
-                while (true)
-                    _ = ServeAsync(await listener.AcceptTcpClientAsync(token), token);
-            }
-            catch (OperationCanceledException)
-            {
-            }
-        }
+        public static Task RunAsync(CancellationToken token) => Program.AcceptAsync(Velvivik.App.Protocol.TcpClient.Port, ServeAsync, token);
 
         static async Task ServeAsync(System.Net.Sockets.TcpClient client, CancellationToken token)
         {

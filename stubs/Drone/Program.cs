@@ -33,41 +33,43 @@ namespace Velvivik.Stubs.Drone
         }
 
         /// <summary>
-        /// Accepts the video player's connections; no stream is sent.
+        /// Accepts connections on the loopback port until the token is cancelled; each is served as it comes.
         /// </summary>
-        static async Task RtspPortAsync(CancellationToken token)
+        public static async Task AcceptAsync(int port, Func<System.Net.Sockets.TcpClient, CancellationToken, Task> serve, CancellationToken token)
         {
-            var listener = new System.Net.Sockets.TcpListener(IPAddress.Loopback, CameraViewModel.RtspPort);
+            var listener = new System.Net.Sockets.TcpListener(IPAddress.Loopback, port);
             listener.Start();
             token.Register(listener.Stop);
             try
             {
                 while (true)
-                {
-                    var client = await listener.AcceptTcpClientAsync(token);
-                    _ = Task.Run(async () =>
-                    {
-                        using (client)
-                        {
-                            Log("rtsp", $"connection from {client.Client.RemoteEndPoint}");
-                            var buffer = new byte[4096];
-                            try
-                            {
-                                while (await client.GetStream().ReadAsync(buffer, token) > 0)
-                                {
-                                }
-                            }
-                            catch (Exception)
-                            {
-                            }
-                            Log("rtsp", "connection closed");
-                        }
-                    });
-                }
+                    _ = serve(await listener.AcceptTcpClientAsync(token), token);
             }
             catch (OperationCanceledException)
             {
             }
         }
+
+        /// <summary>
+        /// Accepts the video player's connections; no stream is sent.
+        /// </summary>
+        static Task RtspPortAsync(CancellationToken token) => AcceptAsync(CameraViewModel.RtspPort, async (client, token) =>
+        {
+            using (client)
+            {
+                Log("rtsp", $"connection from {client.Client.RemoteEndPoint}");
+                var buffer = new byte[4096];
+                try
+                {
+                    while (await client.GetStream().ReadAsync(buffer, token) > 0)
+                    {
+                    }
+                }
+                catch (Exception)
+                {
+                }
+                Log("rtsp", "connection closed");
+            }
+        }, token);
     }
 }
