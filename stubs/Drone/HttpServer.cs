@@ -1,6 +1,7 @@
 // Stand-in for the drone's HTTP server: the drone info JSON (Velvivik.Protocol.DroneInfo), the list
 // of CSV dive logs ({DroneHttpServerUri}/logcsv, read into DroneCsvFile) and the files themselves.
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using System.Text;
@@ -40,7 +41,10 @@ namespace Velvivik.Stubs.Drone
             }
             """;
 
-        static readonly string[] CsvLogs = { "dive_0001.csv", "dive_0002.csv" };
+        /// <summary>The CSV dive logs by name, made once.</summary>
+        static readonly Dictionary<string, byte[]> CsvLogs = new[] { "dive_0001.csv", "dive_0002.csv" }
+            .Select((name, index) => (name, csv: Encoding.UTF8.GetBytes(Csv(index + 1))))
+            .ToDictionary(log => log.name, log => log.csv);
 
         public static async Task RunAsync(CancellationToken token)
         {
@@ -62,15 +66,14 @@ namespace Velvivik.Stubs.Drone
         {
             var path = context.Request.Url.AbsolutePath;
             Program.Log("http", $"GET {path}");
-            var (status, type, body) = path switch
+            var (status, type, bytes) = path switch
             {
-                DroneClient.DroneInfoPath => (200, "application/json", DroneInfo),
-                "/logcsv" => (200, "application/json",
-                    "[" + string.Join(",", CsvLogs.Select(name => $$"""{"name": "{{name}}", "binary_size": {{Encoding.UTF8.GetByteCount(Csv(name))}}}""")) + "]"),
-                _ when path.StartsWith("/logcsv/") && CsvLogs.Contains(path.Substring(8)) => (200, "text/csv", Csv(path.Substring(8))),
-                _ => (404, "text/plain", "not found"),
+                DroneClient.DroneInfoPath => (200, "application/json", Encoding.UTF8.GetBytes(DroneInfo)),
+                "/logcsv" => (200, "application/json", Encoding.UTF8.GetBytes(
+                    "[" + string.Join(",", CsvLogs.Select(log => $$"""{"name": "{{log.Key}}", "binary_size": {{log.Value.Length}}}""")) + "]")),
+                _ when path.StartsWith("/logcsv/") && CsvLogs.TryGetValue(path.Substring(8), out var csv) => (200, "text/csv", csv),
+                _ => (404, "text/plain", Encoding.UTF8.GetBytes("not found")),
             };
-            var bytes = Encoding.UTF8.GetBytes(body);
             context.Response.StatusCode = status;
             context.Response.ContentType = type;
             context.Response.ContentLength64 = bytes.Length;
@@ -81,9 +84,8 @@ namespace Velvivik.Stubs.Drone
         /// <summary>
         /// A short dive: one row a second of time, depth and water temperature.
         /// </summary>
-        static string Csv(string name)
+        static string Csv(int dive)
         {
-            var dive = Array.IndexOf(CsvLogs, name) + 1;
             var csv = new StringBuilder("time_s,depth_m,temperature_c\n");
             for (var s = 0; s < 60; s++)
                 csv.Append(FormattableString.Invariant($"{s},{dive * 2 * Math.Sin(Math.PI * s / 60):0.00},{12 - dive * 0.5:0.0}\n"));
