@@ -1,8 +1,14 @@
 using System.Globalization;
+using CommunityToolkit.Mvvm.Messaging;
 using Essential.Enumerations;
 using RenleNo.UGPS;
 using Velvivik.App.Converters;
+using Velvivik.App.Messages;
 using Velvivik.App.Models;
+using Velvivik.App.Services.Mission;
+using Velvivik.App.ViewModels.Navigation;
+using Velvivik.App.Views.Partial.Drone;
+using Velvivik.Protocol.Protobuf;
 using Velvivik.App.Views.TemplateSelectors;
 using Xamarin.Forms;
 using Xunit;
@@ -23,6 +29,18 @@ namespace Velvivik.Tests
             var color = converter.Convert(status, typeof(Color), null, CultureInfo.InvariantCulture);
 
             Assert.Equal(Color.FromHex(hex), color);
+        }
+
+        [Fact]
+        public void MissionBarShowsEachNewMissionState()
+        {
+            FormsTestPlatform.Use();
+            var messenger = new WeakReferenceMessenger();
+            var page = new MissionStatusBarPage { BindingContext = new MissionStatusBarViewModel(new MissionStatusTelemetry(messenger)) };
+
+            messenger.Send(new ProtocolMessage<MissionStatus>(new MissionStatus { State = MissionState.Running }));
+
+            Assert.True(AndroidAppRun.Until(() => ((Label)page.Content).Text == nameof(MissionState.Running)));
         }
 
         class Media : IPhotoSource

@@ -1,4 +1,5 @@
 using CommunityToolkit.Mvvm.Messaging;
+using MvvmCross.ViewModels;
 using Velvivik.App.Messages;
 using Velvivik.Protocol.Protobuf;
 
@@ -6,11 +7,12 @@ namespace Velvivik.App.Services.Mission
 {
     /// <summary>
     /// The drone's mission state from its MissionStatus messages; a change is announced with
-    /// MissionStateChangedMessage.
+    /// MissionStateChangedMessage and to the mission bar's binding.
     /// </summary>
-    public class MissionStatusTelemetry : IMissionStatusTelemetry, IRecipient<ProtocolMessage<MissionStatus>>
+    public class MissionStatusTelemetry : MvxNotifyPropertyChanged, IMissionStatusTelemetry, IRecipient<ProtocolMessage<MissionStatus>>
     {
         readonly IMessenger messenger;
+        MissionState state;
 
         public MissionStatusTelemetry(IMessenger messenger)
         {
@@ -18,7 +20,11 @@ namespace Velvivik.App.Services.Mission
             messenger.RegisterAll(this);
         }
 
-        public MissionState State { get; private set; }
+        public MissionState State
+        {
+            get => state;
+            private set => SetProperty(ref state, value);
+        }
 
         public void Receive(ProtocolMessage<MissionStatus> message)
         {
