@@ -226,9 +226,7 @@ namespace Velvivik.Protocol.Protobuf
 		  if (MultibeamIsRecording != false) hash ^= MultibeamIsRecording.GetHashCode();
 		  if (MultibeamSeconds != 0) hash ^= MultibeamSeconds.GetHashCode();
 		  if (MultibeamFps != 0F) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(MultibeamFps);
-		  // Internal is treated as the default location. Like false and zero elsewhere, it adds
-		  // nothing to the hash and is never written.
-		  if (StorageLocation != global::Velvivik.Protocol.Protobuf.StorageLocation.Internal) hash ^= StorageLocation.GetHashCode();
+		  if (StorageLocation != global::Velvivik.Protocol.Protobuf.StorageLocation.Unspecified) hash ^= StorageLocation.GetHashCode();
 		  if (_unknownFields != null) {
 			hash ^= _unknownFields.GetHashCode();
 		  }
@@ -250,7 +248,7 @@ namespace Velvivik.Protocol.Protobuf
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
 		void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
 		  // Fields are written in field-number order: 1 to 6, then the frame rates 7 to 9, then
-		  // 10. Default values (false, 0, 0F, Internal) are skipped.
+		  // 10. Default values (false, 0, 0F, Unspecified) are skipped.
 		  if (MainIsRecording != false) {
 			output.WriteRawTag(8);
 			output.WriteBool(MainIsRecording);
@@ -289,7 +287,7 @@ namespace Velvivik.Protocol.Protobuf
 			output.WriteRawTag(77);
 			output.WriteFloat(MultibeamFps);
 		  }
-		  if (StorageLocation != global::Velvivik.Protocol.Protobuf.StorageLocation.Internal) {
+		  if (StorageLocation != global::Velvivik.Protocol.Protobuf.StorageLocation.Unspecified) {
 			// Tag 80 is field 10 with wire type 0: 10 << 3 | 0 = 80.
 			output.WriteRawTag(80);
 			output.WriteEnum((int) StorageLocation);
@@ -334,7 +332,7 @@ namespace Velvivik.Protocol.Protobuf
 		  if (MultibeamFps != 0F) {
 			size += 1 + 4;
 		  }
-		  if (StorageLocation != global::Velvivik.Protocol.Protobuf.StorageLocation.Internal) {
+		  if (StorageLocation != global::Velvivik.Protocol.Protobuf.StorageLocation.Unspecified) {
 			size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) StorageLocation);
 		  }
 		  if (_unknownFields != null) {
@@ -379,7 +377,7 @@ namespace Velvivik.Protocol.Protobuf
 		  if (other.MultibeamFps != 0F) {
 			MultibeamFps = other.MultibeamFps;
 		  }
-		  if (other.StorageLocation != global::Velvivik.Protocol.Protobuf.StorageLocation.Internal) {
+		  if (other.StorageLocation != global::Velvivik.Protocol.Protobuf.StorageLocation.Unspecified) {
 			StorageLocation = other.StorageLocation;
 		  }
 		  _unknownFields = UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
@@ -445,7 +443,7 @@ namespace Velvivik.Protocol.Protobuf
 			  }
 			  case 80: {
 				// The cast does not check the number, so a location this build does not know is
-				// kept as-is. It is written back on the next serialize unless it equals Internal.
+				// kept as-is. It is written back on the next serialize unless it equals Unspecified.
 				StorageLocation = (global::Velvivik.Protocol.Protobuf.StorageLocation) input.ReadEnum();
 				break;
 			  }

@@ -43,10 +43,22 @@ namespace Velvivik.Tests
             {
                 // Each class's own Descriptor index must point back at the descriptor it is bound to.
                 Assert.Same(message, message.ClrType.GetProperty("Descriptor").GetValue(null));
-                var parsed = message.Parser.ParseFrom(((IMessage)System.Activator.CreateInstance(message.ClrType)).ToByteArray());
-                Assert.Same(message, parsed.Descriptor);
+                // A message with every field at its default writes nothing.
+                var empty = ((IMessage)System.Activator.CreateInstance(message.ClrType)).ToByteArray();
+                Assert.Empty(empty);
+                Assert.Same(message, message.Parser.ParseFrom(empty).Descriptor);
             }
             Assert.All(files.SelectMany(f => f.EnumTypes), e => Assert.NotNull(e.ClrType));
+        }
+
+        [Fact]
+        public void RecordStateKeepsEachStorageLocation()
+        {
+            foreach (var location in new[] { StorageLocation.Unspecified, StorageLocation.Internal, StorageLocation.Removable })
+            {
+                var state = new RecordState { MultibeamIsRecording = true, StorageLocation = location };
+                Assert.Equal(state, RecordState.Parser.ParseFrom(state.ToByteArray()));
+            }
         }
 
         private static System.Collections.Generic.IEnumerable<MessageDescriptor> Flatten(MessageDescriptor d)
