@@ -169,8 +169,9 @@ namespace Velvivik.Tests
 
         private SensorReadingViewModel Appear(bool demoMode, int materialId)
         {
-            Settings.UseCygnusDemoMode = demoMode;
-            Settings.SelectedMaterialId = materialId;
+            // Preset as a run presets them (the app's Preferences).
+            Environment.SetEnvironmentVariable("PREFERENCES_UseCygnusDemoMode", demoMode.ToString());
+            Environment.SetEnvironmentVariable("PREFERENCES_SelectedMaterialId", materialId.ToString());
             var ports = new GuestPortInfo { Gp3 = new GuestPortConnectorInfo() };
             ports.Gp1!.DeviceList!.Devices = new[] { new GuestPortDevice { DeviceId = GuestPortDeviceID.CygnusMiniRovThicknessGauge } };
             FeatureToggle.UpdateEnabledFeatures(DroneModel.Unknown, new VersionInfo("2.4.1"), Array.Empty<string>(), ports, PersistentStorageSettingsUtil.GetAllWritable());
@@ -202,7 +203,7 @@ namespace Velvivik.Tests
             await TestProcess.Until(() => vm.Value?.EndsWith(" mm") == true);
 
             vm.ViewDisappeared();
-            Settings.UseCygnusDemoMode = false;
+            Environment.SetEnvironmentVariable("PREFERENCES_UseCygnusDemoMode", null);
 
             Assert.Equal(($"{12.0:F2} mm", "Steel", true), (vm.Value, vm.Description, vm.ShowValue));
             Assert.Empty(soundVelocitiesSent);
