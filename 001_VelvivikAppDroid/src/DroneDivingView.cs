@@ -659,8 +659,8 @@ public class DroneDivingView : GameControllerBaseActivity<DroneDivingViewModel>,
     }
 
     /// <summary>
-    /// Modifier state is copied on every button event, pressed or released. The bounces only mirror
-    /// gamepad presses on the on-screen buttons; the actions themselves run elsewhere.
+    /// Modifier state is copied on every button event, pressed or released. A gamepad press runs
+    /// the action of its on-screen twin and bounces the twin.
     /// </summary>
     protected override void OnButtonChanged(ButtonChangeEventArgs args)
     {
@@ -672,6 +672,8 @@ public class DroneDivingView : GameControllerBaseActivity<DroneDivingViewModel>,
             case ButtonType.HandTriggerRight:
                 if (args.Pressed)
                 {
+                    recordTimeView.IncludeOverlayIcon = Settings.EnableVideoOverlay;
+                    ViewModel.InstrumentsViewModel.CameraRecordViewModel.ToggleRecordingCommand.ExecuteAsync();
                     BounceButtonAnimation(cameraImageButton);
                 }
 
@@ -679,6 +681,7 @@ public class DroneDivingView : GameControllerBaseActivity<DroneDivingViewModel>,
             case ButtonType.ButtonNorth:
                 if (args.Pressed)
                 {
+                    ViewModel.InstrumentsViewModel.ToggleDepthMode();
                     BounceButtonAnimation(depthButton);
                 }
 
@@ -686,6 +689,7 @@ public class DroneDivingView : GameControllerBaseActivity<DroneDivingViewModel>,
             case ButtonType.ButtonWest:
                 if (args.Pressed)
                 {
+                    ViewModel.InstrumentsViewModel.ToggleHeadingMode();
                     BounceButtonAnimation(headingButton);
                 }
 
@@ -693,6 +697,7 @@ public class DroneDivingView : GameControllerBaseActivity<DroneDivingViewModel>,
             case ButtonType.ButtonEast:
                 if (args.Pressed)
                 {
+                    ViewModel.InstrumentsViewModel.ToggleLightMode();
                     BounceButtonAnimation(lightButton);
                 }
 

@@ -255,12 +255,22 @@ namespace Velvivik.Tests
                 screen.View.DispatchKeyEvent(new KeyEvent(KeyEventActions.Down, Keycode.ButtonL1, 21, InputSourceType.Gamepad));
                 var modifier = screen.ViewModel.InstrumentsViewModel.CameraRecordViewModel.LeftModifierPressed;
                 screen.View.DispatchKeyEvent(new KeyEvent(KeyEventActions.Up, Keycode.ButtonL1, 21, InputSourceType.Gamepad));
+                var instruments = screen.ViewModel.InstrumentsViewModel;
+                var modes = (instruments.DepthMode, instruments.HeadingMode);
+                // Y, X, B and R1 run their on-screen twins' actions (B and R1 twice, so the light and the
+                // recording end as they were); A and the volume key have none.
+                foreach (var key in new[] { Keycode.ButtonY, Keycode.ButtonX, Keycode.ButtonA, Keycode.VolumeUp, Keycode.ButtonB, Keycode.ButtonB, Keycode.ButtonR1, Keycode.ButtonR1 })
+                    foreach (var action in new[] { KeyEventActions.Down, KeyEventActions.Up })
+                        screen.View.DispatchKeyEvent(new KeyEvent(action, key, 21, InputSourceType.Gamepad));
+                var commands = Enumerable.Range(0, 5).Select(_ => screen.NextCommand(500)?.Split(' ')[0]).ToArray();
                 screen.View.OnWindowFocusChanged(true);
                 DiveScreen.Pump(300);
 
                 Assert.Equal((1f, 1f), (touch.SurgeMotionInput, touch.BoostInput));
                 Assert.Equal(0.8f, input.GetMotionDataSnapshot().SurgeMotionInput);
                 Assert.True(modifier);
+                Assert.Equal(new[] { "Lights", "Lights", "RecordOn", "RecordOn", null }, commands);
+                Assert.True(modes.DepthMode != instruments.DepthMode && modes.HeadingMode != instruments.HeadingMode);
                 Assert.Equal(InstrumentsControllerMode.Gamepad, screen.ViewModel.InstrumentsViewModel.ControllerMode);
                 Assert.False(screen.Find<CurvedSliderView>("lightSliderView").ThumbstickInputEnabled);
             }

@@ -22,10 +22,12 @@ namespace Velvivik.App.Models
         DpadRight,
         DpadUp,
         DpadDown,
-        HandTriggerRight,
-        ButtonNorth,
-        ButtonWest,
-        ButtonEast
+        // Positional names of the same keys: the right shoulder trigger and the top, left and right
+        // face buttons (Y, X and B on the pads the controller knows).
+        HandTriggerRight = R1,
+        ButtonNorth = Y,
+        ButtonWest = X,
+        ButtonEast = B
     }
 
     public enum ControllerType
