@@ -3,6 +3,7 @@ using System.Collections.Concurrent;
 using System.Net;
 using System.Net.Sockets;
 using System.Runtime.InteropServices;
+using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
 using CommunityToolkit.Mvvm.Messaging;
@@ -10,7 +11,9 @@ using Microsoft.Extensions.Logging.Abstractions;
 using Velvivik.App;
 using Velvivik.App.Messages;
 using Velvivik.App.Models;
+using Velvivik.App.Protocol;
 using Velvivik.App.Services;
+using Velvivik.App.ViewModels;
 using Velvivik.Protocol;
 using Velvivik.Protocol.Protobuf;
 using Xunit;
@@ -74,6 +77,48 @@ namespace Velvivik.Tests
             publishing.Cancel();
             await Assert.ThrowsAnyAsync<OperationCanceledException>(() => motion);
             await Assert.ThrowsAnyAsync<OperationCanceledException>(() => watchdog);
+        }
+
+        [Fact]
+        public async Task ConnectionStateFollowsTheDroneClientToConnectedAndBackWhenTheDroneGoes()
+        {
+            var commandPort = new TcpListener(IPAddress.Loopback, 0);
+            commandPort.Start();
+            var httpPort = TestProcess.FreePort();
+            using var http = new HttpListener();
+            http.Prefixes.Add($"http://127.0.0.1:{httpPort}/");
+            var address = Settings.DroneAddress;
+            Settings.DroneAddress = $"127.0.0.1:{httpPort}";
+            try
+            {
+                var messenger = new WeakReferenceMessenger();
+                var telemetry = new DroneTelemetry(messenger);
+                var tcp = new DroneTcpClient(NullLogger<DroneTcpClient>.Instance, ((IPEndPoint)commandPort.LocalEndpoint).Port);
+                _ = new DroneClient(tcp, new MotionDataPublisher(tcp, new Input(), NullLogger<MotionDataPublisher>.Instance),
+                    new WatchdogPublisher(tcp, telemetry, NullLogger<WatchdogPublisher>.Instance), telemetry, new CurrentDroneService(messenger), NullLoggerFactory.Instance);
+                var closed = new TaskCompletionSource<ConnectionState>();
+                tcp.ConnectionClosed += (_, _) => closed.TrySetResult(telemetry.ConnectionState);
+                // The drone answers its info, then takes the command channel and drops it.
+                http.Start();
+                _ = Task.Run(async () =>
+                {
+                    while (true)
+                    {
+                        var request = await http.GetContextAsync();
+                        request.Response.OutputStream.Write(Encoding.UTF8.GetBytes("{\"sw_version\": \"4.2.40-master\"}"));
+                        request.Response.Close();
+                    }
+                });
+                using (await commandPort.AcceptTcpClientAsync().WaitAsync(TimeSpan.FromSeconds(10)))
+                    Assert.True(await TestProcess.Until(() => telemetry.ConnectionState == ConnectionState.Connected));
+
+                Assert.Equal(ConnectionState.Discovering, await closed.Task.WaitAsync(TimeSpan.FromSeconds(5)));
+            }
+            finally
+            {
+                Settings.DroneAddress = address;
+                commandPort.Stop();
+            }
         }
 
         class DroneClientCounter : IDroneClient

@@ -116,6 +116,9 @@ namespace Velvivik.Tests
             Assert.Equal("4° / -2°", ((TextView)screen.Find<AttitudeView>("AttitudeView").GetChildAt(0)).Text);
             Assert.Equal(12.34f, screen.Find<DepthBarView>("depthBarView").Depth);
             Assert.Equal(20, screen.Find<Velvivik.App.Droid.Views.Drone.Instruments.Tilt.TiltIndicatorView>("tiltIndicatorView").TiltAngle);
+            // No drone answers the tests: the connection dot is Discovering's.
+            var connection = (ImageView)screen.Find<DroneStatusBarView>("statusBarView").GetChildAt(0);
+            Assert.Equal(("circle_orange", 0.3f), (connection.Drawable.ToString(), connection.Alpha));
         }
 
         [Fact]

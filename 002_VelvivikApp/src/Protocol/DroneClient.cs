@@ -6,6 +6,7 @@ using System.Threading.Tasks;
 using Microsoft.Extensions.Logging;
 using Velvivik.App.Models;
 using Velvivik.App.Services;
+using Velvivik.App.ViewModels;
 using Velvivik.Protocol;
 
 namespace Velvivik.App.Protocol
@@ -13,7 +14,9 @@ namespace Velvivik.App.Protocol
     /// <summary>
     /// Connects to the drone at the address setting: reads its info over HTTP, then opens the
     /// command channel. While the channel is open the motion and watchdog publishers run; when it
-    /// closes they stop and the client tries again every few seconds.
+    /// closes they stop and the client tries again every few seconds. The telemetry's connection
+    /// state follows: Discovering while no drone answers, Connecting once it does, Inspecting its
+    /// info, Connected while the channel is open.
     /// </summary>
     public class DroneClient : IDroneClient
     {
@@ -66,6 +69,7 @@ namespace Velvivik.App.Protocol
                     }
                     catch (Exception ex)
                     {
+                        droneTelemetry.ConnectionState = ConnectionState.Discovering;
                         log.Trace($"No connection to the drone at {Settings.DroneAddress}: {ex.Message}");
                     }
                 }
@@ -77,8 +81,10 @@ namespace Velvivik.App.Protocol
         {
             var httpServerUri = new Uri($"http://{Settings.DroneAddress}/");
             using var stream = await HttpClient.GetStreamAsync(new Uri(httpServerUri, DroneInfoPath)).ConfigureAwait(false);
+            droneTelemetry.ConnectionState = ConnectionState.Connecting;
             var info = await JsonSerializer.DeserializeAsync<DroneInfo>(stream).ConfigureAwait(false);
             info.LoadExtensionData();
+            droneTelemetry.ConnectionState = ConnectionState.Inspecting;
             FeatureToggle.UpdateEnabledFeatures(info.ModelType, info.SoftwareVersion, info.Features, info.GuestPortInfo, info.StorageSettings);
 
             var droneHost = new DroneHost
@@ -100,12 +106,14 @@ namespace Velvivik.App.Protocol
             _ = motionDataPublisher.PublishMotionDataAsync(publishing.Token);
             _ = watchdogPublisher.PublishWatchdogAsync(publishing.Token);
             droneTelemetry.StartConnectionDuration();
+            droneTelemetry.ConnectionState = ConnectionState.Connected;
             ConnectionOpened?.Invoke(this, EventArgs.Empty);
         }
 
         void OnConnectionClosed(object sender, ConnectionClosedReason reason)
         {
             publishing?.Cancel();
+            droneTelemetry.ConnectionState = ConnectionState.Discovering;
         }
     }
 }

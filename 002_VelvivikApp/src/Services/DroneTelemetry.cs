@@ -2,6 +2,7 @@ using System;
 using CommunityToolkit.Mvvm.Messaging;
 using MvvmCross.ViewModels;
 using Velvivik.App.Messages;
+using Velvivik.App.ViewModels;
 using Velvivik.Protocol.Protobuf;
 
 namespace Velvivik.App.Services
@@ -19,6 +20,7 @@ namespace Velvivik.App.Services
         float depth, heading, tilt, pitch, roll;
         bool isMultibeamDriverActive;
         TimeSpan connectionDuration;
+        ConnectionState connectionState;
 
         public DroneTelemetry(IMessenger messenger)
         {
@@ -43,6 +45,8 @@ namespace Velvivik.App.Services
         public bool IsMultibeamDriverActive { get => isMultibeamDriverActive; private set => SetProperty(ref isMultibeamDriverActive, value); }
 
         public TimeSpan ConnectionDuration { get => connectionDuration; private set => SetProperty(ref connectionDuration, value); }
+
+        public ConnectionState ConnectionState { get => connectionState; set => SetProperty(ref connectionState, value); }
 
         public void StartConnectionDuration()
         {

@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using Velvivik.App.ViewModels;
 using Velvivik.Protocol.Protobuf;
 
 namespace Velvivik.App.Services
@@ -28,6 +29,9 @@ namespace Velvivik.App.Services
         bool IsMultibeamDriverActive { get; }
 
         TimeSpan ConnectionDuration { get; }
+
+        /// <summary>Set by the drone client as it finds the drone, connects and loses it.</summary>
+        ConnectionState ConnectionState { get; set; }
 
         void StartConnectionDuration();
 
