@@ -28,6 +28,9 @@ namespace Velvivik.Stubs.Drone
                 "gp1": { "device_list": { "devices": [ {
                   "name": "External camera", "serial_number": "CAM-0001",
                   "device_id": "GUEST_PORT_DEVICE_ID_VELVIVIK_CAM",
+                  "detach_status": "GUEST_PORT_DETACH_STATUS_ATTACHED" }, {
+                  "name": "Newton gripper", "serial_number": "GR-0001",
+                  "device_id": "GUEST_PORT_DEVICE_ID_BLUE_ROBOTICS_NEWTON",
                   "detach_status": "GUEST_PORT_DETACH_STATUS_ATTACHED" } ] } },
                 "gp3": { "device_list": { "devices": [ {
                   "name": "Cygnus thickness gauge", "serial_number": "CY-0001",
