@@ -27,7 +27,11 @@ namespace Velvivik.Stubs.Drone
                 return $"gripper grip={g.GrippingVelocity:0.00} rotate={g.RotationalVelocity:0.00}";
             }),
             [DroneClient.RestartGuestPortsCommand] = new(0, 'a', _ => "restart guest ports, answered 'a'"),
-            [DroneClient.CygnusSoundVelocityCommand] = new(sizeof(short), 'a', p => $"Cygnus sound velocity {BitConverter.ToInt16(p)} m/s, answered 'a'"),
+            [DroneClient.CygnusSoundVelocityCommand] = new(sizeof(short), 'a', p =>
+            {
+                TelemetryPublisher.CygnusSoundVelocity = BitConverter.ToInt16(p);
+                return $"Cygnus sound velocity {TelemetryPublisher.CygnusSoundVelocity} m/s, answered 'a'";
+            }),
         };
 
         public static Task RunAsync(CancellationToken token) => Program.AcceptAsync(Velvivik.App.Protocol.TcpClient.Port, ServeAsync, token);

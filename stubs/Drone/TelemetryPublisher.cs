@@ -1,7 +1,9 @@
 // Stand-in for the drone's telemetry: protobuf messages over NetMQ in the two frames the app's
 // ZeroMqSubscriber reads (topic = message name, then the message), and the struct datagrams over
 // UDP that the second-screen app's clients and the pilot app's surface unit client read. While multibeam recording
-// is on, the pings sent are written to a binlog under the temp folder's drone/.
+// is on, the pings sent are written to a binlog under the temp folder's drone/. The Cygnus gauge measures a steel
+// plate of changing thickness with the sound velocity last sent to it; one reading in eight finds too few echoes.
+// Guest port 2 reports a device connection error for 5 s in every 30 s.
 using System;
 using System.IO;
 using System.Linq;
@@ -27,6 +29,9 @@ namespace Velvivik.Stubs.Drone
 
         static readonly object RecordingLock = new();
         static FileStream recording;
+
+        /// <summary>Metres per second, as the app's 'v' command last set it; steel's until then.</summary>
+        public static volatile short CygnusSoundVelocity = 5920;
 
         public static void RecordMultibeam(bool on)
         {
@@ -81,15 +86,19 @@ namespace Velvivik.Stubs.Drone
                     Publish(telemetry, new Notification { Type = NotificationType.DvlHighTemperatureDetected, Level = NotificationLevel.Warning });
                 if (tick % 10 == 0)
                 {
-                    Publish(telemetry, new ErrorFlags());
+                    // The echo's time of flight through the plate, read as a thickness at the velocity set.
+                    var velocity = CygnusSoundVelocity;
+                    var thickness = (12.5 + Math.Sin(t / 7)) * velocity / 5920;
+                    var valid = tick / 10 % 8 != 7;
+                    Publish(telemetry, new ErrorFlags { Gp2DeviceConnection = (int)t % 30 >= 25 });
                     Publish(telemetry, new MissionStatus { State = MissionState.Inactive });
-                    Publish(telemetry, new ThicknessGauge { ThicknessMeasurement = 12.5f, SoundVelocity = 5920, EchoCount = 3, IsMeasurementValid = true });
+                    Publish(telemetry, new ThicknessGauge { ThicknessMeasurement = (float)thickness, SoundVelocity = (uint)velocity, EchoCount = valid ? 3u : 1u, IsMeasurementValid = valid });
                     Publish(multibeam, new MultibeamDiscoveryTel
                     {
                         Discovery = new MultibeamDiscovery { Enabled = true, DeviceId = GuestPortDeviceID.BlueprintSubseaOculusM750D }
                     });
                     Send(udp, UdpWsuClient.Port, new WsuTelemetryData { BatteryLevel = 80 });
-                    Send(udp, UdpDroneClient.Port, new CygnusData { ThicknessMeasurement = 12.5, SoundVelocity = 5920, EchoCount = 3, ValidMeasurement = 1 });
+                    Send(udp, UdpDroneClient.Port, new CygnusData { ThicknessMeasurement = thickness, SoundVelocity = velocity, EchoCount = valid ? (byte)3 : (byte)1, ValidMeasurement = valid ? (byte)1 : (byte)0 });
                 }
                 Send(udp, UdpDroneClient.Port, new TelemetryDataV2
                 {
