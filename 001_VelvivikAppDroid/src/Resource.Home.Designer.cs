@@ -17,6 +17,9 @@ namespace Velvivik.App.Droid {
 			
 			// aapt resource value: 0x7f0b0103
 			public const int supportMenuItem = 2131427587;
+			
+			// aapt resource value: 0x7f0b0104
+			public const int diveMenuItem = 2131427588;
 		}
 		
 		public partial class Menu {

@@ -1,14 +1,18 @@
 using System;
 using System.Collections.Concurrent;
+using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Runtime.InteropServices;
 using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
+using Android.Runtime;
 using CommunityToolkit.Mvvm.Messaging;
 using Microsoft.Extensions.Logging.Abstractions;
 using Velvivik.App;
+using Velvivik.App.Droid;
+using Velvivik.App.Droid.Views;
 using Velvivik.App.Messages;
 using Velvivik.App.Models;
 using Velvivik.App.Protocol;
@@ -79,44 +83,74 @@ namespace Velvivik.Tests
             await Assert.ThrowsAnyAsync<OperationCanceledException>(() => watchdog);
         }
 
+        /// <summary>The drone's HTTP server at the address the tests set, answering every request with its info.</summary>
+        private static HttpListener ServeDroneInfo()
+        {
+            var http = new HttpListener();
+            http.Prefixes.Add("http://127.0.0.1:80/");
+            http.Start();
+            _ = Task.Run(async () =>
+            {
+                while (true)
+                {
+                    var request = await http.GetContextAsync();
+                    request.Response.OutputStream.Write(Encoding.UTF8.GetBytes("{\"sw_version\": \"4.2.40-master\"}"));
+                    request.Response.Close();
+                }
+            });
+            return http;
+        }
+
         [Fact]
         public async Task ConnectionStateFollowsTheDroneClientToConnectedAndBackWhenTheDroneGoes()
         {
             var commandPort = new TcpListener(IPAddress.Loopback, 0);
             commandPort.Start();
-            var httpPort = TestProcess.FreePort();
-            using var http = new HttpListener();
-            http.Prefixes.Add($"http://127.0.0.1:{httpPort}/");
-            var address = Settings.DroneAddress;
-            Settings.DroneAddress = $"127.0.0.1:{httpPort}";
+            using var http = ServeDroneInfo();
+            var messenger = new WeakReferenceMessenger();
+            var telemetry = new DroneTelemetry(messenger);
+            var tcp = new DroneTcpClient(NullLogger<DroneTcpClient>.Instance, ((IPEndPoint)commandPort.LocalEndpoint).Port);
+            _ = new DroneClient(tcp, new MotionDataPublisher(tcp, new Input(), NullLogger<MotionDataPublisher>.Instance),
+                new WatchdogPublisher(tcp, telemetry, NullLogger<WatchdogPublisher>.Instance), telemetry, new CurrentDroneService(messenger), NullLoggerFactory.Instance);
+            // Heard after the drone client's own handler.
+            var closed = new TaskCompletionSource<ConnectionState>();
+            tcp.ConnectionClosed += (_, _) => closed.TrySetResult(telemetry.ConnectionState);
+            // The drone takes the command channel, then drops it.
+            using (await commandPort.AcceptTcpClientAsync().WaitAsync(TimeSpan.FromSeconds(10)))
+                Assert.True(await TestProcess.Until(() => telemetry.ConnectionState == ConnectionState.Connected));
+            commandPort.Stop();
+
+            Assert.Equal(ConnectionState.Discovering, await closed.Task.WaitAsync(TimeSpan.FromSeconds(5)));
+        }
+
+        [Fact]
+        public void HomeShowsTheConnectionStepsAndOpensTheDiveScreenOnceConnected()
+        {
+            var commandPort = new TcpListener(IPAddress.Loopback, DroneTcpClient.Port);
+            using var run = new AndroidAppRun();
+            AndroidHostRuntime.RegisterResources(Path.Combine(TestProcess.RepositoryRoot, "001_VelvivikAppDroid", "Resources"), typeof(Resource));
+            run.Start(new MainApplication(IntPtr.Zero, JniHandleOwnership.DoNotTransfer));
+            Assert.True(AndroidAppRun.Until(() => AndroidHostRuntime.TopActivity is MiniHomeView));
+            var home = AndroidHostRuntime.TopActivity;
+            var steps = (DroneConnectionProgressBarView)home.FindViewById(AndroidHostRuntime.ResourceId("id", "connectionProgressBar"));
+            var dive = home.FindViewById(Resource.Id.diveMenuItem);
+            dive.PerformClick();
+            AndroidAppRun.Pump(300);
+            var noDrone = (steps.NumberOfSteps, steps.CurrentStep, AndroidHostRuntime.TopActivity);
+
+            commandPort.Start();
             try
             {
-                var messenger = new WeakReferenceMessenger();
-                var telemetry = new DroneTelemetry(messenger);
-                var tcp = new DroneTcpClient(NullLogger<DroneTcpClient>.Instance, ((IPEndPoint)commandPort.LocalEndpoint).Port);
-                _ = new DroneClient(tcp, new MotionDataPublisher(tcp, new Input(), NullLogger<MotionDataPublisher>.Instance),
-                    new WatchdogPublisher(tcp, telemetry, NullLogger<WatchdogPublisher>.Instance), telemetry, new CurrentDroneService(messenger), NullLoggerFactory.Instance);
-                var closed = new TaskCompletionSource<ConnectionState>();
-                tcp.ConnectionClosed += (_, _) => closed.TrySetResult(telemetry.ConnectionState);
-                // The drone answers its info, then takes the command channel and drops it.
-                http.Start();
-                _ = Task.Run(async () =>
-                {
-                    while (true)
-                    {
-                        var request = await http.GetContextAsync();
-                        request.Response.OutputStream.Write(Encoding.UTF8.GetBytes("{\"sw_version\": \"4.2.40-master\"}"));
-                        request.Response.Close();
-                    }
-                });
-                using (await commandPort.AcceptTcpClientAsync().WaitAsync(TimeSpan.FromSeconds(10)))
-                    Assert.True(await TestProcess.Until(() => telemetry.ConnectionState == ConnectionState.Connected));
-
-                Assert.Equal(ConnectionState.Discovering, await closed.Task.WaitAsync(TimeSpan.FromSeconds(5)));
+                using var http = ServeDroneInfo();
+                Assert.True(AndroidAppRun.Until(() => steps.CurrentStep == (int)ConnectionState.Connected));
+                dive.PerformClick();
+                Assert.True(AndroidAppRun.Until(() => AndroidHostRuntime.TopActivity is DroneDivingView));
+                AndroidHostRuntime.TopActivity.OnBackPressed();
+                Assert.True(AndroidAppRun.Until(() => AndroidHostRuntime.TopActivity == home));
+                Assert.Equal((4, 0, home), noDrone);
             }
             finally
             {
-                Settings.DroneAddress = address;
                 commandPort.Stop();
             }
         }

@@ -11,7 +11,8 @@ namespace Velvivik.App.Droid.Views
 {
     /// <summary>
     /// The home screen: news and settings are shown in content_frame_settings, support in SupportFrame.
-    /// The drawer's items open those panes; news is the first.
+    /// The drawer's items open those panes, news first, and the dive screen once the drone is connected;
+    /// the connection's steps show above the panes.
     /// </summary>
     [MvxActivityPresentation]
     [Activity(Theme = "@style/AppTheme")]
@@ -41,6 +42,9 @@ namespace Velvivik.App.Droid.Views
                     break;
                 case Resource.Id.supportMenuItem:
                     navigationService.Navigate<SupportViewModel>();
+                    break;
+                case Resource.Id.diveMenuItem when ViewModel.Telemetry.ConnectionState == ConnectionState.Connected:
+                    navigationService.Navigate<DroneDivingViewModel>();
                     break;
             }
         }

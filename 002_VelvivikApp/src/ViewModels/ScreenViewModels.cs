@@ -1,10 +1,16 @@
+using Velvivik.App.Services;
+
 namespace Velvivik.App.ViewModels
 {
     /// <summary>
-    /// The home screen that hosts the news, settings and support panes.
+    /// The home screen that hosts the news, settings and support panes and shows the connection's
+    /// progress; the dive screen opens from it once the drone is connected.
     /// </summary>
     public class MiniHomeViewModel : ViewModelBase
     {
+        public MiniHomeViewModel(IDroneTelemetry telemetry) => Telemetry = telemetry;
+
+        public IDroneTelemetry Telemetry { get; }
     }
 
     public class NewsViewModel : ViewModelBase

@@ -118,7 +118,7 @@ namespace Velvivik.App.Views.CustomControls
         public int CurrentStep { get; set; }
 
         /// <summary>
-        /// One segment per step; the steps up to CurrentStep are filled.
+        /// One segment per step; the steps up to and including CurrentStep (from 0) are filled.
         /// </summary>
         public void RenderProgressBar(SKSurface surface, SKImageInfo info)
         {
@@ -129,7 +129,7 @@ namespace Velvivik.App.Views.CustomControls
             var width = (float)info.Width / NumberOfSteps;
             for (var step = 0; step < NumberOfSteps; step++)
             {
-                var paint = step < CurrentStep ? GaugePaint.Marker : GaugePaint.Line;
+                var paint = step <= CurrentStep ? GaugePaint.Marker : GaugePaint.Line;
                 canvas.DrawRect(step * width + 2, 0, width - 4, info.Height, paint);
             }
         }
