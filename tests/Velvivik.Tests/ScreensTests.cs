@@ -13,9 +13,11 @@ using Microsoft.Extensions.Logging.Abstractions;
 using MvvmCross.Converters;
 using Velvivik.App.Droid.Converters;
 using Velvivik.App.Droid.Services;
+using Velvivik.App.Droid.Views;
 using Velvivik.App.Models;
 using Velvivik.App.Services;
 using Velvivik.App.ViewModels;
+using Velvivik.App.Views;
 using Velvivik.Protocol.Protobuf;
 using Velvivik.UI.Multibeam;
 using Xunit;
@@ -102,6 +104,34 @@ namespace Velvivik.Tests
             var filter = ColorFilters.Filters[0];
             Assert.Equal(new SkiaSharp.SKColor(filter.R[200], filter.G[200], filter.B[200]), frame.GetPixel(173, 100));
             Assert.Equal(0, frame.GetPixel(5, 195).Alpha);
+        }
+
+        private sealed class PlayerScreen : MultibeamPlayerView
+        {
+            public MultibeamPlayerPage Shown => Page;
+
+            public void Create() => OnCreate(null);
+        }
+
+        [Fact]
+        public void PlayerPageIsLaidOutAndPaintsTheRecordingsFrameOnItsCanvas()
+        {
+            var viewModel = new MultibeamPlayerViewModel(null);
+            viewModel.Prepare(Recording());
+            var player = new PlayerScreen { ViewModel = viewModel };
+            player.Create();
+            var canvas = ((Xamarin.Forms.StackLayout)player.Shown.Content).Children.OfType<SkiaSharp.Views.Forms.SKCanvasView>().Single();
+            var painted = new List<SkiaSharp.SKColor>();
+            canvas.PaintSurface += (_, e) =>
+            {
+                using var image = e.Surface.Snapshot();
+                using var pixels = SkiaSharp.SKBitmap.FromImage(image);
+                painted.Add(pixels.GetPixel(e.Info.Width / 2, e.Info.Height / 2));
+            };
+
+            Assert.True(AndroidAppRun.Until(() => painted.Count > 0));
+            Assert.Equal(viewModel.Frame.GetPixel(640, 360), painted[0]);
+            Assert.NotEqual(0, painted[0].Alpha);
         }
 
         private sealed class Progress : IProgress<VideoGeneratorProgress>

@@ -1,6 +1,6 @@
 // Stands in for Xamarin.Forms.Platform.Android's page hosting: FormsAppCompatActivity.LoadApplication shows the
 // app's main page, CreateSupportFragment hosts a page in a fragment; the hosting view makes the registered
-// renderers for the page's elements and sends the page Appearing/Disappearing.
+// renderers for the page's elements, lays the page out to its own size and sends the page Appearing/Disappearing.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -17,15 +17,28 @@ namespace Xamarin.Forms.Platform.Android
         public FormsPageView(Context context, Page page) : base(context)
         {
             Page = page;
-            var metrics = global::Android.Util.DisplayMetrics.Main;
-            page.Layout(new Rectangle(0, 0, metrics.WidthPixels / metrics.Density, metrics.HeightPixels / metrics.Density));
             Renderers = new List<IVisualElementRenderer>();
             foreach (var element in Walk(page).OfType<VisualElement>())
+            {
+                // Forms gives every element a renderer, which enables it on the platform; here only registered ones are made.
+                element.IsPlatformEnabled = true;
                 if (Platform.CreateRendererWithContext(element, context) is { } renderer)
                 {
                     Renderers.Add(renderer);
                     AddView(renderer.View);
                 }
+            }
+            LayoutPage();
+        }
+
+        /// <summary>The host draws a view once it is in its place, so the page takes the size it has there.</summary>
+        protected override void OnDraw() => LayoutPage();
+
+        /// <summary>Lays the page out to this view's size in dp, as Forms' page renderer does on each layout.</summary>
+        private void LayoutPage()
+        {
+            var density = global::Android.Util.DisplayMetrics.Main.Density;
+            Page.Layout(new Rectangle(0, 0, Width / density, Height / density));
         }
 
         public Page Page { get; }
