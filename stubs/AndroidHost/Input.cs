@@ -1,5 +1,5 @@
 // Stands in for the device's touch screen, back button and a connected gamepad: turns the host's commands into
-// the touch (aimed at a view or app bar menu item by id), key and motion events Android sends to the top activity; a tap on a hosted
+// the touch (aimed at a view by id, or by class name when it has none, or an app bar menu item by id), key and motion events Android sends to the top activity; a tap on a hosted
 // Forms element named so (or showing that text) reaches it as Forms' own gesture handling would pass it on.
 using System;
 using System.Collections.Generic;
@@ -62,7 +62,7 @@ namespace AndroidHost
                     Top.DispatchKeyEvent(new KeyEvent(KeyEventActions.Up, Keycode.Back));
                     break;
                 default:
-                    throw new CommandException("commands: tap [id], longpress id, drag id dx dy [ms], key KEYCODE, axis AXIS value, back, dump, quit");
+                    throw new CommandException("commands: tap [id|class], longpress id|class, drag id|class dx dy [ms], key KEYCODE, axis AXIS value, back, dump, quit");
             }
         }
 
@@ -99,11 +99,17 @@ namespace AndroidHost
             return id == 0 || menu == null ? null : menu.FindItem(id);
         }
 
+        /// <summary>A view by its android:id name, or else one with no id name by its class name, as the screen shows it.</summary>
         private static View Find(string idName)
         {
             var id = AndroidHostRuntime.ResourceId("id", idName);
-            return (id == 0 ? null : Top.FindViewById(id)) ?? throw new CommandException($"no view #{idName} on screen");
+            return (id == 0 ? null : Top.FindViewById(id)) ?? Unnamed(Top.Window.DecorView, idName) ?? throw new CommandException($"no view #{idName} on screen");
         }
+
+        private static View Unnamed(View view, string className) =>
+            AndroidHostRuntime.ResourceName(view.Id) == null && view.GetType().Name == className ? view
+            : view is ViewGroup group ? Enumerable.Range(0, group.ChildCount).Select(i => Unnamed(group.GetChildAt(i), className)).FirstOrDefault(v => v != null)
+            : null;
 
         /// <summary>
         /// A Forms element named so (x:Name) on a hosted page, or else one shown with that text, when no Android view
