@@ -1,5 +1,6 @@
 // Stands in for AndroidX.Fragment: a fragment activity's fragment manager runs committed transactions on the
-// main loop, attaching each fragment (OnCreate, OnCreateView into its container, OnViewCreated, OnStart, OnResume).
+// main loop, attaching each fragment (OnCreate, OnCreateView into its container, OnViewCreated, OnStart, OnResume);
+// a fragment taken off takes its child fragments with it, and Back pops the back stack before it finishes the activity.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -42,6 +43,12 @@ namespace AndroidX.Fragment.App
         public FragmentActivity() { }
         protected FragmentActivity(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
         public FragmentManager SupportFragmentManager => supportFragmentManager ??= new FragmentManager(this);
+
+        /// <summary>Back pops the fragment back stack first; with none left, it finishes the activity.</summary>
+        public override void OnBackPressed()
+        {
+            if (!SupportFragmentManager.PopBackStackImmediate()) base.OnBackPressed();
+        }
     }
 
     public class FragmentManager : Java.Lang.Object
@@ -114,6 +121,7 @@ namespace AndroidX.Fragment.App
         private void Detach(Fragment fragment)
         {
             if (!fragments.Remove(fragment)) return;
+            foreach (var child in fragment.ChildFragmentManager.Fragments) fragment.ChildFragmentManager.Detach(child);
             fragment.OnPause();
             fragment.OnStop();
             fragment.View?.Parent?.RemoveView(fragment.View);

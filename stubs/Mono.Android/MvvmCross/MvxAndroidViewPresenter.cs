@@ -1,6 +1,6 @@
 // Stands in for MvvmCross's Android presenter (MvvmCross.Platforms.Android.Presenters): a view model's view is
 // found by its type; an activity is started with the view model handed to it, a fragment is put in its host's
-// content frame (the host activity is shown first when it is not on top).
+// content frame (the host activity is shown first when it is not on top), or in its host fragment's, which must be shown.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -63,7 +63,10 @@ namespace MvvmCross.Platforms.Android.Presenters
 
             var fragment = (MvxFragment)Activator.CreateInstance(viewType);
             fragment.ViewModel = Mvx.IoCProvider.Resolve<IMvxViewModelLoader>().LoadViewModel(request);
-            var transaction = host.SupportFragmentManager.BeginTransaction().Replace(attribute.FragmentContentId, fragment, viewType.Name);
+            var manager = attribute.FragmentHostViewType == null
+                ? host.SupportFragmentManager
+                : host.SupportFragmentManager.Fragments.First(attribute.FragmentHostViewType.IsInstanceOfType).ChildFragmentManager;
+            var transaction = manager.BeginTransaction().Replace(attribute.FragmentContentId, fragment, viewType.Name);
             if (attribute.AddToBackStack) transaction.AddToBackStack(viewType.Name);
             transaction.Commit();
             return true;
