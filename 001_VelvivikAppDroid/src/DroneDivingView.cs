@@ -483,7 +483,11 @@ public class DroneDivingView : GameControllerBaseActivity<DroneDivingViewModel>,
 
         showDivingMenuButtonSub = Observable.FromEventPattern(
                 FindViewById<ImageButton>(Resource.Id.divingSettingsButton), "Click")
-            .Subscribe(_ => { HapticFeedback.Perform(HapticFeedbackType.Click); });
+            .Subscribe(_ =>
+            {
+                HapticFeedback.Perform(HapticFeedbackType.Click);
+                ToggleDivingMenu();
+            });
 
         statusButtonSub = Observable
             .FromEventPattern(FindViewById<ImageButton>(Resource.Id.droneStatusButton), "Click")
@@ -1448,6 +1452,34 @@ public class DroneDivingView : GameControllerBaseActivity<DroneDivingViewModel>,
         if (ViewModel.InstrumentsViewModel.OpenMenuCommand.CanExecute(null))
         {
             ViewModel.InstrumentsViewModel.OpenMenuCommand.Execute(typeof(MultibeamSettingsModalViewModel));
+        }
+    }
+
+    /// <summary>
+    /// The dive menu is the only fragment this screen puts on the back stack, so Back closes it as
+    /// the button does. It opens on its camera pane; its buttons open each pane the same way.
+    /// </summary>
+    private void ToggleDivingMenu()
+    {
+        if (SupportFragmentManager.PopBackStackImmediate())
+            return;
+
+        SupportFragmentManager
+            .BeginTransaction()
+            .Add(Resource.Id.divingMenuFrame, new DroneMenuFragment())
+            .AddToBackStack(null)
+            .CommitNow();
+        foreach (var (buttonId, pane) in new[] { (Resource.Id.cameraMenuButton, typeof(CameraSettingsViewModel)),
+                     (Resource.Id.lightsMenuButton, typeof(LightsSettingsViewModel)), (Resource.Id.diagnosticsMenuButton, typeof(DiagnosticsViewModel)) })
+            FindViewById(buttonId).Click += (_, _) => OpenMenuPane(pane);
+        OpenMenuPane(typeof(CameraSettingsViewModel));
+    }
+
+    private void OpenMenuPane(Type viewModelType)
+    {
+        if (ViewModel.InstrumentsViewModel.OpenMenuCommand.CanExecute(null))
+        {
+            ViewModel.InstrumentsViewModel.OpenMenuCommand.Execute(viewModelType);
         }
     }
 

@@ -247,6 +247,18 @@ namespace Velvivik.App.Droid {
 			// aapt resource value: 0x7f0b0021
 			public const int wifiStatusBarContainer = 2131427361;
 			
+			// aapt resource value: 0x7f0b0022
+			public const int divingMenuFrame = 2131427362;
+			
+			// aapt resource value: 0x7f0b0023
+			public const int cameraMenuButton = 2131427363;
+			
+			// aapt resource value: 0x7f0b0024
+			public const int lightsMenuButton = 2131427364;
+			
+			// aapt resource value: 0x7f0b0025
+			public const int diagnosticsMenuButton = 2131427365;
+			
 			static Id() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
 			}

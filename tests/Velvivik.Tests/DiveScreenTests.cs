@@ -189,31 +189,27 @@ namespace Velvivik.Tests
         }
 
         [Fact]
-        public void DiveMenuPanesShowInTheMenusInnerFrame()
+        public void DiveMenuButtonOpensTheMenuOnItsCameraPaneItsButtonsOpenTheOtherPanesAndBackClosesIt()
         {
-            var menu = new DroneMenuFragment();
             var fragments = screen.View.SupportFragmentManager;
-            fragments.BeginTransaction().Add(AndroidHostRuntime.ResourceId("id", "droneDivingRootLayout"), menu).CommitNow();
+            screen.Find<ImageButton>("divingSettingsButton").PerformClick();
+            var menu = fragments.Fragments.OfType<DroneMenuFragment>().Single();
             var inner = (ViewGroup)menu.View.FindViewById(Resource.Id.innerFrameLayout);
-            try
-            {
-                foreach (var (viewModel, view) in new[] { (typeof(CameraSettingsViewModel), typeof(CameraSettingsFragment)),
-                             (typeof(LightsSettingsViewModel), typeof(DroneSettingsLightsFragment)), (typeof(DiagnosticsViewModel), typeof(DroneSettingsDiagnosticsFragment)) })
-                {
-                    screen.ViewModel.InstrumentsViewModel.OpenMenuCommand.Execute(viewModel);
+            AndroidX.Fragment.App.Fragment Pane() => menu.ChildFragmentManager.Fragments.SingleOrDefault(f => f.View?.Parent == inner);
 
-                    Assert.True(DiveScreen.Until(() => fragments.Fragments.Any(f => f.GetType() == view && f.View?.Parent == inner)));
-                    Assert.IsType(viewModel, ((MvvmCross.Platforms.Android.Views.Fragments.MvxFragment)fragments.Fragments.Last()).ViewModel);
-                    Assert.Equal(1, inner.ChildCount);
-                }
-            }
-            finally
+            foreach (var (button, view) in new (string, Type)[] { (null, typeof(CameraSettingsFragment)), ("lightsMenuButton", typeof(DroneSettingsLightsFragment)),
+                         ("diagnosticsMenuButton", typeof(DroneSettingsDiagnosticsFragment)) })
             {
-                var transaction = fragments.BeginTransaction();
-                foreach (var fragment in fragments.Fragments.Where(f => f == menu || f.View?.Parent == inner).ToList())
-                    transaction.Remove(fragment);
-                transaction.CommitNow();
+                if (button != null) screen.Find<Button>(button).PerformClick();
+                Assert.True(DiveScreen.Until(() => Pane()?.GetType() == view));
+                Assert.Equal(1, inner.ChildCount);
             }
+            var pane = Pane();
+            screen.View.DispatchKeyEvent(new KeyEvent(KeyEventActions.Up, Keycode.Back));
+
+            Assert.DoesNotContain(fragments.Fragments, f => f is DroneMenuFragment);
+            Assert.Null(pane.View);
+            Assert.Same(screen.View, AndroidHostRuntime.TopActivity);
         }
 
         [Fact]
