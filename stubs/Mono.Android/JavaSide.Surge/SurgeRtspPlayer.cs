@@ -2,8 +2,10 @@
 // and decoder; nothing is decoded here). It keeps what is set on it. initiatePlaybackOf opens a TCP connection to
 // the URL's host and port: when it connects, the delegate hears streamInitiated and streamStarted and the
 // diagnostics delegate a frame rate of 0 (nothing is played); when it cannot, the delegate hears
-// streamFailedToInitiate with DESTINATION_UNREACHABLE. stop closes the connection.
+// streamFailedToInitiate with DESTINATION_UNREACHABLE. When the started stream's connection closes at the other
+// end, the delegate of the player still playing it hears streamTimedOut. stop closes the connection.
 using System;
+using System.IO;
 using System.Net.Sockets;
 using System.Threading.Tasks;
 
@@ -73,6 +75,13 @@ namespace JavaSide.Surge
                 Tell("delegate", "streamInitiated.()V");
                 Tell("delegate", "streamStarted.()V");
                 Tell("diagnosticsDelegate", "rtspPlayerDidObservePlaybackFrameRate.(I)V", 0);
+                try
+                {
+                    while (await client.GetStream().ReadAsync(new byte[1]) > 0) { }
+                }
+                catch (Exception e) when (e is IOException or ObjectDisposedException) { }
+                if (IsCurrent(client))
+                    Tell("delegate", "streamTimedOut.()V");
             });
         }
 
