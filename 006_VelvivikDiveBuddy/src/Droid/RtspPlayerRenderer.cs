@@ -98,8 +98,8 @@ public class RtspPlayerRenderer : ViewRenderer<RtspPlayer, TextureView>, ISurgeR
 
 		try
 		{
-			// Each play builds a new player; a previous one is replaced without being stopped
-			// here.
+			// Each play builds a new player; a previous one is stopped and released first.
+			DestroySurge();
 			CreateSurge();
 
 			// Exceptions, including CreateSurge's on a null element, are logged and not rethrown.
