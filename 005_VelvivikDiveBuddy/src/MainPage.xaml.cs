@@ -331,8 +331,10 @@ namespace Velvivik.DiveBuddy
                     if (ViewModel.ExternalCameraAvailable)
                     {
                         Log.Information("Starting playback of first steam");
-                        rtspPlayer.Source = VideoSource.FromUri(_discoveryService.PrimaryStreamUri.ToString());
-                        rtspPlayerSecond.Source = VideoSource.FromUri(_discoveryService.SecondaryStreamUri.ToString());
+                        // The main player takes the camera checked (the segments' choice with two streams).
+                        var swap = ViewModel.DeviceSupportsTwoStreams ? camSegmentControl.SelectedSegment == 1 : cam2Radio.IsChecked;
+                        rtspPlayer.Source = VideoSource.FromUri((swap ? secondaryUri : primaryUri).ToString());
+                        rtspPlayerSecond.Source = VideoSource.FromUri((swap ? primaryUri : secondaryUri).ToString());
                         if (ViewModel.DeviceSupportsTwoStreams)
                         {
                             Log.Information("Starting playback of second steam");
