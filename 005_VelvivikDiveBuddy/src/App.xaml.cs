@@ -54,6 +54,11 @@ namespace Velvivik.DiveBuddy
             }
         }
 
+        // The app going to the background stops the stream and the telemetry clients; coming back starts them again.
+        protected override void OnSleep() => StopPlayback();
+
+        protected override void OnResume() => PlayStream();
+
         public void PlayStream()
         {
             MessagingCenter.Send(this, "PlayStream");

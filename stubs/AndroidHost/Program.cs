@@ -1,6 +1,7 @@
 // Stands in for the Android device running one app: `AndroidHost <app> [Activity [-d URI]]` constructs the app's
 // [Application] class, runs OnCreate, starts the MainLauncher activity or the one named with the data URI given (as
-// `am start` does), pumps the main loop and prints the screen. Standard input takes one command a line: tap, longpress, drag, key, axis, back, dump, quit.
+// `am start` does), pumps the main loop and prints the screen. Standard input takes one command a line: tap, longpress, drag, key, axis, back, dump, quit;
+// home and launch are the Home key and the launcher: the app goes to the background and comes back.
 using System;
 using System.Collections.Concurrent;
 using System.Threading;
@@ -72,6 +73,7 @@ namespace AndroidHost
                 try
                 {
                     if (words[0] == "dump") Print();
+                    else if (words[0] is "home" or "launch") Activity.MoveAppToBackground(words[0] == "home");
                     else input.Run(words);
                 }
                 catch (CommandException e)

@@ -1,6 +1,7 @@
 // Stands in for Android.App.Activity: the host starts it (OnCreate, OnStart, OnResume, window focus), its
-// content view is built from the app's layout XML, and Finish/Back run the lifecycle down to OnDestroy. A system
-// settings intent opens the system's Settings, which the host only writes to its output. The host has no other
+// content view is built from the app's layout XML, Finish/Back run the lifecycle down to OnDestroy, and Home and
+// the launcher send the app to the background and bring it back. A system settings intent opens the system's
+// Settings, which the host only writes to its output. The host has no other
 // apps for StartActivityForResult: a create-document request is answered with a content: URI named after its
 // suggested title, any other request that names no activity of the app is cancelled.
 using System;
@@ -53,6 +54,18 @@ namespace Android.App
                     previous.Finish();
             }
             return activity;
+        }
+
+        /// <summary>
+        /// Android's Home key (the top activity stops: the app is in the background) and its launcher (the activity
+        /// starts and resumes again).
+        /// </summary>
+        public static void MoveAppToBackground(bool background)
+        {
+            var top = AndroidHostRuntime.TopActivity;
+            if (top == null || top.HasWindowFocus != background) return;
+            if (background) top.Stop();
+            else top.Resume();
         }
 
         private void Create(Bundle savedInstanceState)
