@@ -1,6 +1,6 @@
 // Stands in for Xamarin.Forms.Platform.Android's page hosting: FormsAppCompatActivity.LoadApplication shows the
-// app's main page, CreateSupportFragment hosts a page in a fragment; the hosting view makes the registered
-// renderers for the page's elements and sends the page Appearing/Disappearing.
+// app's main page (back pops a modal page over it first), CreateSupportFragment hosts a page in a fragment; the
+// hosting view makes the registered renderers for the page's elements and sends the page Appearing/Disappearing.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -96,6 +96,13 @@ namespace Xamarin.Forms.Platform.Android
         {
             base.OnStop();
             application?.SendSleep();
+        }
+
+        /// <summary>Back pops the top modal page, as Forms' platform does; with none, the activity finishes.</summary>
+        public override void OnBackPressed()
+        {
+            if (application?.NavigationProxy.ModalStack.Count > 0) application.NavigationProxy.PopModalAsync();
+            else base.OnBackPressed();
         }
     }
 
