@@ -2,9 +2,6 @@ using Velvivik.DiveBuddy;
 using Velvivik.DiveBuddy.Utils;
 using Xamarin.Forms.Xaml;
 
-// The build replaces the placeholders with the branch and commit it builds.
-[assembly: BranchName("#{GITHUB_REF_NAME}#")]
-[assembly: CommitId("#{GITHUB_SHA}#")]
 [assembly: XamlCompilation(XamlCompilationOptions.Compile)]
 
 public static class AssemblyInfo
