@@ -1,8 +1,11 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Net;
+using System.Net.Sockets;
 using System.Text;
 using System.Threading;
+using System.Threading.Tasks;
 using Xunit;
 
 namespace Velvivik.Tests
@@ -32,7 +35,7 @@ namespace Velvivik.Tests
         {
             var recording = ScreensTests.Recording();
 
-            var screen = RunHost(new[] { "001_VelvivikAppDroid", "MultibeamPlayerView", "-d", "file://" + recording }, "tap nextFrame\ntap exportVideo\n", "ExportedFilePath=");
+            var screen = RunHost(new[] { "001_VelvivikAppDroid", "MultibeamPlayerView", "-d", "file://" + recording }, "tap nextFrame\ntap exportVideo\n", output => output.Contains("ExportedFilePath="));
 
             var last = screen[screen.LastIndexOf("--- screen:", StringComparison.Ordinal)..];
             Assert.Contains($"Label text \"{Path.GetFileName(recording)}\"", last);
@@ -45,20 +48,53 @@ namespace Velvivik.Tests
         [Fact]
         public void ObserverAppShowsTheSplashThenTheMainPage()
         {
-            var screen = RunHost(new[] { "006_VelvivikDiveBuddy" }, "");
+            var screen = RunHost(new[] { "006_VelvivikDiveBuddy" }, "tap settingsButton\ndump\nback\ndump\nhome\nlaunch\n");
 
             var splash = screen.IndexOf("--- screen: Velvivik.DiveBuddy.Droid.SplashActivity ---", StringComparison.Ordinal);
             var main = screen.IndexOf("--- screen: Velvivik.DiveBuddy.Droid.MainActivity ---", StringComparison.Ordinal);
             Assert.InRange(splash, 0, main - 1);
             Assert.Contains("[page] MainPage", screen.Substring(main));
             Assert.Contains("RtspPlayer #rtspPlayer", screen.Substring(main));
+            Assert.Matches("Label text \"v1\\.0\\.0-\\w", screen);
+            Assert.Contains("[page] MainPage", screen[screen.LastIndexOf("--- screen:", StringComparison.Ordinal)..]);
+            Assert.InRange(screen.IndexOf("StopStream", StringComparison.Ordinal), 0, screen.IndexOf("PlayStream", StringComparison.Ordinal) - 1);
+        }
+
+        [Fact]
+        public void ObserverAppPlaysAgainWhenTheStreamTimesOut()
+        {
+            using var http = new HttpListener { Prefixes = { "http://127.0.0.1:80/" } };
+            http.Start();
+            _ = Task.Run(async () =>
+            {
+                while (http.IsListening)
+                    using (var response = (await http.GetContextAsync()).Response)
+                        response.OutputStream.Write("""{"sw_version": "4.2.40-master"}"""u8);
+            });
+            var rtsp = new TcpListener(IPAddress.Loopback, Velvivik.DiveBuddy.Services.HttpDroneDiscoveryService.RtspPort);
+            rtsp.Start();
+            try
+            {
+                // The drone goes away once the stream has started: the page searches again and plays when it is back.
+                var again = rtsp.AcceptTcpClientAsync().ContinueWith(first => { first.Result.Dispose(); return rtsp.AcceptTcpClientAsync(); }).Unwrap();
+
+                var screen = RunHost(new[] { "006_VelvivikDiveBuddy" }, "", _ => again.IsCompleted);
+
+                Assert.True(again.IsCompletedSuccessfully);
+                Assert.Contains("RtspPlayerDidTimeout", screen);
+                again.Result.Dispose();
+            }
+            finally
+            {
+                rtsp.Stop();
+            }
         }
 
         /// <summary>
         /// Runs the host program as `dotnet run --project stubs/AndroidHost -- args` does, with the given input; then, if
-        /// asked, dumps the screen until it shows the text given; then quits.
+        /// asked, dumps the screen until the output meets the condition given; then quits.
         /// </summary>
-        private string RunHost(string[] args, string input, string dumpUntilShown = null)
+        private string RunHost(string[] args, string input, Func<string, bool> dumpUntil = null)
         {
             var baseDirectory = new DirectoryInfo(AppContext.BaseDirectory);
             var host = Path.Combine(TestProcess.RepositoryRoot, "stubs", "AndroidHost", "bin", baseDirectory.Parent.Name, baseDirectory.Name, "AndroidHost.dll");
@@ -73,10 +109,10 @@ namespace Velvivik.Tests
             try
             {
                 process.StandardInput.Write(input);
-                for (var i = 0; dumpUntilShown != null && i < 60; i++)
+                for (var i = 0; dumpUntil != null && i < 60; i++)
                 {
                     lock (output)
-                        if (output.ToString().Contains(dumpUntilShown)) break;
+                        if (dumpUntil(output.ToString())) break;
                     process.StandardInput.WriteLine("dump");
                     Thread.Sleep(1000);
                 }
