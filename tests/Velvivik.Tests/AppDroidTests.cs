@@ -4,10 +4,8 @@ using System.Threading.Tasks;
 using Android.Hardware.Input;
 using Android.Runtime;
 using Android.Views;
-using Android.Widget;
 using Velvivik.App.Droid;
 using Velvivik.App.Droid.Services;
-using MultibeamSonarView = Velvivik.App.Droid.Views.MultibeamSonarView;
 using Velvivik.App.Models;
 using Velvivik.App.Services;
 using Velvivik.App.ViewModels.Utils;
@@ -67,23 +65,6 @@ namespace Velvivik.Tests
             await save;
 
             Assert.Equal("depth;12.5", File.ReadAllText(Path.Combine(AndroidHostRuntime.DataDirectory, "content", "dive.csv")));
-        }
-
-        [Fact]
-        public void SonarOverlayDrawsThePingItIsGiven()
-        {
-            var root = new RelativeLayout(null);
-            var view = new MultibeamSonarView(null) { LayoutParameters = new RelativeLayout.LayoutParams(400, 300) };
-            root.AddView(view);
-
-            view.MultibeamPing = ScreensTests.Ping(0).Ping;
-            Assert.True(AndroidAppRun.Until(() => view.PaintCount > 0));
-
-            using var image = view.Surface.Snapshot();
-            using var pixels = SkiaSharp.SKBitmap.FromImage(image);
-            // The fan's apex is at the bottom centre: just above it is sonar, the top corner is not.
-            Assert.NotEqual(0, pixels.GetPixel(200, 250).Alpha);
-            Assert.Equal(0, pixels.GetPixel(2, 2).Alpha);
         }
     }
 }

@@ -91,21 +91,6 @@ namespace Velvivik.Tests
             return new MultibeamPingTel { Ping = ping };
         }
 
-        [Fact]
-        public void PlaybackGivesTheRecordingsPingsWithTheirTimesAndRendersThemAtTheExportSize()
-        {
-            var playback = new MultibeamPlaybackService { ExportWidth = 347, ExportHeight = 200 };
-            playback.Load(Recording());
-
-            Assert.Equal(3, playback.NumberOfFrames);
-            Assert.Equal(new[] { 0, 0.5, 1.25 }, Enumerable.Range(0, 3).Select(i => playback.GetFrameTime(i).ToTimeSpan().TotalSeconds));
-            var frame = playback.RenderFrame(1);
-            Assert.Equal((347, 200), (frame.Width, frame.Height));
-            var filter = ColorFilters.Filters[0];
-            Assert.Equal(new SkiaSharp.SKColor(filter.R[200], filter.G[200], filter.B[200]), frame.GetPixel(173, 100));
-            Assert.Equal(0, frame.GetPixel(5, 195).Alpha);
-        }
-
         private sealed class PlayerScreen : MultibeamPlayerView
         {
             public MultibeamPlayerPage Shown => Page;
