@@ -62,7 +62,7 @@ namespace AndroidHost
                     Top.DispatchKeyEvent(new KeyEvent(KeyEventActions.Up, Keycode.Back));
                     break;
                 default:
-                    throw new CommandException("commands: tap [id|class], longpress id|class, drag id|class dx dy [ms], key KEYCODE, axis AXIS value, back, dump, quit");
+                    throw new CommandException("commands: tap [id|class], longpress id|class, drag id|class dx dy [ms], key KEYCODE, axis AXIS value, back, home, launch, dump, quit");
             }
         }
 
