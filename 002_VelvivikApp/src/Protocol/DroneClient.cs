@@ -92,7 +92,7 @@ namespace Velvivik.App.Protocol
                 OperatingSystem = info.OperatingSystem,
                 HardwareId = info.HardwareId,
                 SerialNumber = info.SerialNumber,
-                SoftwareVersionInfo = info.SoftwareVersion,
+                SoftwareVersionInfo = new VersionInfo(info.CommitIdControlSystem, info.SoftwareVersion?.BranchName, info.SoftwareVersion?.BranchName),
                 DroneHttpServerUri = httpServerUri,
             };
             currentDrone.SelectedDrone = new CurrentDrone { GuestPorts = info.GuestPortInfo };
