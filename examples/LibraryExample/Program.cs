@@ -131,7 +131,7 @@ Console.WriteLine($"Edited dive 1: \"{edited.Title}\", {edited.DepthSamples.Coun
 var droneUri = new Uri($"http://{Settings.DroneAddress}/");
 var http = Mvx.IoCProvider.Resolve<HttpClient>();
 var droneInfo = await System.Text.Json.JsonSerializer.DeserializeAsync<DroneInfo>(await http.GetStreamAsync(new Uri(droneUri, DroneClient.DroneInfoPath)));
-var drone = new DroneHost { OperatingSystem = droneInfo.OperatingSystem, HardwareId = droneInfo.HardwareId, SerialNumber = droneInfo.SerialNumber, SoftwareVersionInfo = new VersionInfo(droneInfo.CommitIdControlSystem, droneInfo.SoftwareVersion?.BranchName, droneInfo.SoftwareVersion?.BranchName), DroneHttpServerUri = droneUri };
+var drone = DroneClient.CreateDroneHost(droneInfo, droneUri);
 foreach (var csv in await voyages.GetDroneCsvFilesAsync(drone))
 {
     await voyages.DownloadCsvFile(drone, csv);

@@ -87,18 +87,21 @@ namespace Velvivik.App.Protocol
             droneTelemetry.ConnectionState = ConnectionState.Inspecting;
             FeatureToggle.UpdateEnabledFeatures(info.ModelType, info.SoftwareVersion, info.Features, info.GuestPortInfo, info.StorageSettings);
 
-            var droneHost = new DroneHost
-            {
-                OperatingSystem = info.OperatingSystem,
-                HardwareId = info.HardwareId,
-                SerialNumber = info.SerialNumber,
-                SoftwareVersionInfo = new VersionInfo(info.CommitIdControlSystem, info.SoftwareVersion?.BranchName, info.SoftwareVersion?.BranchName),
-                DroneHttpServerUri = httpServerUri,
-            };
+            var droneHost = CreateDroneHost(info, httpServerUri);
             currentDrone.SelectedDrone = new CurrentDrone { GuestPorts = info.GuestPortInfo };
             log.Info($"Drone {info}");
             await tcpClient.ConnectAsync(droneHost, CancellationToken.None).ConfigureAwait(false);
         }
+
+        /// <summary>The drone as its drone info describes it, served at httpServerUri.</summary>
+        public static DroneHost CreateDroneHost(DroneInfo info, Uri httpServerUri) => new DroneHost
+        {
+            OperatingSystem = info.OperatingSystem,
+            HardwareId = info.HardwareId,
+            SerialNumber = info.SerialNumber,
+            SoftwareVersionInfo = new VersionInfo(info.CommitIdControlSystem, info.SoftwareVersion?.BranchName, info.SoftwareVersion?.BranchName),
+            DroneHttpServerUri = httpServerUri,
+        };
 
         void OnConnectionOpened(object sender, EventArgs e)
         {
