@@ -17,7 +17,7 @@ namespace Velvivik.App.Droid.Converters
             if (parameter == null)
                 return 0.5f;
 
-            return System.Convert.ToSingle(parameter);
+            return System.Convert.ToSingle(parameter, CultureInfo.InvariantCulture);
         }
     }
 }
