@@ -411,11 +411,15 @@ public class PhysicalGameController : Java.Lang.Object, IPhysicalGameController,
                 }
                 else if (RotatingGripperConnected && LeftModifierPressed)
                 {
+                    motionData.SlowInput = 0f;
+                    motionData.BoostInput = 0f;
                     gripperData.GrippingVelocity = 0f; // Disable open/close gripper
                     gripperData.RotationalVelocity = ToGripperVelocity(primaryLeftTrigger, primaryRightTrigger);
                 }
                 else if (GripperConnected)
                 {
+                    motionData.SlowInput = 0f;
+                    motionData.BoostInput = 0f;
                     gripperData.RotationalVelocity = 0f; // Disable continuous rotate
                     gripperData.GrippingVelocity = ToGripperVelocity(primaryLeftTrigger, primaryRightTrigger);
                 }
@@ -446,8 +450,8 @@ public class PhysicalGameController : Java.Lang.Object, IPhysicalGameController,
 
         HandleDPadButton(ButtonType.DpadLeft, -1, dpadX);
         HandleDPadButton(ButtonType.DpadRight, 1, dpadX);
-        HandleDPadButton(ButtonType.DpadDown, -1, dpadY);
-        HandleDPadButton(ButtonType.DpadUp, 1, dpadY);
+        HandleDPadButton(ButtonType.DpadUp, -1, dpadY);
+        HandleDPadButton(ButtonType.DpadDown, 1, dpadY);
 
         // Tilt is only suppressed when both up and down are disabled. Disabling only one still
         // lets the hat tilt in either direction.
@@ -457,7 +461,7 @@ public class PhysicalGameController : Java.Lang.Object, IPhysicalGameController,
             return;
         }
 
-        // Hat up (positive Y) tilts by -1. Tilt is ignored while a modifier is held so the D-pad
+        // Hat down (positive Y) tilts by -1. Tilt is ignored while a modifier is held so the D-pad
         // can be used for other actions.
         if (!ModifierPressed && Math.Abs(dpadY) > TiltDeadBand)
             motionData.TiltInput = dpadY > 0 ? -1 : 1;
