@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using Android.Media;
 using Android.Views;
@@ -47,7 +48,7 @@ public class MultibeamVideoGeneratorService : IMultibeamVideoGeneratorService
 		Surface?    inputSurface = null;
 		MediaCodec? mediaCodec   = null;
 		MediaMuxer? mediaMuxer   = null;
-		int         trackIndex;
+		int         trackIndex   = -1;
 
 		if (formatOption != MultibeamExportFormatOption.MP4)
 			throw new NotSupportedException("Only MP4 format is supported on Android");
@@ -64,10 +65,9 @@ public class MultibeamVideoGeneratorService : IMultibeamVideoGeneratorService
 		inputSurface = mediaCodec.CreateInputSurface();
 		mediaCodec.Start();
 
-		// The track is added from the configured format, and the muxer must be started before any
-		// sample is written.
-		trackIndex = mediaMuxer.AddTrack(format);
-		mediaMuxer.Start();
+		// The track is added from the encoder's reported output format, and the muxer must be started
+		// before any sample is written.
+		var muxerStarted = false;
 
 		var currentExportWidth = playbackService.ExportWidth;
 		var currentExportHeight = playbackService.ExportHeight;
@@ -97,6 +97,55 @@ public class MultibeamVideoGeneratorService : IMultibeamVideoGeneratorService
 		{
 			await Task.Run(() =>
 			{
+				var pendingTimestamps = new Queue<long>();
+
+				void DrainEncoder(bool endOfStream)
+				{
+					var bufferInfo = new MediaCodec.BufferInfo();
+
+					// Drains every output buffer that becomes ready within each 50 ms wait. At end of
+					// stream, waits until the encoder reports its last buffer.
+					while (true)
+					{
+						var outputIndex = mediaCodec.DequeueOutputBuffer(bufferInfo, TimeoutUsec);
+
+						if (outputIndex == (int)MediaCodecInfoState.TryAgainLater)
+						{
+							if (!endOfStream)
+								break;
+							continue;
+						}
+
+						if (outputIndex == (int)MediaCodecInfoState.OutputFormatChanged)
+						{
+							trackIndex = mediaMuxer.AddTrack(mediaCodec.OutputFormat);
+							mediaMuxer.Start();
+							muxerStarted = true;
+							continue;
+						}
+
+						if (outputIndex < 0)
+							continue;
+
+						var encodedData = mediaCodec.GetOutputBuffer(outputIndex);
+
+						if (bufferInfo.Size != 0 && (bufferInfo.Flags & MediaCodecBufferFlags.CodecConfig) == 0)
+						{
+							// Each encoded frame is stamped with the time of its drawn frame, in order.
+							if (pendingTimestamps.Count > 0)
+								bufferInfo.PresentationTimeUs = pendingTimestamps.Dequeue();
+							encodedData.Position(bufferInfo.Offset);
+							encodedData.Limit(bufferInfo.Offset + bufferInfo.Size);
+							mediaMuxer.WriteSampleData(trackIndex, encodedData, bufferInfo);
+						}
+
+						mediaCodec.ReleaseOutputBuffer(outputIndex, false);
+
+						if ((bufferInfo.Flags & MediaCodecBufferFlags.EndOfStream) != 0)
+							break;
+					}
+				}
+
 				for (var i = 0; i < playbackService.NumberOfFrames; i++)
 				{
 					cancellationToken.ThrowIfCancellationRequested();
@@ -112,29 +161,15 @@ public class MultibeamVideoGeneratorService : IMultibeamVideoGeneratorService
 					var canvas = inputSurface.LockCanvas(null);
 					canvas.DrawBitmap(bitmap, 0, 0, null);
 					inputSurface.UnlockCanvasAndPost(canvas);
+					bitmap.Recycle();
+					bitmap.Dispose();
+					pendingTimestamps.Enqueue(timestampUs);
 
-					var bufferInfo = new MediaCodec.BufferInfo();
-					var outputIndex = mediaCodec.DequeueOutputBuffer(bufferInfo, TimeoutUsec);
-
-					// Drains every output buffer that becomes ready within each 50 ms wait.
-					// Negative indexes end the loop.
-					while (outputIndex >= 0)
-					{
-						// Each drained buffer is stamped with the time of the frame just drawn.
-						bufferInfo.PresentationTimeUs = timestampUs;
-						var encodedData = mediaCodec.GetOutputBuffer(outputIndex);
-
-						if (bufferInfo.Size != 0)
-						{
-							encodedData.Position(bufferInfo.Offset);
-							encodedData.Limit(bufferInfo.Offset + bufferInfo.Size);
-							mediaMuxer.WriteSampleData(trackIndex, encodedData, bufferInfo);
-						}
-
-						mediaCodec.ReleaseOutputBuffer(outputIndex, false);
-						outputIndex = mediaCodec.DequeueOutputBuffer(bufferInfo, TimeoutUsec);
-					}
+					DrainEncoder(false);
 				}
+
+				mediaCodec.SignalEndOfInputStream();
+				DrainEncoder(true);
 			}, cancellationToken);
 		}
 		finally
@@ -142,10 +177,21 @@ public class MultibeamVideoGeneratorService : IMultibeamVideoGeneratorService
 			playbackService.ExportWidth = currentExportWidth;
 			playbackService.ExportHeight = currentExportHeight;
 			Styling.DisplayDensity = currentDisplayDensity;
-			mediaMuxer.Stop();
-			mediaMuxer.Release();
 			mediaCodec.Stop();
 			mediaCodec.Release();
+			try
+			{
+				if (muxerStarted)
+					mediaMuxer.Stop();
+			}
+			catch (Java.Lang.IllegalStateException e)
+			{
+				logger.LogWarning(e, "Muxer stopped without any samples");
+			}
+			finally
+			{
+				mediaMuxer.Release();
+			}
 			// A cancelled export leaves no file behind, and the caller gets a null path and
 			// DateTime.MinValue.
 			if (cancellationToken.IsCancellationRequested && fileSystem.File.Exists(outputPath))

@@ -1,5 +1,5 @@
 // Stands in for the java.* classes the apps call: Runnable, Locale, UUID, File and ByteBuffer (which the video
-// bindings pass frames in), and Date, which the video bindings take as a playback start and end time.
+// bindings pass frames in), Date, which the video bindings take as a playback start and end time, and the exceptions the apps throw or catch.
 using System;
 using System.IO;
 
@@ -75,4 +75,6 @@ namespace Java.Lang
     {
         public NullPointerException(string message) : base(message) { }
     }
+
+    public class IllegalStateException : Exception { }
 }

@@ -1,5 +1,6 @@
 // Stands in for the device's video encoder and muxer (Android.Media): the encoder's input surface hands out a
-// canvas over a bitmap of the configured size, each posted frame comes out as one PNG-coded buffer, and the
+// canvas over a bitmap of the configured size, the first dequeue reports the output format, each posted frame
+// comes out as one PNG-coded buffer, the end of input comes out as an empty end-of-stream buffer, and the
 // muxer writes each sample to its file as [track:int32][time us:int64][length:int32][bytes]. MediaCodec.Callback
 // (the base class of one bound decoder), CodecException, AudioFormat, AudioTrack and Surface as far as the video
 // bindings name them.
@@ -19,6 +20,11 @@ namespace Android.Media
     public enum MediaCodecConfigFlags { None = 0, Encode = 1 }
 
     public enum MediaCodecCapabilities { Formatsurface = 0x7f000789 }
+
+    public enum MediaCodecInfoState { OutputFormatChanged = -2, TryAgainLater = -1 }
+
+    [Flags]
+    public enum MediaCodecBufferFlags { None = 0, CodecConfig = 2, EndOfStream = 4 }
 
     public class MediaFormat : Java.Lang.Object
     {
@@ -47,11 +53,12 @@ namespace Android.Media
 
     public class MediaCodec : Java.Lang.Object
     {
-        private readonly Queue<(byte[] Data, long TimeUs)> output = new();
+        private readonly Queue<(byte[] Data, long TimeUs, MediaCodecBufferFlags Flags)> output = new();
         private readonly Dictionary<int, byte[]> dequeued = new();
         private MediaFormat format;
         private int nextIndex;
         private long frames;
+        private bool formatReported;
 
         public static MediaCodec CreateEncoderByType(string type) => new();
 
@@ -59,6 +66,8 @@ namespace Android.Media
 
         public Android.Views.Surface CreateInputSurface() =>
             new(format.GetInteger(MediaFormat.KeyWidth), format.GetInteger(MediaFormat.KeyHeight), Encode);
+
+        public MediaFormat OutputFormat => format;
 
         public void Start() { }
         public void Stop() { }
@@ -68,11 +77,17 @@ namespace Android.Media
         {
             lock (output)
             {
-                if (output.Count == 0) return -1;
-                var (data, timeUs) = output.Dequeue();
+                if (!formatReported && output.Count > 0)
+                {
+                    formatReported = true;
+                    return (int)MediaCodecInfoState.OutputFormatChanged;
+                }
+                if (output.Count == 0) return (int)MediaCodecInfoState.TryAgainLater;
+                var (data, timeUs, flags) = output.Dequeue();
                 info.Offset = 0;
                 info.Size = data.Length;
                 info.PresentationTimeUs = timeUs;
+                info.Flags = flags;
                 dequeued[nextIndex] = data;
                 return nextIndex++;
             }
@@ -82,11 +97,16 @@ namespace Android.Media
 
         public void ReleaseOutputBuffer(int index, bool render) => dequeued.Remove(index);
 
+        public void SignalEndOfInputStream()
+        {
+            lock (output) output.Enqueue((System.Array.Empty<byte>(), 0, MediaCodecBufferFlags.EndOfStream));
+        }
+
         private void Encode(SKBitmap frame)
         {
             using var data = frame.Encode(SKEncodedImageFormat.Png, 100);
             var frameRate = format.GetInteger(MediaFormat.KeyFrameRate);
-            lock (output) output.Enqueue((data.ToArray(), frames++ * 1_000_000 / Math.Max(frameRate, 1)));
+            lock (output) output.Enqueue((data.ToArray(), frames++ * 1_000_000 / Math.Max(frameRate, 1), MediaCodecBufferFlags.None));
         }
 
         public class BufferInfo : Java.Lang.Object
@@ -94,6 +114,7 @@ namespace Android.Media
             public int Offset { get; set; }
             public int Size { get; set; }
             public long PresentationTimeUs { get; set; }
+            public MediaCodecBufferFlags Flags { get; set; }
         }
 
         public sealed class CodecException : Java.Lang.Exception { }
