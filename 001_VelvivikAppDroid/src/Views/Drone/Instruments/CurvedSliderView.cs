@@ -129,16 +129,19 @@ namespace Velvivik.App.Droid.Views.Drone.Instruments
 		}
 
 		/// <summary>
-		/// Runs on a thread-pool thread. A slider at alpha 0 counts as hidden, so it is not dimmed
-		/// and the timer keeps running.
+		/// Runs on a thread-pool thread and hands the view work to the UI thread. A slider at
+		/// alpha 0 counts as hidden, so it is not dimmed and the timer keeps running.
 		/// </summary>
 		private void OnTimerElapsed(object? sender, ElapsedEventArgs e)
 		{
-			if (Alpha > 0.0f)
+			MainThread.BeginInvokeOnMainThread(() =>
 			{
-				Animate()!.Alpha(0.6f).SetDuration(FadeoutDuration);
-				visibilityTimer.Stop();
-			}
+				if (Alpha > 0.0f)
+				{
+					Animate()!.Alpha(0.6f).SetDuration(FadeoutDuration);
+					visibilityTimer.Stop();
+				}
+			});
 		}
 
 		protected override void OnPaintSurface(SKPaintSurfaceEventArgs e)
