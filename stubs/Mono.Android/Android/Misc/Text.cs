@@ -32,6 +32,8 @@ namespace Android.Text
             Spans.Add((what, start, end));
         }
 
+        public int Length() => text.Length;
+
         public override string ToString() => text;
     }
 }

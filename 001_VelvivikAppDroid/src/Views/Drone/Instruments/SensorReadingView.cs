@@ -93,12 +93,12 @@ namespace Velvivik.App.Droid.Views.Drone.Instruments
             // alone takes the first line.
             sensorReadingString = new SpannableString(readingString.Trim());
 
-            // The span covers only the untrimmed value length; the label text begins with the
-            // value only when it is non-empty.
+            // The span covers the value length after trimming, within the label text; the label
+            // text begins with the value only when it is non-empty.
             if (!string.IsNullOrEmpty(value))
             {
                 // Scale the text size of the first value to 1.5 times the regular font size;
-                sensorReadingString.SetSpan(new RelativeSizeSpan(1.5f), 0, value.Length, 0);
+                sensorReadingString.SetSpan(new RelativeSizeSpan(1.5f), 0, Math.Min(value.TrimStart().Length, sensorReadingString.Length()), 0);
             }
 
             SetText(sensorReadingString, BufferType.Spannable);
@@ -131,7 +131,7 @@ namespace Velvivik.App.Droid.Views.Drone.Instruments
             // One-shot: stopping here keeps the fade-out from repeating every five seconds.
             sensorReadingTimer.Stop();
 
-            SetVisible(false);
+            Post(() => SetVisible(false));
         }
 
         private void SetVisible(bool isVisible)
