@@ -9,8 +9,8 @@ namespace Velvivik.App.Models
     [Flags]
     public enum BatteryStatusFlag
     {
-        OverchargedAlarm = 1 << 14,
-        TerminateChargeAlarm = 1 << 13,
+        OverchargedAlarm = 1 << 15,
+        TerminateChargeAlarm = 1 << 14,
         OvertemperatureAlarm = 1 << 12,
         TerminateDischargeAlarm = 1 << 11,
         Undefined = 1 << 10,
