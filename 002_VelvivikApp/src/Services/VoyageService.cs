@@ -178,6 +178,8 @@ ORDER BY StartTimeUnix DESC";
             // All inserts run in one transaction so a partial curve is not left behind as the
             // cache. A failure is only logged, though, and the computed list is still returned to
             // the caller.
+            try
+            {
             await db.RunInTransactionAsync(con =>
             {
                 try
@@ -199,8 +201,14 @@ ORDER BY StartTimeUnix DESC";
                 catch (Exception ex)
                 {
                     log.ErrorException("Error inserting down sampled Depth values", ex);
+                    throw;
                 }
             });
+            }
+            catch (Exception)
+            {
+                // Already logged inside the transaction, which has been rolled back.
+            }
 
             return downSampledTupleList;
         }
