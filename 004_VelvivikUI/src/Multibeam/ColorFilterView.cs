@@ -33,11 +33,12 @@ namespace Velvivik.UI.Multibeam
         }
 
         /// <summary>
-        /// Does not call the base implementation. Only FilterIndex changes are handled, by
+        /// Calls the base implementation. FilterIndex changes are additionally handled, by
         /// forwarding the index and redrawing.
         /// </summary>
         protected override void OnPropertyChanged([CallerMemberName] string propertyName = null)
         {
+            base.OnPropertyChanged(propertyName);
             if (propertyName == FilterIndexProperty.PropertyName)
             {
                 renderer.ColorFilterIndex= FilterIndex;
