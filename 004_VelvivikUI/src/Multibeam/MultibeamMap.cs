@@ -106,7 +106,7 @@ namespace Velvivik.UI.Multibeam
             var numberOfBeams = (int)config.NumberOfBeams;
             // The ping data is laid out row-major, one range row of numberOfBeams samples at a
             // time.
-            return (config.FlipX ? numberOfBeams - (x) : x) + y * numberOfBeams;
+            return (config.FlipX ? numberOfBeams - 1 - (x) : x) + y * numberOfBeams;
         }
 
         /// <summary>
