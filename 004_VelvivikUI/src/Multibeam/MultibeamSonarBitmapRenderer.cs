@@ -28,10 +28,11 @@ namespace Velvivik.UI.Multibeam
                     Renderer.TransformMap = MultibeamMap.CreateTransformMap(Renderer.ViewConfig);
                 }
 
-                // The bitmap is created once at the first size, and later calls with another size
-                // keep drawing into it.
-                if (outputBitmap is null)
+                // The bitmap is created at the first size and created again whenever the size
+                // changes.
+                if (outputBitmap is null || outputBitmap.Width != (int)width || outputBitmap.Height != (int)height)
                 {
+                    canvas?.Dispose();
                     outputBitmap = new SKBitmap((int)width, (int)height);
                     canvas = new SKCanvas(outputBitmap);
                 }
