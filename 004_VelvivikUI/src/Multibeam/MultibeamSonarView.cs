@@ -356,7 +356,7 @@ namespace Velvivik.UI.Multibeam
                 RenderTime = Renderer.RenderTime;
                 MaxWidth = Renderer.MaxWidth;
                 
-                this.InvalidateSurface();
+                Device.BeginInvokeOnMainThread(InvalidateSurface);
                 // The full-size config, transform map and scale are swapped back right after the
                 // image is built, so later live pings render at the capped size again; only the
                 // already built image keeps the full resolution.
