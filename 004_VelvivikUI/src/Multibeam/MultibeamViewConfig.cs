@@ -116,10 +116,10 @@ namespace Velvivik.UI.Multibeam
             var horizontalLabelPaddingScaled = IncludeLabels ? (uint)((MultibeamSonarViewRenderer.LabelPadding * aspectRatio * 2) * Styling.DisplayDensity) : 0;
             var verticalLabelPaddingScaled = IncludeLabels ? (uint)((MultibeamSonarViewRenderer.LabelPadding * 2) * Styling.DisplayDensity) : 0;
 
-            // Label padding is subtracted after fitting. Unsigned subtraction wraps around if the
+            // Label padding is subtracted after fitting. The result stays at zero if the
             // padding exceeds the size.
-            OutputWidth -= horizontalLabelPaddingScaled;
-            OutputHeight -= verticalLabelPaddingScaled;
+            OutputWidth = OutputWidth > horizontalLabelPaddingScaled ? OutputWidth - horizontalLabelPaddingScaled : 0;
+            OutputHeight = OutputHeight > verticalLabelPaddingScaled ? OutputHeight - verticalLabelPaddingScaled : 0;
 
             // Pixels per range sample. For example, an OutputHeight of 512 with 256 ranges gives
             // 2.
