@@ -314,7 +314,7 @@ namespace Velvivik.DiveBuddy
             cancelTokenSource?.Cancel();
             cancelTokenSource = new CancellationTokenSource();
             var token = cancelTokenSource.Token;
-            Task.Factory.StartNew(async () =>
+            Device.BeginInvokeOnMainThread(async () =>
             {
                 try
                 {
@@ -356,7 +356,11 @@ namespace Velvivik.DiveBuddy
                 {
                     return;
                 }
-            }, token);
+                catch (Exception ex)
+                {
+                    Log.Error(ex, "Error starting stream playback");
+                }
+            });
         }
         private async Task PlayVideo(int selectedCamIndex)
         {
