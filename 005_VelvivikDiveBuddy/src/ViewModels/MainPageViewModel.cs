@@ -536,8 +536,7 @@ namespace Velvivik.DiveBuddy.ViewModels
                 }
             }
 
-            // This is checked only when a packet arrives. While no packets come, the timeout does
-            // not change.
+            // This is checked when a packet arrives and also every second by the clock timer.
             if (sensorStopWatch.ElapsedMilliseconds > 5000)
             {
                 SensorReadingTimeout = true;
@@ -554,6 +553,11 @@ namespace Velvivik.DiveBuddy.ViewModels
             {
                 SurfaceUnitConnected = false;
                 SurfaceUnitBatteryLevel = null;
+            }
+
+            if (sensorStopWatch.ElapsedMilliseconds > 5000)
+            {
+                SensorReadingTimeout = true;
             }
 
             if (droneStopWatch.ElapsedMilliseconds >  5000)
