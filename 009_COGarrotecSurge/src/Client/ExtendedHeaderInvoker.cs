@@ -5,7 +5,7 @@ using Java.Interop;
 namespace CO.Garrotec.Surge.Client {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='co.garrotec.surge.client']/interface[@name='ExtendedHeader']"
 	[global::Android.Runtime.Register ("co/garrotec/surge/client/ExtendedHeader", DoNotGenerateAcw=true)]
-	internal class IExtendedHeaderInvoker : global::Java.Lang.Object, IExtendedHeader {
+	internal partial class IExtendedHeaderInvoker : global::Java.Lang.Object, IExtendedHeader {
 
 		static IntPtr java_class_ref {
 			get { return _members.JniPeerType.PeerReference.Handle; }
