@@ -4,7 +4,7 @@ namespace Velvivik.App.Models
 {
     /// <summary>
     /// Each alarm or state is one bit of a 16-bit status word, so several can be set at once; bits
-    /// 0 to 3 have no member.
+    /// 0 to 3 and 13 have no member.
     /// </summary>
     [Flags]
     public enum BatteryStatusFlag
