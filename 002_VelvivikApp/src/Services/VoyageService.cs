@@ -180,30 +180,30 @@ ORDER BY StartTimeUnix DESC";
             // the caller.
             try
             {
-            await db.RunInTransactionAsync(con =>
-            {
-                try
+                await db.RunInTransactionAsync(con =>
                 {
-                    sw.Restart();
-                    // Each point is stored under DataName "Depth", which is the key
-                    // GetDownSampledAsync reads back with.
-                    foreach (var (time, depth) in downSampledTupleList)
+                    try
                     {
-                        con.Execute("INSERT INTO TelemetryDataDownSample (DiveLogId, DataName, X, Y) VALUES (?, ?, ?, ?)",
-                            diveLogId,
-                            "Depth",
-                            time,
-                            depth);
-                    }
+                        sw.Restart();
+                        // Each point is stored under DataName "Depth", which is the key
+                        // GetDownSampledAsync reads back with.
+                        foreach (var (time, depth) in downSampledTupleList)
+                        {
+                            con.Execute("INSERT INTO TelemetryDataDownSample (DiveLogId, DataName, X, Y) VALUES (?, ?, ?, ?)",
+                                diveLogId,
+                                "Depth",
+                                time,
+                                depth);
+                        }
 
-                    log.Info($"Inserted {downSampledTupleList.Count} downsampled rows in {sw.Elapsed}");
-                }
-                catch (Exception ex)
-                {
-                    log.ErrorException("Error inserting down sampled Depth values", ex);
-                    throw;
-                }
-            });
+                        log.Info($"Inserted {downSampledTupleList.Count} downsampled rows in {sw.Elapsed}");
+                    }
+                    catch (Exception ex)
+                    {
+                        log.ErrorException("Error inserting down sampled Depth values", ex);
+                        throw;
+                    }
+                });
             }
             catch (Exception)
             {
