@@ -15,7 +15,7 @@ namespace Velvivik.App.Droid.Converters
                 return 1f;
             
             if (parameter != null)
-                return System.Convert.ToSingle(parameter);
+                return System.Convert.ToSingle(parameter, CultureInfo.InvariantCulture);
 
             return 0.5f;
         }
