@@ -64,12 +64,13 @@ public sealed class NotificationView : AppCompatTextView
 	}
 
 	/// <summary>
-	/// Runs on a thread-pool thread, because the timer has no synchronizing object.
+	/// Runs on a thread-pool thread, because the timer has no synchronizing object, and hands the
+	/// view work to the UI thread.
 	/// </summary>
 	private void OnStatusLabelTimerElapsed(object? sender, ElapsedEventArgs e)
 	{
 		statusLabelTimer.Stop();
-		HideLabel(NotificationText!.AnimDuration);
+		Post(() => HideLabel(NotificationText!.AnimDuration));
 	}
 
 	private void HideLabel(int animDuration)
