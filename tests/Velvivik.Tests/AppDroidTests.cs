@@ -1,9 +1,15 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Threading.Tasks;
 using Android.Hardware.Input;
 using Android.Runtime;
 using Android.Views;
+using CommunityToolkit.Mvvm.Messaging;
+using Velvivik.Protocol;
+using Velvivik.Protocol.Protobuf;
+using GuestPortDevice = Velvivik.Protocol.GuestPortDevice;
+using GuestPortInfo = Velvivik.Protocol.GuestPortInfo;
 using Velvivik.App.Droid;
 using Velvivik.App.Droid.Services;
 using Velvivik.App.Models;
@@ -49,6 +55,33 @@ namespace Velvivik.Tests
             finally
             {
                 InputManager.RemoveDevice(7);
+            }
+        }
+
+        [Fact]
+        public void WithAGripperTheTriggersBoostOnlyWhileTheRightModifierIsHeld()
+        {
+            var ports = new GuestPortInfo();
+            ports.Gp1!.DeviceList!.Devices = new[] { new GuestPortDevice { DeviceId = GuestPortDeviceID.BlueRoboticsNewton } };
+            FeatureToggle.UpdateEnabledFeatures(DroneModel.Unknown, new VersionInfo("4.2.40-master"), Array.Empty<string>(), ports, PersistentStorageSettingsUtil.GetAllWritable());
+            var controller = new PhysicalGameController(NullLogger<PhysicalGameController>.Instance, new DroneTelemetry(new WeakReferenceMessenger()));
+            var triggers = new MotionEvent(MotionEventActions.Move, 0, 0, new[] { (0f, 0f) }, 8, InputSourceType.Joystick, new Dictionary<Axis, float> { [Axis.Gas] = 1f });
+            InputManager.AddDevice(new InputDevice(8, "Xbox Wireless Controller", InputSourceType.Gamepad | InputSourceType.Joystick));
+            try
+            {
+                controller.DispatchKeyEvent(new KeyEvent(KeyEventActions.Down, Keycode.ButtonR1, 8, InputSourceType.Gamepad));
+                controller.DispatchGenericMotionEvent(triggers);
+                var boosted = controller.GetMotionDataSnapshot().BoostInput;
+                controller.DispatchKeyEvent(new KeyEvent(KeyEventActions.Up, Keycode.ButtonR1, 8, InputSourceType.Gamepad));
+                controller.DispatchGenericMotionEvent(triggers);
+
+                Assert.Equal((1f, 0f), (boosted, controller.GetMotionDataSnapshot().BoostInput));
+                Assert.Equal(1f, controller.GetGripperDataSnapshot().GrippingVelocity);
+            }
+            finally
+            {
+                InputManager.RemoveDevice(8);
+                FeatureToggle.UpdateEnabledFeatures(DroneModel.Unknown, new VersionInfo("4.2.40-master"), Array.Empty<string>(), new GuestPortInfo(), PersistentStorageSettingsUtil.GetAllWritable());
             }
         }
 

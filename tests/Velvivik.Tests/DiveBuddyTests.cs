@@ -61,6 +61,10 @@ namespace Velvivik.Tests
                 Assert.Equal("1.0000 in", vm.SensorReading);
                 Assert.Equal("34.4 ft", Convert(new DepthValueConverter(), vm.DepthMm));
                 Assert.Equal("74 °F", Convert(new TemperatureValueConverter(), vm.WaterTemperature));
+
+                // The gauge stops sending: the clock timer marks its reading timed out after five seconds.
+                await Task.Delay(5000);
+                Assert.True(await TestProcess.Until(() => vm.SensorReadingTimeout));
             }
             finally
             {

@@ -49,7 +49,8 @@ namespace Velvivik.Tests
         [Fact]
         public void BitmapFollowsIntensitiesThroughFilterInsideFanAndIsTransparentOutside()
         {
-            var bitmap = BitmapRenderer().Render(Ping(), 347, 200);
+            var renderer = BitmapRenderer();
+            var bitmap = renderer.Render(Ping(), 347, 200);
 
             AssertFiltered(bitmap, 148, 156, 40);
             AssertFiltered(bitmap, 198, 156, 160);
@@ -57,6 +58,9 @@ namespace Velvivik.Tests
             AssertFiltered(bitmap, 248, 69, 240);
             Assert.Equal(0, bitmap.GetPixel(5, 195).Alpha);
             Assert.Equal(0, bitmap.GetPixel(340, 5).Alpha);
+
+            var resized = renderer.Render(Ping(), 694, 400);
+            Assert.Equal((694, 400), (resized.Width, resized.Height));
         }
 
         [Fact]
@@ -133,6 +137,11 @@ namespace Velvivik.Tests
                 }
             }
             Assert.True(changed > 20);
+
+            // A layout pass too small for the labels leaves no room for the image rather than one wrapped round.
+            var tiny = new MultibeamViewConfig();
+            tiny.Update(Ping(), 8, 8, true);
+            Assert.Equal((0u, 0u), (tiny.OutputWidth, tiny.OutputHeight));
         }
 
         [Fact]
