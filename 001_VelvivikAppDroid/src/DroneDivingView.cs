@@ -347,7 +347,7 @@ public class DroneDivingView : GameControllerBaseActivity<DroneDivingViewModel>,
             multibeamSonarView.Visibility = ViewModel.InstrumentsViewModel.ShowSonarView
                 ? ViewStates.Visible
                 : ViewStates.Invisible;
-            multibeamSonarView.ToggleView += ToggleMultibeamMultibeam;
+            multibeamSonarView.ToggleView += ToggleMultibeamView;
             multibeamSonarView.LongPressView += OpenMultibeamSettings;
             multibeamSonarView.LayoutParameters = sonarLayout;
             droneDivingRootLayout.AddView(multibeamSonarView);
@@ -578,12 +578,12 @@ public class DroneDivingView : GameControllerBaseActivity<DroneDivingViewModel>,
     /// </summary>
     private void AddToFrame(int frameId, Xamarin.Forms.ContentPage page)
     {
-        var sensorBarXamarinFragment = page
+        var pageFragment = page
             .CreateSupportFragment(this);
 
         SupportFragmentManager
             .BeginTransaction()
-            .Replace(frameId, sensorBarXamarinFragment)
+            .Replace(frameId, pageFragment)
             .DisallowAddToBackStack()
             .Commit();
     }
@@ -636,7 +636,7 @@ public class DroneDivingView : GameControllerBaseActivity<DroneDivingViewModel>,
 
         if (multibeamSonarView != null)
         {
-            multibeamSonarView.ToggleView -= ToggleMultibeamMultibeam;
+            multibeamSonarView.ToggleView -= ToggleMultibeamView;
             multibeamSonarView.LongPressView -= OpenMultibeamSettings;
             multibeamSonarView.RemoveSettingsEvent();
             multibeamSonarView = null;
@@ -658,8 +658,8 @@ public class DroneDivingView : GameControllerBaseActivity<DroneDivingViewModel>,
 
         var layoutParams = (ViewGroup.MarginLayoutParams)frameLayout.LayoutParameters;
         // The value is in dp. For example, -22 dp on a density of 2.0 gives -44 px.
-        var newBottomMarginDonePixels = ContextExtension.DpToPixelsInt(this, newBottomMargin);
-        layoutParams.SetMargins(0, 0, 0, newBottomMarginDonePixels);
+        var newBottomMarginPixels = ContextExtension.DpToPixelsInt(this, newBottomMargin);
+        layoutParams.SetMargins(0, 0, 0, newBottomMarginPixels);
     }
 
     /// <summary>
@@ -1446,7 +1446,7 @@ public class DroneDivingView : GameControllerBaseActivity<DroneDivingViewModel>,
         boostSliderView.Value = 0.5;
     }
 
-    private void ToggleMultibeamMultibeam(object sender, EventArgs e)
+    private void ToggleMultibeamView(object sender, EventArgs e)
     {
         multibeamSonarView.IsExpanded = !multibeamSonarView.IsExpanded;
         UpdateMultibeamViewLayout();
