@@ -1250,7 +1250,7 @@ public class DroneDivingView : GameControllerBaseActivity<DroneDivingViewModel>,
             depthAnim = depthView
                 .Animate()
                 .TranslationX(moveDistance)
-                .SetDuration(200);
+                .SetDuration(AnimDuration);
 
             depthNumberAnim = depthNumberContainer
                 .Animate()
