@@ -29,7 +29,7 @@ namespace Velvivik.App.Droid.Services
 
             // From API 28 the check decides the result, because the connected network name depends
             // on location permission there.
-            if ((int)Android.OS.Build.VERSION.SdkInt >= 28)
+            if (Android.OS.Build.VERSION.SdkInt >= Android.OS.BuildVersionCodes.P)
             {
                 status = await Permissions.CheckStatusAsync<Permissions.LocationWhenInUse>();
             }
