@@ -360,9 +360,9 @@ ORDER BY StartTimeUnix DESC";
                 await db.ExecuteAsync(deleteExcludedSql, id).ConfigureAwait(false);
                 // An empty array clears every exclusion for the log. A null array throws here, and
                 // that exception is caught and logged.
-                foreach (var t in excludedMediaFiles)
+                foreach (var fileName in excludedMediaFiles)
                 {
-                    await db.ExecuteAsync(insertExcludedSql, id, t).ConfigureAwait(false);
+                    await db.ExecuteAsync(insertExcludedSql, id, fileName).ConfigureAwait(false);
                 }
                 log.Trace($"Excluded media files updated: {excludedMediaFiles.Length} files");
             }
