@@ -327,9 +327,9 @@ namespace Velvivik.Protocol
         /// </summary>
         private static bool IsAvailableInDrone(Feature feature, VersionInfo droneVersion)
         {
-            return Features.ContainsKey(feature) && Features[feature].Any(version =>
-                version.branch.IsMatch(droneVersion.BranchName) &&
-                droneVersion.VersionNumber >= new System.Version(version.version));
+            return Features.ContainsKey(feature) && Features[feature].Any(rule =>
+                rule.branch.IsMatch(droneVersion.BranchName) &&
+                droneVersion.VersionNumber >= new System.Version(rule.version));
         }
 
         /// <summary>
