@@ -65,8 +65,7 @@ namespace Velvivik.UI.Multibeam
         public static Stream LoadPalette()
         {
             var assembly = Assembly.GetAssembly(typeof(ColorFilters));
-            var stream = assembly.GetManifestResourceStream("Velvivik.UI.Multibeam.Palettes.png");
-            return stream;
+            return assembly.GetManifestResourceStream("Velvivik.UI.Multibeam.Palettes.png");
         }
     }
 }

@@ -28,7 +28,7 @@ namespace Velvivik.UI.Multibeam
             {
                 IInterpolation interpolation = CreateInterpolation(config.Bearings);
                 // Each iteration writes only its own cell, so the parallel loop needs no locking.
-                Parallel.For(0L, (long)(outWidth * outHeight), i =>
+                Parallel.For(0L, outWidth * outHeight, i =>
                 {
                     var col = i % outWidth;
                     var row = i / outWidth;
@@ -116,8 +116,7 @@ namespace Velvivik.UI.Multibeam
         private static IInterpolation CreateInterpolation(double[] bearings)
         {
             var indexes = Enumerable.Range(0, bearings.Length).Select(x => (double)x);
-            var interpolation = LinearSpline.InterpolateSorted(bearings, indexes.ToArray());
-            return interpolation;
+            return LinearSpline.InterpolateSorted(bearings, indexes.ToArray());
         }
     }
 }
