@@ -12,12 +12,10 @@ namespace Velvivik.UI
         {
             // The measured widths are discarded and take no part in placing the text.
             var _ = strokePaint.MeasureText(text);
-            var outP = new SKPoint(p.X, p.Y);
-            canvas.DrawText(text, outP, strokePaint);
+            canvas.DrawText(text, p, strokePaint);
 
             _ = fillPaint.MeasureText(text);
-            var fillP = new SKPoint(p.X, p.Y);
-            canvas.DrawText(text, fillP, fillPaint);
+            canvas.DrawText(text, p, fillPaint);
         }
     }
 }
