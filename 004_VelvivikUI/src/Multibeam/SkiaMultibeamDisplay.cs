@@ -79,7 +79,7 @@ namespace Velvivik.UI.Multibeam
 
                     // Values above 128 stay opaque. Weaker ones take the row's fade.
                     if (isInLimbo && applyTransparency)
-                        alpha = (byte)(pixelValue > 128 ? 255f : transparencyFactor);
+                        alpha = (byte)(pixelValue > 128 ? Opaque : transparencyFactor);
 
                     *imgptr++ = MakePixel(filter.R[pixelValue], filter.G[pixelValue], filter.B[pixelValue], alpha);
                 }
