@@ -19,9 +19,9 @@ namespace Velvivik.UI.Multibeam
         {
             canvas.Clear(SKColors.Transparent);
             // The palette index times 10 gives the top row of its band. Index 2 starts at row 20.
-            var colorFilterIndex = ColorFilterIndex * ColorFilters.PaletteHeight;
+            var bandTop = ColorFilterIndex * ColorFilters.PaletteHeight;
             var subSpriteBitmap = new SKBitmap(ColorFilters.PaletteWidth, ColorFilters.PaletteHeight);
-            var subset = new SKRectI(0, colorFilterIndex, ColorFilters.PaletteWidth, colorFilterIndex + ColorFilters.PaletteHeight);
+            var subset = new SKRectI(0, bandTop, ColorFilters.PaletteWidth, bandTop + ColorFilters.PaletteHeight);
             palettes.ExtractSubset(subSpriteBitmap, subset);
             canvas.DrawBitmap(subSpriteBitmap, 0, 0);
             // Stretches the 256x10 band over the whole canvas, covering the unscaled copy drawn

@@ -614,12 +614,12 @@ namespace Velvivik.UI.Multibeam
         {
             lock (Lines)
             {
-                Point diffPoint;
-                diffPoint = MeasurementPoints.Find(p => p.Id == id);
-                if (diffPoint != null)
+                Point draggedPoint;
+                draggedPoint = MeasurementPoints.Find(p => p.Id == id);
+                if (draggedPoint != null)
                 {
-                    diffPoint.Active = true;
-                    diffPoint.Position = point.ScaleDown(destRect);
+                    draggedPoint.Active = true;
+                    draggedPoint.Position = point.ScaleDown(destRect);
                 }
                 else
                 {
@@ -632,9 +632,9 @@ namespace Velvivik.UI.Multibeam
                     });
 
                     //Then update the dragged point
-                    var diffLine = Lines.Find(l => l.Start.Id == id || l.End.Id == id);
-                    diffPoint = diffLine.Start.Id == id ? diffLine.Start : diffLine.End;
-                    diffPoint.Position = point.ScaleDown(destRect);
+                    var draggedLine = Lines.Find(l => l.Start.Id == id || l.End.Id == id);
+                    draggedPoint = draggedLine.Start.Id == id ? draggedLine.Start : draggedLine.End;
+                    draggedPoint.Position = point.ScaleDown(destRect);
                 }
             }
         }
