@@ -456,7 +456,7 @@ namespace Velvivik.DiveBuddy
             {
                 var player = sender as RtspPlayer;
                 // Taps do nothing when the page ratio already matches the stream ratio.
-                if (player != null && Math.Round((double)(Width / Height), 2) != streamAspect)
+                if (player != null && Math.Round(Width / Height, 2) != streamAspect)
                 {
                     var newScaleMode = GetNextScaleMode(player);
                     player.ScaleMode = newScaleMode;
