@@ -97,7 +97,7 @@ namespace Velvivik.DiveBuddy
                 {
                     // The value is tenths of a degree Celsius, e.g. 235 becomes 23.5; rounding to
                     // one decimal keeps the shown Celsius text to that precision.
-                    double valueInCelsius = Math.Round((double)temperature.Value / 10.0, 1);
+                    double valueInCelsius = Math.Round(temperature.Value / 10.0, 1);
 
                     // Fahrenheit is rounded to whole degrees, so 23.5 °C shows as 74 °F rather
                     // than 74.3.
