@@ -128,7 +128,7 @@ namespace Velvivik.Tests
         {
             var commandPort = new TcpListener(IPAddress.Loopback, DroneTcpClient.Port);
             using var run = new AndroidAppRun();
-            AndroidHostRuntime.RegisterResources(Path.Combine(TestProcess.RepositoryRoot, "001_VelvivikAppDroid", "Resources"), typeof(Resource));
+            AndroidHostRuntime.RegisterResources(Path.Combine(TestProcess.RepositoryRoot, "Velvivik.App.Droid", "Resources"), typeof(Resource));
             run.Start(new MainApplication(IntPtr.Zero, JniHandleOwnership.DoNotTransfer));
             Assert.True(AndroidAppRun.Until(() => AndroidHostRuntime.TopActivity is MiniHomeView));
             var home = AndroidHostRuntime.TopActivity;

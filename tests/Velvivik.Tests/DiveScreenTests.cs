@@ -54,7 +54,7 @@ namespace Velvivik.Tests
 
         public DiveScreen()
         {
-            AndroidHostRuntime.RegisterResources(Path.Combine(TestProcess.RepositoryRoot, "001_VelvivikAppDroid", "Resources"), typeof(Resource));
+            AndroidHostRuntime.RegisterResources(Path.Combine(TestProcess.RepositoryRoot, "Velvivik.App.Droid", "Resources"), typeof(Resource));
             var ports = new GuestPortInfo { Gp3 = new GuestPortConnectorInfo() };
             ports.Gp1!.DeviceList!.Devices = new[] { new GuestPortDevice { DeviceId = GuestPortDeviceID.BlueprintSubseaOculusM750D } };
             FeatureToggle.UpdateEnabledFeatures(DroneModel.Unknown, new VersionInfo("4.2.40-master"), new[] { "tilt" }, ports, PersistentStorageSettingsUtil.GetAllWritable());

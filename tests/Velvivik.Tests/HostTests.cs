@@ -21,7 +21,7 @@ namespace Velvivik.Tests
             var news = Directory.CreateDirectory(Path.Combine(temp, "android-host", "velvivik.app.droid", "files", "News")).FullName;
             File.WriteAllText(Path.Combine(news, "index.html"), "<h1>Dive season</h1>\n<p>Open</p>");
 
-            var screen = RunHost(new[] { "001_VelvivikAppDroid" }, "dump\n");
+            var screen = RunHost(new[] { "Velvivik.App.Droid" }, "dump\n");
 
             Assert.Contains("--- screen: Velvivik.App.Droid.Views.MiniHomeView ---", screen);
             Assert.Contains("view model MiniHomeViewModel", screen);
@@ -35,7 +35,7 @@ namespace Velvivik.Tests
         {
             var recording = ScreensTests.Recording();
 
-            var screen = RunHost(new[] { "001_VelvivikAppDroid", "MultibeamPlayerView", "-d", "file://" + recording }, "tap nextFrame\ntap exportVideo\n", output => output.Contains("ExportedFilePath="));
+            var screen = RunHost(new[] { "Velvivik.App.Droid", "MultibeamPlayerView", "-d", "file://" + recording }, "tap nextFrame\ntap exportVideo\n", output => output.Contains("ExportedFilePath="));
 
             var last = screen[screen.LastIndexOf("--- screen:", StringComparison.Ordinal)..];
             Assert.Contains($"Label text \"{Path.GetFileName(recording)}\"", last);
@@ -48,7 +48,7 @@ namespace Velvivik.Tests
         [Fact]
         public void ObserverAppShowsTheSplashThenTheMainPage()
         {
-            var screen = RunHost(new[] { "006_VelvivikDiveBuddy" }, "tap settingsButton\ndump\nback\ndump\nhome\nlaunch\n");
+            var screen = RunHost(new[] { "Velvivik.DiveBuddy.Droid" }, "tap settingsButton\ndump\nback\ndump\nhome\nlaunch\n");
 
             var splash = screen.IndexOf("--- screen: Velvivik.DiveBuddy.Droid.SplashActivity ---", StringComparison.Ordinal);
             var main = screen.IndexOf("--- screen: Velvivik.DiveBuddy.Droid.MainActivity ---", StringComparison.Ordinal);
@@ -78,7 +78,7 @@ namespace Velvivik.Tests
                 // The drone goes away once the stream has started: the page searches again and plays when it is back.
                 var again = rtsp.AcceptTcpClientAsync().ContinueWith(first => { first.Result.Dispose(); return rtsp.AcceptTcpClientAsync(); }).Unwrap();
 
-                var screen = RunHost(new[] { "006_VelvivikDiveBuddy" }, "", _ => again.IsCompleted);
+                var screen = RunHost(new[] { "Velvivik.DiveBuddy.Droid" }, "", _ => again.IsCompleted);
 
                 Assert.True(again.IsCompletedSuccessfully);
                 Assert.Contains("RtspPlayerDidTimeout", screen);
