@@ -65,10 +65,6 @@ public class MultibeamVideoGeneratorService : IMultibeamVideoGeneratorService
 		inputSurface = mediaCodec.CreateInputSurface();
 		mediaCodec.Start();
 
-		// The track is added from the encoder's reported output format, and the muxer must be started
-		// before any sample is written.
-		var muxerStarted = false;
-
 		var currentExportWidth = playbackService.ExportWidth;
 		var currentExportHeight = playbackService.ExportHeight;
 		var currentDisplayDensity = Styling.DisplayDensity;
@@ -116,11 +112,12 @@ public class MultibeamVideoGeneratorService : IMultibeamVideoGeneratorService
 							continue;
 						}
 
+						// The track is added from the encoder's reported output format, and the muxer
+						// must be started before any sample is written.
 						if (outputIndex == (int)MediaCodecInfoState.OutputFormatChanged)
 						{
 							trackIndex = mediaMuxer.AddTrack(mediaCodec.OutputFormat);
 							mediaMuxer.Start();
-							muxerStarted = true;
 							continue;
 						}
 
@@ -181,7 +178,8 @@ public class MultibeamVideoGeneratorService : IMultibeamVideoGeneratorService
 			mediaCodec.Release();
 			try
 			{
-				if (muxerStarted)
+				// The muxer was started when the track was added.
+				if (trackIndex >= 0)
 					mediaMuxer.Stop();
 			}
 			catch (Java.Lang.IllegalStateException e)
