@@ -182,32 +182,25 @@ ORDER BY StartTimeUnix DESC";
             {
                 await db.RunInTransactionAsync(con =>
                 {
-                    try
+                    sw.Restart();
+                    // Each point is stored under DataName "Depth", which is the key
+                    // GetDownSampledAsync reads back with.
+                    foreach (var (time, depth) in downSampledTupleList)
                     {
-                        sw.Restart();
-                        // Each point is stored under DataName "Depth", which is the key
-                        // GetDownSampledAsync reads back with.
-                        foreach (var (time, depth) in downSampledTupleList)
-                        {
-                            con.Execute("INSERT INTO TelemetryDataDownSample (DiveLogId, DataName, X, Y) VALUES (?, ?, ?, ?)",
-                                diveLogId,
-                                "Depth",
-                                time,
-                                depth);
-                        }
+                        con.Execute("INSERT INTO TelemetryDataDownSample (DiveLogId, DataName, X, Y) VALUES (?, ?, ?, ?)",
+                            diveLogId,
+                            "Depth",
+                            time,
+                            depth);
+                    }
 
-                        log.Info($"Inserted {downSampledTupleList.Count} downsampled rows in {sw.Elapsed}");
-                    }
-                    catch (Exception ex)
-                    {
-                        log.ErrorException("Error inserting down sampled Depth values", ex);
-                        throw;
-                    }
+                    log.Info($"Inserted {downSampledTupleList.Count} downsampled rows in {sw.Elapsed}");
                 });
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                // Already logged inside the transaction, which has been rolled back.
+                // The transaction has been rolled back by then.
+                log.ErrorException("Error inserting down sampled Depth values", ex);
             }
 
             return downSampledTupleList;
