@@ -103,7 +103,28 @@ namespace Velvivik.Protocol
             { "GUEST_PORT_DEVICE_ID_RENLENO_SONAR_3D15", GuestPortDeviceID.RenlenoSonar3D15 },
             { "GUEST_PORT_DEVICE_ID_VELVIVIK_EXTERNAL_USB_STORAGE", GuestPortDeviceID.VelvivikExternalUsbStorage },
             { "GUEST_PORT_DEVICE_ID_VELVIVIK_MULTIBEAM_SERVO_V2", GuestPortDeviceID.VelvivikMultibeamServoV2 },
-            { "GUEST_PORT_DEVICE_ID_CERULEAN_OMNISCAN_450_COMPACT", GuestPortDeviceID.CeruleanOmniscan450Compact }
+            { "GUEST_PORT_DEVICE_ID_CERULEAN_OMNISCAN_450_COMPACT", GuestPortDeviceID.CeruleanOmniscan450Compact },
+            // The devices the app names beyond the descriptor, named in its pattern.
+            { "GUEST_PORT_DEVICE_ID_ROTATE_GRIP", GuestPortDeviceID.RotateGrip },
+            { "GUEST_PORT_DEVICE_ID_OCULUS_IMAGING_SONAR", GuestPortDeviceID.OculusImagingSonar },
+            { "GUEST_PORT_DEVICE_ID_OCULUS_PING360", GuestPortDeviceID.OculusPing360 },
+            { "GUEST_PORT_DEVICE_ID_OCULUS_PING260", GuestPortDeviceID.OculusPing260 },
+            { "GUEST_PORT_DEVICE_ID_LASER_PLUS_PLUS", GuestPortDeviceID.LaserPlusPlus },
+            { "GUEST_PORT_DEVICE_ID_OBSERVATION_MODULE", GuestPortDeviceID.ObservationModule },
+            { "GUEST_PORT_DEVICE_ID_DVL_1000", GuestPortDeviceID.Dvl1000 },
+            { "GUEST_PORT_DEVICE_ID_DVL_500_FACTORY_CONFIG", GuestPortDeviceID.Dvl500FactoryConfig },
+            { "GUEST_PORT_DEVICE_ID_DVL_500_BOARD_V1", GuestPortDeviceID.Dvl500BoardV1 },
+            { "GUEST_PORT_DEVICE_ID_DVL_500_BOARD_V2", GuestPortDeviceID.Dvl500BoardV2 },
+            { "GUEST_PORT_DEVICE_ID_MULTIBEAM", GuestPortDeviceID.Multibeam },
+            { "GUEST_PORT_DEVICE_ID_LYS_LASER_ALT", GuestPortDeviceID.LysLaserAlt },
+            { "GUEST_PORT_DEVICE_ID_LASER", GuestPortDeviceID.Laser },
+            { "GUEST_PORT_DEVICE_ID_LASER_ALT", GuestPortDeviceID.LaserAlt },
+            { "GUEST_PORT_DEVICE_ID_SONTEK_CH_SURVEYOR", GuestPortDeviceID.SontekChSurveyor },
+            { "GUEST_PORT_DEVICE_ID_SONTEK_HAND_HELD_CSURVEYOR", GuestPortDeviceID.SontekHandHeldCsurveyor },
+            { "GUEST_PORT_DEVICE_ID_CTD_SONTEK_SL1", GuestPortDeviceID.CTDSontekSL1 },
+            { "GUEST_PORT_DEVICE_ID_CTD_SONTEK_CIRCULAR", GuestPortDeviceID.CTDSontekCircular },
+            { "GUEST_PORT_DEVICE_ID_JST_RS485", GuestPortDeviceID.JstRs485 },
+            { "GUEST_PORT_DEVICE_ID_SILENT_DIVER_JSON_IC_VERSION", GuestPortDeviceID.SilentDiverJsonIcVersion }
         };
 
         /// <summary>

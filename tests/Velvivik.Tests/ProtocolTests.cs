@@ -15,12 +15,12 @@ namespace Velvivik.Tests
 {
     public class ProtocolTests
     {
-        private static DroneInfo ReadDroneInfo(string model, string version, string detach = "ATTACHED") =>
+        private static DroneInfo ReadDroneInfo(string model, string version, string detach = "ATTACHED", string device = "BLUEPRINT_SUBSEA_OCULUS_M750D") =>
             JsonSerializer.Deserialize<DroneInfo>($$"""
             {
               "model_name": "{{model}}", "sw-version": "{{version}}", "id": "hw-1", "features": ["tilt"],
               "guest_port_info": { "gp2": { "device_list": { "devices": [ { "name": "Oculus",
-                "device_id": "GUEST_PORT_DEVICE_ID_BLUEPRINT_SUBSEA_OCULUS_M750D",
+                "device_id": "GUEST_PORT_DEVICE_ID_{{device}}",
                 "detach_status": "GUEST_PORT_DETACH_STATUS_{{detach}}" } ] } } }
             }
             """)!;
@@ -65,6 +65,12 @@ namespace Velvivik.Tests
 
             Connect(ReadDroneInfo("Submarine 9", "4.1.0-master"));
             Assert.Equal(DroneModel.Unknown, FeatureToggle.ConnectedModel);
+
+            // A device the port rules know, on the wrong port, is named as such and writes back.
+            info = ReadDroneInfo("Velvivik Torpedo", "4.1.0-master", device: "JST_RS485");
+            info.LoadExtensionData();
+            Assert.Equal(1, info.GuestPortInfo.DevicesOnIncompatiblePort.Single().CompatiblePort);
+            Assert.Contains("GUEST_PORT_DEVICE_ID_JST_RS485", JsonSerializer.Serialize(info));
         }
 
         private static byte[] WriteBinlog(params (IMessage Payload, double Seconds)[] records)
